@@ -1,0 +1,36 @@
+using System;
+
+namespace EDID_Designer
+{
+    public partial class EDID_Editor
+    {
+        /// <summary>
+        /// Single byte at 0x7E; values set here are not written back by GetEDIDEditor.
+        /// </summary>
+        public class Extension_Block_Count
+        {
+            byte[] data = new byte[1];
+
+            public Extension_Block_Count()
+            {
+            }
+
+            public Extension_Block_Count(byte[] input, int startAt)
+            {
+                 Array.Copy(input, startAt, data, 0, 1);
+            }
+             
+
+            public int GetNumExtensions()
+            {
+                return data[0];
+            }
+
+            public void SetNumExtensions(string number)
+            {
+                // Values above 255 wrap in the byte cast.
+                data[0] = (byte)int.Parse(number);
+            }
+        }
+    }
+}

@@ -1,6 +1,6 @@
 using System;
 
-namespace EDID_Designer
+namespace EDIDManager
 {
     public partial class EDID_Editor
     {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-namespace EDID_Designer
+namespace EDIDManager
 {
     public partial class EDID_Editor
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace EDID_Designer
+namespace EDIDManager
 {
     public partial class EDID_Editor
     {

@@ -33,9 +33,9 @@ namespace ZalroNo.IxleNex
             int drawingHeight = this.Height - 2;
 
             //draw outer rectangle
-            GraphicsUtils.RoundRectangle(g, ZalroNo.IxleNex.KStyle.K_STYLE_BUTTON_SHADOW_OUTLINE, 0, 0, (float)drawingWidth + 2, (float)(drawingHeight + 2), 5);
+            GraphicsUtils.RoundRectangle(g, ZalroNo.KStyle.K_STYLE_BUTTON_SHADOW_OUTLINE, 0, 0, (float)drawingWidth + 2, (float)(drawingHeight + 2), 5);
             //draw shadow rectangle
-            GraphicsUtils.RoundRectangle(g, ZalroNo.IxleNex.KStyle.K_STYLE_BUTTON_SHADOW_LINE, 1, 1, (float)drawingWidth, (float)drawingHeight, 5);
+            GraphicsUtils.RoundRectangle(g, ZalroNo.KStyle.K_STYLE_BUTTON_SHADOW_LINE, 1, 1, (float)drawingWidth, (float)drawingHeight, 5);
             //draw normal rectangle
             GraphicsUtils.RoundRectangle(g, Color.White, 2, 2, (float)(drawingWidth-2), (float)(drawingHeight-2), 5);
         }

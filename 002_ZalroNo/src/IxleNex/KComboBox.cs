@@ -51,16 +51,16 @@ namespace ZalroNo.IxleNex
             int drawingHeight = this.Height - 2;
 
             //draw outer rectangle
-            GraphicsUtils.RoundRectangle(g, ZalroNo.IxleNex.KStyle.K_STYLE_BUTTON_SHADOW_OUTLINE, 0, 0, (float)drawingWidth + 2, (float)(drawingHeight + 2), 5);
+            GraphicsUtils.RoundRectangle(g, ZalroNo.KStyle.K_STYLE_BUTTON_SHADOW_OUTLINE, 0, 0, (float)drawingWidth + 2, (float)(drawingHeight + 2), 5);
             //draw shadow rectangle
-            GraphicsUtils.RoundRectangle(g, ZalroNo.IxleNex.KStyle.K_STYLE_BUTTON_SHADOW_LINE, 1, 1, (float)drawingWidth, (float)drawingHeight, 5);
+            GraphicsUtils.RoundRectangle(g, ZalroNo.KStyle.K_STYLE_BUTTON_SHADOW_LINE, 1, 1, (float)drawingWidth, (float)drawingHeight, 5);
             //draw normal rectangle
-            GraphicsUtils.RoundRectangle(g, ZalroNo.IxleNex.KStyle.K_STYE_BUTTON_NORMAL, 2, 2, (float)(drawingWidth - 2),(float)(drawingHeight - 2), 5);
+            GraphicsUtils.RoundRectangle(g, ZalroNo.KStyle.K_STYE_BUTTON_NORMAL, 2, 2, (float)(drawingWidth - 2),(float)(drawingHeight - 2), 5);
             //draw text rectangle
             GraphicsUtils.RoundRectangle(g, Color.White, 2, 2, (float)(drawingWidth - 15), (float)(drawingHeight - 2), 5);
 
             //draw value rectangle
-            g.FillRectangle(new SolidBrush(ZalroNo.IxleNex.KStyle.K_STYE_BUTTON_NORMAL), (float)(drawingWidth - 20), 2, (float)10, (float)(drawingHeight - 2));
+            g.FillRectangle(new SolidBrush(ZalroNo.KStyle.K_STYE_BUTTON_NORMAL), (float)(drawingWidth - 20), 2, (float)10, (float)(drawingHeight - 2));
 
             // The text area stops 20 px short of the right edge so the text does not run under the
             // arrow area.

@@ -210,10 +210,10 @@ namespace EDIDManager
             {
                 data[4] |= (byte)(type << 3);
             }
-            public int GetDigitalColorEncodingFormat()
+            public byte GetDigitalColorEncodingFormat()
 	        {
                 // overlaps with color types, but if one is set the other should not matter.
-                return ((data[4] & 0x18) >> 3);
+                return (byte)((data[4] & 0x18) >> 3);
 		    }   
 	        public bool IsRGBDefault()
 	        {   

@@ -5,7 +5,7 @@ namespace EDIDManager
     public partial class EDID_Editor
     {
         /// <summary>
-        /// Holds the checksum byte read at load; it is never recalculated after edits.
+        /// Holds the checksum byte read at load or last written by GetEDIDEditor.
         /// </summary>
         public class Check_Sum
         {

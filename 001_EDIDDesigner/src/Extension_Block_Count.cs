@@ -5,7 +5,7 @@ namespace EDIDManager
     public partial class EDID_Editor
     {
         /// <summary>
-        /// Single byte at 0x7E; values set here are not written back by GetEDIDEditor.
+        /// Single byte at 0x7E; GetEDIDEditor writes it back.
         /// </summary>
         public class Extension_Block_Count
         {
@@ -26,10 +26,10 @@ namespace EDIDManager
                 return data[0];
             }
 
-            public void SetNumExtensions(string number)
+            public void SetNumExtensions(int number)
             {
                 // Values above 255 wrap in the byte cast.
-                data[0] = (byte)int.Parse(number);
+                data[0] = (byte)number;
             }
         }
     }

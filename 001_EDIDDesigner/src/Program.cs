@@ -95,8 +95,7 @@ namespace EDIDManager
         }
 
         /// <summary>
-        /// Extension count and checksum are not written back, so the output keeps the bytes loaded
-        /// at 0x7E and 0x7F even after SetNumExtensions or any other edit.
+        /// Writes every section back, the extension count at 0x7E and a fresh checksum at 0x7F.
         /// </summary>
         public void GetEDIDEditor(ref byte[] output)
         {
@@ -110,10 +109,39 @@ namespace EDIDManager
             detailed_timing2.SetDetailedTiming(ref data, 0x48);
             detailed_timing3.SetDetailedTiming(ref data, 0x5A);
             detailed_timing4.SetDetailedTiming(ref data, 0x6C);
+            data[0x7E] = (byte)extension_block_count.GetNumExtensions();
+            SetChecksum(data, 0);
+            check_sum = new Check_Sum(data, 0x7F);
 
             // Output must already be at least 128 bytes long; the ref array is filled in place,
             // not replaced.
             Array.Copy(data, output, 128);
+        }
+
+        /// <summary>
+        /// Sets byte 127 of the 128-byte block at start so that the block sums to 0 mod 256.
+        /// </summary>
+        protected static void SetChecksum(byte[] block, int start)
+        {
+            byte sum = 0;
+            for (int x = 0; x < 127; x++)
+            {
+                sum += block[start + x];
+            }
+            block[start + 127] = (byte)-sum;
+        }
+
+        public void MakeHeaderValid()
+        {
+            Array.Copy(Header, data, 8);
+        }
+
+        /// <summary>
+        /// Value of the detailed timing spinner for the first timing of an extension.
+        /// </summary>
+        public static class DTD_TYPE
+        {
+            public const int DEFAULT_DTD = 3;
         }
 
         /// <summary>

@@ -121,11 +121,11 @@ namespace EDIDManager
                 m_minverticalrate = int.Parse(minv);
                 m_maxverticalrate = int.Parse(maxv);
 
-                // Assigns rather than ORs, so data[4] keeps its earlier bits when the minimum
-                // vertical rate is at or below 255; values above 510 still wrap.
+                // The four +255 offset bits are set afresh; values above 510 still wrap.
+                data[4] &= 0xF0;
                 if (m_minverticalrate > 255)
                 {
-                    data[4] = 0x01;
+                    data[4] |= 0x01;
                     m_minverticalrate -= 255;
                 }
 
@@ -341,10 +341,8 @@ namespace EDIDManager
             }
             public void SetPixelClockPrecision(string prec)
             {
-                int pcp = int.Parse(prec);
-                // Multiplying by 4 and shifting by 2 is not the inverse of GetPixelClockPrecision,
-                // which divides by 4 after the shift.
-                pcp *= 4;
+                // Quarter steps, as GetPixelClockPrecision shows them.
+                int pcp = (int)Math.Round(double.Parse(prec) * 4);
                 data[12] = (byte)(pcp << 2);
             }
             public string GetMaxActivePixels()
@@ -417,22 +415,21 @@ namespace EDIDManager
                                         bool isSupported54AR,
                                         bool isSupported159AR)
             {
-                // Each true argument assigns the whole byte, so only the last true flag remains
-                // set.
+                data[14] = 0;
                 if (isSupported43AR)
-                    data[14] = 0x80;
+                    data[14] |= 0x80;
 
                 if (isSupported169AR)
-                    data[14] = 0x40;
+                    data[14] |= 0x40;
 
                 if (isSupported1610AR)
-                    data[14] = 0x20;
+                    data[14] |= 0x20;
 
                 if (isSupported54AR)
-                    data[14] = 0x10;
+                    data[14] |= 0x10;
 
                 if (isSupported159AR)
-                    data[14] = 0x08;
+                    data[14] |= 0x08;
             }
 
             public int GetPreferredAspectRatio()
@@ -546,9 +543,8 @@ namespace EDIDManager
             {
                 int wx;
 
-                // Mask 12 selects bits 3-2 of byte 6, moved to bits 9-8 of a 10-bit value.
-                wx = ((data[6] & 12) << 6);
-                wx += data[7];
+                // Bits 9-2 in byte 7, bits 1-0 in bits 3-2 of byte 6.
+                wx = (data[7] << 2) | ((data[6] >> 2) & 3);
 
                 float fwx = calcXY(wx);
 
@@ -559,8 +555,7 @@ namespace EDIDManager
             {
                 int wy;
 
-                wy = ((data[6] & 3) << 8);
-                wy += (int)data[8];
+                wy = (data[8] << 2) | (data[6] & 3);
 
                 float fwy = calcXY(wy);
 
@@ -598,8 +593,7 @@ namespace EDIDManager
             {
                 int wx;
 
-                wx = ((data[11] & 12) << 6);
-                wx += data[12];
+                wx = (data[12] << 2) | ((data[11] >> 2) & 3);
 
                 float fwx = calcXY(wx);
 
@@ -610,8 +604,7 @@ namespace EDIDManager
             {
                 int wy;
 
-                wy = ((data[11] & 3) << 8);
-                wy += (int)data[13];
+                wy = (data[13] << 2) | (data[11] & 3);
 
                 float fwy = calcXY(wy);
 
@@ -630,8 +623,7 @@ namespace EDIDManager
             }
 
             /// <summary>
-            /// Ten-bit fraction with bit 9 as 1/2; uses a strict &gt; test, so an exact power of
-            /// two such as 0.5 skips that bit.
+            /// Ten-bit fraction with bit 9 as 1/2.
             /// </summary>
             static private ushort XYcalc(float val)
             {
@@ -643,7 +635,7 @@ namespace EDIDManager
                 while (negativepow >= -10)
                 {
                     te = (float)Math.Pow(2, negativepow);
-                    if (val > te)
+                    if (val >= te)
                     {
                         tester |= (ushort)(1 << pow2);
                         val -= te;
@@ -682,16 +674,16 @@ namespace EDIDManager
                     whitex1 = "0.0";
 
                 ushort tdata = XYcalc(float.Parse(whitex1));
-                data[7] = (byte)tdata;
-                data[6] = (byte)((tdata >> 6) & 0x0c);
+                data[7] = (byte)(tdata >> 2);
+                data[6] = (byte)((tdata & 3) << 2);
 
 
                 if (whitey1 == null)
                     whitey1 = "0.0";
 
                 tdata = XYcalc(float.Parse(whitey1));
-                data[8] = (byte)tdata;
-                data[6] |= (byte)((tdata >> 8) & 0x03);
+                data[8] = (byte)(tdata >> 2);
+                data[6] |= (byte)(tdata & 3);
 
                 trange = float.Parse(gamma1);
 
@@ -715,16 +707,16 @@ namespace EDIDManager
                     whitex2 = "0.0";
 
                 tdata = XYcalc(float.Parse(whitex2));
-                data[12] = (byte)tdata;
-                data[11] = (byte)((tdata >> 6) & 0x0c);
+                data[12] = (byte)(tdata >> 2);
+                data[11] = (byte)((tdata & 3) << 2);
 
 
                 if (whitey2 == null)
                     whitey2 = "0.0";
 
                 tdata = XYcalc(float.Parse(whitey2));
-                data[13] = (byte)tdata;
-                data[11] |= (byte)((tdata >> 8) & 0x03);
+                data[13] = (byte)(tdata >> 2);
+                data[11] |= (byte)(tdata & 3);
 
                 trange = float.Parse(gamma2);
 
@@ -943,9 +935,8 @@ namespace EDIDManager
             public void SetCVTAspectRatio(int descriptorIndex, int ar)
             {
                 int cvt3ind = (descriptorIndex - 1) * 3;
-                // Also overwrites the whole byte, so the upper line bits written by
-                // SetAddressableLines are lost if this runs after it.
-                data[7 + cvt3ind] = (byte)(ar << 2);
+                // Keeps the upper line bits written by SetAddressableLines.
+                data[7 + cvt3ind] = (byte)((data[7 + cvt3ind] & 0xF3) | (ar << 2));
             }
 
 	        public int GetPrefferedVerticalRate(int descriptorIndex)
@@ -984,13 +975,14 @@ namespace EDIDManager
                 // Indexes 9 to 14 map to byte pairs starting at 5, 7 and up to 15.
                 int sti = ((stdIndex - 9) * 2) + 5;
 
-                return (data[sti] != 0x00);
+                return !(data[sti] == 0x01 && data[sti + 1] == 0x01) && data[sti] != 0x00;
             }
 
             public void SetStandardTimingUnused(int stdIndex)
             {
                 int sti = ((stdIndex - 9) * 2) + 5;
-                data[sti] = 0;
+                data[sti] = 0x01;
+                data[sti + 1] = 0x01;
             }
 
             public string GetPixels(int stdIndex)
@@ -1203,7 +1195,7 @@ namespace EDIDManager
                 ushort x;
 
                 x = data[9];
-                x += (ushort)((data[11] >> 4) << 8);
+                x += (ushort)(((data[11] >> 4) & 0x03) << 8);
 
                 return (x.ToString());
             }

@@ -31,15 +31,15 @@ namespace EDIDManager
             {
                 int sti = (stdIndex - 1) * 2;
 
-                // A first byte of zero marks the entry unused.
-                return (data[sti] != 0x00);
+                // 01 01 (or a first byte of zero) marks the entry unused.
+                return !(data[sti] == 0x01 && data[sti + 1] == 0x01) && data[sti] != 0x00;
             }
 
             public void SetStandardTimingUnused(int stdIndex)
             {
                 int sti = (stdIndex - 1) * 2;
-                data[sti] = 0;
-                data[sti + 1] = 0;
+                data[sti] = 0x01;
+                data[sti + 1] = 0x01;
             }
 
             public string GetPixels(int stdIndex)

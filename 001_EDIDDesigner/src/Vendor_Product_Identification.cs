@@ -65,13 +65,12 @@ namespace EDIDManager
             }
             public string GetSerialNo()
             {
-                int value = 0;
+                uint value = 0;
 
-                // Serial is four little-endian bytes; a value with the top bit set overflows int
-                // and prints as negative.
+                // Serial is four little-endian bytes.
                 for (int x = 4, y = 0; x < 8; x++, y++)
                 {
-                    value += data[x] * (int)Math.Pow(256, y);
+                    value += data[x] * (uint)Math.Pow(256, y);
                 }
 
                 return value.ToString();
@@ -125,9 +124,7 @@ namespace EDIDManager
             {
                 MyUnion mu = new MyUnion();
         
-                // int.Parse rejects values above int.MaxValue, so the upper half of the 32-bit
-                // range cannot be entered.
-                mu.l = (uint)int.Parse(number);
+                mu.l = uint.Parse(number);
 
                 data[4] = mu.a;
                 data[5] = mu.b;

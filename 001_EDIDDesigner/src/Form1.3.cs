@@ -42,7 +42,7 @@ namespace EDID_Designer
         
         public Form1()
         {
-            KStyle.SetStyle(KStyle.K_STYLES.STYLE_MATERIAL_PURPLE, KStyle.K_CATEGORY.C_NORMAL);
+            KStyle.SetStyle(KStyle.K_STYLES.SWITCHERS, KStyle.K_CATEGORY.CONTROL);
             KStyle.K_PORGRAM_NAME = "EDID Designer";
             
             KStyle.K_PORGRAM_VERSION = System.Windows.Forms.Application.ProductVersion; 
@@ -852,7 +852,7 @@ namespace EDID_Designer
                 int selInd = 0;
                 if (Monitors.Count > 1)
                 {
-                    ZalroNo.KListDlg dlgSelect = new ZalroNo.KListDlg(Monitors, "Active Displays", "Please select Display EDID to open:");
+                    ZalroNo.IxleNex.KListDlg dlgSelect = new ZalroNo.IxleNex.KListDlg(Monitors, "Active Displays", "Please select Display EDID to open:");
                     dlgSelect.SetNumColumns(1);
 
                     if (dlgSelect.ShowDialog() == DialogResult.OK)

@@ -49,6 +49,7 @@ namespace EDID_Designer
             System.Array.Copy(EDID_Table, getSelectedCEAExt() * 128, blk, 0, 128);
             cea_editor = new CEA_Editor(blk);
             displayCEATab();
+            current_type = page_type.CEA_EXT;
         }
 
         /// <summary>

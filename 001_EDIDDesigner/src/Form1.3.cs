@@ -659,8 +659,8 @@ namespace EDID_Designer
                         this.ReadTabDT();                        
 
                     }
-                    // The CEA editor writes its data into the table as extension block 1.
-                    cea_editor.GetCEAEditor(ref EDID_Table, 1);
+                    // The CEA editor writes its data back into the extension block it was read from.
+                    cea_editor.GetCEAEditor(ref EDID_Table, getSelectedCEAExt());
 
                 }
             }

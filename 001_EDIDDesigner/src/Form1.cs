@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KCommLib;
 using ZalroNo;
 using EDIDManager;
 using System.Timers;

@@ -1,4 +1,4 @@
-namespace EDID_Designer.Properties {
+namespace Telvilor.EDID_Designer.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -34,6 +34,19 @@ namespace EDID_Designer.Properties {
             }
             set {
                 this["BaudRate"] = value;
+            }
+        }
+        
+        // -1: no device chosen yet, 0: VA2, 1: P3000.
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public int DeviceType {
+            get {
+                return ((int)(this["DeviceType"]));
+            }
+            set {
+                this["DeviceType"] = value;
             }
         }
     }

@@ -36,6 +36,15 @@ namespace ZalroNo.IxleNex
         }
 
         /// <summary>
+        /// Lays the items out in n columns of equal width across the list box.
+        /// </summary>
+        public void SetNumColumns(int n)
+        {
+            lbItems.MultiColumn = n > 1;
+            lbItems.ColumnWidth = lbItems.Width / n;
+        }
+
+        /// <summary>
         /// Title, label and selection mode are applied here rather than in the constructor. The
         /// list box is refilled on every load.
         /// </summary>

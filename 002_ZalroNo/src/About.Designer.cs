@@ -34,6 +34,7 @@ namespace ZalroNo {
             // 
             // pbLogo
             // 
+            this.pbLogo.BackColor = System.Drawing.Color.Transparent;
             this.pbLogo.Image = ZalroNo.Properties.Resources.logo_telvilor_gray;
             this.pbLogo.Location = new System.Drawing.Point(20, 50);
             this.pbLogo.Name = "pbLogo";

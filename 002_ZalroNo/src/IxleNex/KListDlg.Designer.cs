@@ -44,6 +44,7 @@ namespace ZalroNo.IxleNex
             // 
             // lbItems
             // 
+            this.lbItems.BackColor = System.Drawing.Color.White;
             this.lbItems.FormattingEnabled = true;
             this.lbItems.Location = new System.Drawing.Point(30, 71);
             this.lbItems.Name = "lbItems";

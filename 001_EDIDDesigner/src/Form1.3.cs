@@ -73,7 +73,6 @@ namespace EDID_Designer
                 Telvilor.EDID_Designer.Properties.Settings.Default.DeviceType = sel_dev.GetDevice();
             }
 
-            this.InitializeComponent();
             this.tbNew_Click(null, null);
             this.res_len = 0;
             this.openPortToolStripMenuItem.Enabled = true;

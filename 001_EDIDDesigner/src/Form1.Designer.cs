@@ -1469,6 +1469,7 @@ namespace EDID_Designer
             // securityModeToolStripMenuItem
             this.securityModeToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
             this.withToolStripMenuItem, this.withoutToolStripMenuItem});
+            this.securityModeToolStripMenuItem.BackColor = SystemColors.Control;
             this.securityModeToolStripMenuItem.Text = "Security Mode";
             // withToolStripMenuItem
             this.withToolStripMenuItem.Text = "With";
@@ -1596,6 +1597,7 @@ namespace EDID_Designer
             this.lbDevice, this.lbInputSorce, this.btUSBOpen});
             this.groupBox1.Location = new Point(6, 84);
             this.groupBox1.Size = new Size(198, 96);
+            this.groupBox1.BackColor = SystemColors.Control;
             this.groupBox1.Text = "Device";
             // lbDevice
             this.lbDevice.Location = new Point(8, 20);
@@ -1616,6 +1618,7 @@ namespace EDID_Designer
             this.tbPixelClock, this.lbFirmwareVersion});
             this.gbinputsignal.Location = new Point(6, 184);
             this.gbinputsignal.Size = new Size(198, 222);
+            this.gbinputsignal.BackColor = SystemColors.Control;
             this.gbinputsignal.Text = "Input Signal";
             // tbDVI
             this.tbDVI.Location = new Point(10, 20);
@@ -1655,6 +1658,7 @@ namespace EDID_Designer
             this.lbHDCPmode, this.nudEDIDPort});
             this.gbHDCP.Location = new Point(6, 410);
             this.gbHDCP.Size = new Size(198, 52);
+            this.gbHDCP.BackColor = SystemColors.Control;
             this.gbHDCP.Text = "Security Mode";
             // lbHDCPmode
             this.lbHDCPmode.Location = new Point(10, 24);
@@ -1679,6 +1683,7 @@ namespace EDID_Designer
             this.tboutDVI, this.tboutDHCP, this.tbOutcolormode, this.tbOutdeepColor, this.nudEDIDOutputPort});
             this.gboutsig.Location = new Point(6, 466);
             this.gboutsig.Size = new Size(198, 138);
+            this.gboutsig.BackColor = SystemColors.Control;
             this.gboutsig.Text = "Output Signal";
             // tboutDVI
             this.tboutDVI.Location = new Point(10, 20);
@@ -1875,11 +1880,11 @@ namespace EDID_Designer
             this.groupBox4.Text = "Video Input";
             // rbAnalog
             this.rbAnalog.Location = new Point(12, 20);
-            this.rbAnalog.AutoSize = true;
+            this.rbAnalog.Size = new Size(64, 20);
             this.rbAnalog.Text = "Analog";
             // RbDigital
             this.RbDigital.Location = new Point(120, 20);
-            this.RbDigital.AutoSize = true;
+            this.RbDigital.Size = new Size(71, 20);
             this.RbDigital.Text = "Digital";
             // groupBox5
             this.groupBox5.Controls.AddRange(new Control[] {
@@ -1889,19 +1894,19 @@ namespace EDID_Designer
             this.groupBox5.Text = "Analog Signal Level";
             // rbsl1
             this.rbsl1.Location = new Point(12, 20);
-            this.rbsl1.AutoSize = true;
+            this.rbsl1.Size = new Size(127, 20);
             this.rbsl1.Text = "0.700 / 0.300 V";
             // rbsl2
             this.rbsl2.Location = new Point(12, 44);
-            this.rbsl2.AutoSize = true;
+            this.rbsl2.Size = new Size(127, 20);
             this.rbsl2.Text = "0.714 / 0.286 V";
             // rbsl3
             this.rbsl3.Location = new Point(12, 68);
-            this.rbsl3.AutoSize = true;
+            this.rbsl3.Size = new Size(127, 20);
             this.rbsl3.Text = "1.000 / 0.400 V";
             // rbsl4
             this.rbsl4.Location = new Point(12, 92);
-            this.rbsl4.AutoSize = true;
+            this.rbsl4.Size = new Size(127, 20);
             this.rbsl4.Text = "0.700 / 0.000 V";
             // groupBox6
             this.groupBox6.Controls.AddRange(new Control[] {
@@ -1911,23 +1916,23 @@ namespace EDID_Designer
             this.groupBox6.Text = "Analog Sync";
             // cbsetup
             this.cbsetup.Location = new Point(12, 20);
-            this.cbsetup.AutoSize = true;
+            this.cbsetup.Size = new Size(162, 20);
             this.cbsetup.Text = "Blank-to-black setup";
             // cbSepSync
             this.cbSepSync.Location = new Point(12, 44);
-            this.cbSepSync.AutoSize = true;
+            this.cbSepSync.Size = new Size(113, 20);
             this.cbSepSync.Text = "Separate sync";
             // cbcompSync
             this.cbcompSync.Location = new Point(12, 68);
-            this.cbcompSync.AutoSize = true;
+            this.cbcompSync.Size = new Size(155, 20);
             this.cbcompSync.Text = "Composite sync on H";
             // cbgrnSync
             this.cbgrnSync.Location = new Point(12, 92);
-            this.cbgrnSync.AutoSize = true;
+            this.cbgrnSync.Size = new Size(113, 20);
             this.cbgrnSync.Text = "Sync on green";
             // cbSer
             this.cbSer.Location = new Point(12, 116);
-            this.cbSer.AutoSize = true;
+            this.cbSer.Size = new Size(85, 20);
             this.cbSer.Text = "Serration";
             // groupBox7
             this.groupBox7.Controls.AddRange(new Control[] {
@@ -1999,15 +2004,15 @@ namespace EDID_Designer
             this.tbgamma.Leave += new EventHandler(this.tbgamma_Leave);
             // cbstby
             this.cbstby.Location = new Point(12, 50);
-            this.cbstby.AutoSize = true;
+            this.cbstby.Size = new Size(71, 20);
             this.cbstby.Text = "Standby";
             // cbsusp
             this.cbsusp.Location = new Point(12, 74);
-            this.cbsusp.AutoSize = true;
+            this.cbsusp.Size = new Size(71, 20);
             this.cbsusp.Text = "Suspend";
             // cbactivlow
             this.cbactivlow.Location = new Point(12, 98);
-            this.cbactivlow.AutoSize = true;
+            this.cbactivlow.Size = new Size(211, 20);
             this.cbactivlow.Text = "Active off / very low power";
             // groupBox10
             this.groupBox10.Controls.AddRange(new Control[] {
@@ -2017,19 +2022,19 @@ namespace EDID_Designer
             this.groupBox10.Text = "Color Type";
             // rbMono
             this.rbMono.Location = new Point(12, 20);
-            this.rbMono.AutoSize = true;
+            this.rbMono.Size = new Size(176, 20);
             this.rbMono.Text = "Monochrome / grayscale";
             // rbRGBColor
             this.rbRGBColor.Location = new Point(12, 44);
-            this.rbRGBColor.AutoSize = true;
+            this.rbRGBColor.Size = new Size(85, 20);
             this.rbRGBColor.Text = "RGB color";
             // rbNonColor
             this.rbNonColor.Location = new Point(12, 68);
-            this.rbNonColor.AutoSize = true;
+            this.rbNonColor.Size = new Size(113, 20);
             this.rbNonColor.Text = "Non-RGB color";
             // rbUndefDisplay
             this.rbUndefDisplay.Location = new Point(12, 92);
-            this.rbUndefDisplay.AutoSize = true;
+            this.rbUndefDisplay.Size = new Size(85, 20);
             this.rbUndefDisplay.Text = "Undefined";
             // groupBox11
             this.groupBox11.Controls.AddRange(new Control[] {
@@ -2039,15 +2044,15 @@ namespace EDID_Designer
             this.groupBox11.Text = "Features";
             // cbGTF
             this.cbGTF.Location = new Point(12, 20);
-            this.cbGTF.AutoSize = true;
+            this.cbGTF.Size = new Size(162, 20);
             this.cbGTF.Text = "Continuous frequency";
             // cbsRGB
             this.cbsRGB.Location = new Point(12, 44);
-            this.cbsRGB.AutoSize = true;
+            this.cbsRGB.Size = new Size(190, 20);
             this.cbsRGB.Text = "sRGB default color space";
             // cbpref
             this.cbpref.Location = new Point(12, 68);
-            this.cbpref.AutoSize = true;
+            this.cbpref.Size = new Size(204, 20);
             this.cbpref.Text = "Preferred timing is native";
             // tabColor
             this.tabColor.Controls.AddRange(new Control[] {
@@ -2135,71 +2140,71 @@ namespace EDID_Designer
             this.groupBox13.Text = "Established Timings";
             // cbtm1
             this.cbtm1.Location = new Point(12, 20);
-            this.cbtm1.AutoSize = true;
+            this.cbtm1.Size = new Size(120, 20);
             this.cbtm1.Text = "720x400 @ 70Hz";
             // cbtm2
             this.cbtm2.Location = new Point(12, 44);
-            this.cbtm2.AutoSize = true;
+            this.cbtm2.Size = new Size(120, 20);
             this.cbtm2.Text = "720x400 @ 88Hz";
             // cbtm3
             this.cbtm3.Location = new Point(12, 68);
-            this.cbtm3.AutoSize = true;
+            this.cbtm3.Size = new Size(120, 20);
             this.cbtm3.Text = "640x480 @ 60Hz";
             // cbtm4
             this.cbtm4.Location = new Point(12, 92);
-            this.cbtm4.AutoSize = true;
+            this.cbtm4.Size = new Size(120, 20);
             this.cbtm4.Text = "640x480 @ 67Hz";
             // cbtm5
             this.cbtm5.Location = new Point(12, 116);
-            this.cbtm5.AutoSize = true;
+            this.cbtm5.Size = new Size(120, 20);
             this.cbtm5.Text = "640x480 @ 72Hz";
             // cbtm6
             this.cbtm6.Location = new Point(12, 140);
-            this.cbtm6.AutoSize = true;
+            this.cbtm6.Size = new Size(120, 20);
             this.cbtm6.Text = "640x480 @ 75Hz";
             // cbtm7
             this.cbtm7.Location = new Point(12, 164);
-            this.cbtm7.AutoSize = true;
+            this.cbtm7.Size = new Size(120, 20);
             this.cbtm7.Text = "800x600 @ 56Hz";
             // cbtm8
             this.cbtm8.Location = new Point(12, 188);
-            this.cbtm8.AutoSize = true;
+            this.cbtm8.Size = new Size(120, 20);
             this.cbtm8.Text = "800x600 @ 60Hz";
             // cbtm9
             this.cbtm9.Location = new Point(12, 212);
-            this.cbtm9.AutoSize = true;
+            this.cbtm9.Size = new Size(120, 20);
             this.cbtm9.Text = "800x600 @ 72Hz";
             // cbtm10
             this.cbtm10.Location = new Point(212, 20);
-            this.cbtm10.AutoSize = true;
+            this.cbtm10.Size = new Size(120, 20);
             this.cbtm10.Text = "800x600 @ 75Hz";
             // cbtm11
             this.cbtm11.Location = new Point(212, 44);
-            this.cbtm11.AutoSize = true;
+            this.cbtm11.Size = new Size(120, 20);
             this.cbtm11.Text = "832x624 @ 75Hz";
             // cbtm12
             this.cbtm12.Location = new Point(212, 68);
-            this.cbtm12.AutoSize = true;
+            this.cbtm12.Size = new Size(155, 20);
             this.cbtm12.Text = "1024x768 @ 87Hz (i)";
             // cbtm13
             this.cbtm13.Location = new Point(212, 92);
-            this.cbtm13.AutoSize = true;
+            this.cbtm13.Size = new Size(127, 20);
             this.cbtm13.Text = "1024x768 @ 60Hz";
             // cbtm14
             this.cbtm14.Location = new Point(212, 116);
-            this.cbtm14.AutoSize = true;
+            this.cbtm14.Size = new Size(127, 20);
             this.cbtm14.Text = "1024x768 @ 70Hz";
             // cbtm15
             this.cbtm15.Location = new Point(212, 140);
-            this.cbtm15.AutoSize = true;
+            this.cbtm15.Size = new Size(127, 20);
             this.cbtm15.Text = "1024x768 @ 75Hz";
             // cbtm16
             this.cbtm16.Location = new Point(212, 164);
-            this.cbtm16.AutoSize = true;
+            this.cbtm16.Size = new Size(134, 20);
             this.cbtm16.Text = "1280x1024 @ 75Hz";
             // cbtm17
             this.cbtm17.Location = new Point(212, 188);
-            this.cbtm17.AutoSize = true;
+            this.cbtm17.Size = new Size(127, 20);
             this.cbtm17.Text = "1152x870 @ 75Hz";
             // tabSTDTime
             this.tabSTDTime.Controls.AddRange(new Control[] {
@@ -2211,12 +2216,12 @@ namespace EDID_Designer
             this.tabSTDTime.Text = "STDTime";
             // rb1_4
             this.rb1_4.Location = new Point(12, 10);
-            this.rb1_4.AutoSize = true;
+            this.rb1_4.Size = new Size(99, 20);
             this.rb1_4.Text = "Timings 1-4";
             this.rb1_4.CheckedChanged += new EventHandler(this.rb1_4_CheckedChanged);
             // rb5_8
             this.rb5_8.Location = new Point(130, 10);
-            this.rb5_8.AutoSize = true;
+            this.rb5_8.Size = new Size(99, 20);
             this.rb5_8.Text = "Timings 5-8";
             this.rb5_8.CheckedChanged += new EventHandler(this.rb5_8_CheckedChanged);
             // gbt1
@@ -2224,384 +2229,384 @@ namespace EDID_Designer
             this.cbused1, this.label18, this.tbHPix1, this.label19, this.tbrf1, this.label20, this.rbAR11, this.rbAR12,
             this.rbAR13, this.rbAR14});
             this.gbt1.Location = new Point(8, 36);
-            this.gbt1.Size = new Size(660, 50);
+            this.gbt1.Size = new Size(640, 50);
             this.gbt1.Text = "Standard Timing 1";
             // cbused1
             this.cbused1.Location = new Point(12, 20);
-            this.cbused1.AutoSize = true;
+            this.cbused1.Size = new Size(56, 20);
             this.cbused1.Text = "Used";
             this.cbused1.CheckedChanged += new EventHandler(this.cbused1_CheckedChanged);
             // label18
-            this.label18.Location = new Point(80, 21);
+            this.label18.Location = new Point(72, 21);
             this.label18.AutoSize = true;
             this.label18.Text = "H pixels:";
             // tbHPix1
-            this.tbHPix1.Location = new Point(140, 18);
-            this.tbHPix1.Size = new Size(60, 20);
+            this.tbHPix1.Location = new Point(130, 18);
+            this.tbHPix1.Size = new Size(56, 20);
             this.tbHPix1.Leave += new EventHandler(this.tbHPix1_Leave);
             // label19
-            this.label19.Location = new Point(220, 21);
+            this.label19.Location = new Point(196, 21);
             this.label19.AutoSize = true;
             this.label19.Text = "Refresh (Hz):";
             // tbrf1
-            this.tbrf1.Location = new Point(304, 18);
-            this.tbrf1.Size = new Size(44, 20);
+            this.tbrf1.Location = new Point(280, 18);
+            this.tbrf1.Size = new Size(40, 20);
             this.tbrf1.Leave += new EventHandler(this.tbrf1_Leave);
             // label20
-            this.label20.Location = new Point(366, 21);
+            this.label20.Location = new Point(330, 21);
             this.label20.AutoSize = true;
             this.label20.Text = "Aspect:";
             // rbAR11
-            this.rbAR11.Location = new Point(420, 19);
-            this.rbAR11.AutoSize = true;
+            this.rbAR11.Location = new Point(380, 19);
+            this.rbAR11.Size = new Size(58, 20);
             this.rbAR11.Text = "16:10";
             // rbAR12
-            this.rbAR12.Location = new Point(480, 19);
-            this.rbAR12.AutoSize = true;
+            this.rbAR12.Location = new Point(440, 19);
+            this.rbAR12.Size = new Size(58, 20);
             this.rbAR12.Text = "4:3";
             // rbAR13
-            this.rbAR13.Location = new Point(540, 19);
-            this.rbAR13.AutoSize = true;
+            this.rbAR13.Location = new Point(500, 19);
+            this.rbAR13.Size = new Size(58, 20);
             this.rbAR13.Text = "5:4";
             // rbAR14
-            this.rbAR14.Location = new Point(600, 19);
-            this.rbAR14.AutoSize = true;
+            this.rbAR14.Location = new Point(560, 19);
+            this.rbAR14.Size = new Size(58, 20);
             this.rbAR14.Text = "16:9";
             // gbt2
             this.gbt2.Controls.AddRange(new Control[] {
             this.cbused2, this.label21, this.tbHPix2, this.label22, this.tbrf2, this.label23, this.rbAR21, this.rbAR22,
             this.rbAR23, this.rbAR24});
             this.gbt2.Location = new Point(8, 92);
-            this.gbt2.Size = new Size(660, 50);
+            this.gbt2.Size = new Size(640, 50);
             this.gbt2.Text = "Standard Timing 2";
             // cbused2
             this.cbused2.Location = new Point(12, 20);
-            this.cbused2.AutoSize = true;
+            this.cbused2.Size = new Size(56, 20);
             this.cbused2.Text = "Used";
             this.cbused2.CheckedChanged += new EventHandler(this.cbused2_CheckedChanged);
             // label21
-            this.label21.Location = new Point(80, 21);
+            this.label21.Location = new Point(72, 21);
             this.label21.AutoSize = true;
             this.label21.Text = "H pixels:";
             // tbHPix2
-            this.tbHPix2.Location = new Point(140, 18);
-            this.tbHPix2.Size = new Size(60, 20);
+            this.tbHPix2.Location = new Point(130, 18);
+            this.tbHPix2.Size = new Size(56, 20);
             this.tbHPix2.Leave += new EventHandler(this.tbHPix2_Leave);
             // label22
-            this.label22.Location = new Point(220, 21);
+            this.label22.Location = new Point(196, 21);
             this.label22.AutoSize = true;
             this.label22.Text = "Refresh (Hz):";
             // tbrf2
-            this.tbrf2.Location = new Point(304, 18);
-            this.tbrf2.Size = new Size(44, 20);
+            this.tbrf2.Location = new Point(280, 18);
+            this.tbrf2.Size = new Size(40, 20);
             this.tbrf2.Leave += new EventHandler(this.tbrf2_Leave);
             // label23
-            this.label23.Location = new Point(366, 21);
+            this.label23.Location = new Point(330, 21);
             this.label23.AutoSize = true;
             this.label23.Text = "Aspect:";
             // rbAR21
-            this.rbAR21.Location = new Point(420, 19);
-            this.rbAR21.AutoSize = true;
+            this.rbAR21.Location = new Point(380, 19);
+            this.rbAR21.Size = new Size(58, 20);
             this.rbAR21.Text = "16:10";
             // rbAR22
-            this.rbAR22.Location = new Point(480, 19);
-            this.rbAR22.AutoSize = true;
+            this.rbAR22.Location = new Point(440, 19);
+            this.rbAR22.Size = new Size(58, 20);
             this.rbAR22.Text = "4:3";
             // rbAR23
-            this.rbAR23.Location = new Point(540, 19);
-            this.rbAR23.AutoSize = true;
+            this.rbAR23.Location = new Point(500, 19);
+            this.rbAR23.Size = new Size(58, 20);
             this.rbAR23.Text = "5:4";
             // rbAR24
-            this.rbAR24.Location = new Point(600, 19);
-            this.rbAR24.AutoSize = true;
+            this.rbAR24.Location = new Point(560, 19);
+            this.rbAR24.Size = new Size(58, 20);
             this.rbAR24.Text = "16:9";
             // gbt3
             this.gbt3.Controls.AddRange(new Control[] {
             this.cbused3, this.label24, this.tbHPix3, this.label25, this.tbrf3, this.label26, this.rbAR31, this.rbAR32,
             this.rbAR33, this.rbAR34});
             this.gbt3.Location = new Point(8, 148);
-            this.gbt3.Size = new Size(660, 50);
+            this.gbt3.Size = new Size(640, 50);
             this.gbt3.Text = "Standard Timing 3";
             // cbused3
             this.cbused3.Location = new Point(12, 20);
-            this.cbused3.AutoSize = true;
+            this.cbused3.Size = new Size(56, 20);
             this.cbused3.Text = "Used";
             this.cbused3.CheckedChanged += new EventHandler(this.cbused3_CheckedChanged);
             // label24
-            this.label24.Location = new Point(80, 21);
+            this.label24.Location = new Point(72, 21);
             this.label24.AutoSize = true;
             this.label24.Text = "H pixels:";
             // tbHPix3
-            this.tbHPix3.Location = new Point(140, 18);
-            this.tbHPix3.Size = new Size(60, 20);
+            this.tbHPix3.Location = new Point(130, 18);
+            this.tbHPix3.Size = new Size(56, 20);
             this.tbHPix3.Leave += new EventHandler(this.tbHPix3_Leave);
             // label25
-            this.label25.Location = new Point(220, 21);
+            this.label25.Location = new Point(196, 21);
             this.label25.AutoSize = true;
             this.label25.Text = "Refresh (Hz):";
             // tbrf3
-            this.tbrf3.Location = new Point(304, 18);
-            this.tbrf3.Size = new Size(44, 20);
+            this.tbrf3.Location = new Point(280, 18);
+            this.tbrf3.Size = new Size(40, 20);
             this.tbrf3.Leave += new EventHandler(this.tbrf3_Leave);
             // label26
-            this.label26.Location = new Point(366, 21);
+            this.label26.Location = new Point(330, 21);
             this.label26.AutoSize = true;
             this.label26.Text = "Aspect:";
             // rbAR31
-            this.rbAR31.Location = new Point(420, 19);
-            this.rbAR31.AutoSize = true;
+            this.rbAR31.Location = new Point(380, 19);
+            this.rbAR31.Size = new Size(58, 20);
             this.rbAR31.Text = "16:10";
             // rbAR32
-            this.rbAR32.Location = new Point(480, 19);
-            this.rbAR32.AutoSize = true;
+            this.rbAR32.Location = new Point(440, 19);
+            this.rbAR32.Size = new Size(58, 20);
             this.rbAR32.Text = "4:3";
             // rbAR33
-            this.rbAR33.Location = new Point(540, 19);
-            this.rbAR33.AutoSize = true;
+            this.rbAR33.Location = new Point(500, 19);
+            this.rbAR33.Size = new Size(58, 20);
             this.rbAR33.Text = "5:4";
             // rbAR34
-            this.rbAR34.Location = new Point(600, 19);
-            this.rbAR34.AutoSize = true;
+            this.rbAR34.Location = new Point(560, 19);
+            this.rbAR34.Size = new Size(58, 20);
             this.rbAR34.Text = "16:9";
             // gbt4
             this.gbt4.Controls.AddRange(new Control[] {
             this.cbused4, this.label27, this.tbHPix4, this.label28, this.tbrf4, this.label29, this.rbAR41, this.rbAR42,
             this.rbAR43, this.rbAR44});
             this.gbt4.Location = new Point(8, 204);
-            this.gbt4.Size = new Size(660, 50);
+            this.gbt4.Size = new Size(640, 50);
             this.gbt4.Text = "Standard Timing 4";
             // cbused4
             this.cbused4.Location = new Point(12, 20);
-            this.cbused4.AutoSize = true;
+            this.cbused4.Size = new Size(56, 20);
             this.cbused4.Text = "Used";
             this.cbused4.CheckedChanged += new EventHandler(this.cbused4_CheckedChanged);
             // label27
-            this.label27.Location = new Point(80, 21);
+            this.label27.Location = new Point(72, 21);
             this.label27.AutoSize = true;
             this.label27.Text = "H pixels:";
             // tbHPix4
-            this.tbHPix4.Location = new Point(140, 18);
-            this.tbHPix4.Size = new Size(60, 20);
+            this.tbHPix4.Location = new Point(130, 18);
+            this.tbHPix4.Size = new Size(56, 20);
             this.tbHPix4.Leave += new EventHandler(this.tbHPix4_Leave);
             // label28
-            this.label28.Location = new Point(220, 21);
+            this.label28.Location = new Point(196, 21);
             this.label28.AutoSize = true;
             this.label28.Text = "Refresh (Hz):";
             // tbrf4
-            this.tbrf4.Location = new Point(304, 18);
-            this.tbrf4.Size = new Size(44, 20);
+            this.tbrf4.Location = new Point(280, 18);
+            this.tbrf4.Size = new Size(40, 20);
             this.tbrf4.Leave += new EventHandler(this.tbrf4_Leave);
             // label29
-            this.label29.Location = new Point(366, 21);
+            this.label29.Location = new Point(330, 21);
             this.label29.AutoSize = true;
             this.label29.Text = "Aspect:";
             // rbAR41
-            this.rbAR41.Location = new Point(420, 19);
-            this.rbAR41.AutoSize = true;
+            this.rbAR41.Location = new Point(380, 19);
+            this.rbAR41.Size = new Size(58, 20);
             this.rbAR41.Text = "16:10";
             // rbAR42
-            this.rbAR42.Location = new Point(480, 19);
-            this.rbAR42.AutoSize = true;
+            this.rbAR42.Location = new Point(440, 19);
+            this.rbAR42.Size = new Size(58, 20);
             this.rbAR42.Text = "4:3";
             // rbAR43
-            this.rbAR43.Location = new Point(540, 19);
-            this.rbAR43.AutoSize = true;
+            this.rbAR43.Location = new Point(500, 19);
+            this.rbAR43.Size = new Size(58, 20);
             this.rbAR43.Text = "5:4";
             // rbAR44
-            this.rbAR44.Location = new Point(600, 19);
-            this.rbAR44.AutoSize = true;
+            this.rbAR44.Location = new Point(560, 19);
+            this.rbAR44.Size = new Size(58, 20);
             this.rbAR44.Text = "16:9";
             // gbt5
             this.gbt5.Controls.AddRange(new Control[] {
             this.cbused05, this.label30, this.tbHPix05, this.label31, this.tbref05, this.label32, this.rbAR51,
             this.rbAR52, this.rbAR53, this.rbAR54});
             this.gbt5.Location = new Point(8, 36);
-            this.gbt5.Size = new Size(660, 50);
+            this.gbt5.Size = new Size(640, 50);
             this.gbt5.Text = "Standard Timing 5";
             // cbused05
             this.cbused05.Location = new Point(12, 20);
-            this.cbused05.AutoSize = true;
+            this.cbused05.Size = new Size(56, 20);
             this.cbused05.Text = "Used";
             this.cbused05.CheckedChanged += new EventHandler(this.cbused05_CheckedChanged);
             // label30
-            this.label30.Location = new Point(80, 21);
+            this.label30.Location = new Point(72, 21);
             this.label30.AutoSize = true;
             this.label30.Text = "H pixels:";
             // tbHPix05
-            this.tbHPix05.Location = new Point(140, 18);
-            this.tbHPix05.Size = new Size(60, 20);
+            this.tbHPix05.Location = new Point(130, 18);
+            this.tbHPix05.Size = new Size(56, 20);
             this.tbHPix05.Leave += new EventHandler(this.tbHPix05_Leave);
             // label31
-            this.label31.Location = new Point(220, 21);
+            this.label31.Location = new Point(196, 21);
             this.label31.AutoSize = true;
             this.label31.Text = "Refresh (Hz):";
             // tbref05
-            this.tbref05.Location = new Point(304, 18);
-            this.tbref05.Size = new Size(44, 20);
+            this.tbref05.Location = new Point(280, 18);
+            this.tbref05.Size = new Size(40, 20);
             this.tbref05.Leave += new EventHandler(this.tbref05_Leave);
             // label32
-            this.label32.Location = new Point(366, 21);
+            this.label32.Location = new Point(330, 21);
             this.label32.AutoSize = true;
             this.label32.Text = "Aspect:";
             // rbAR51
-            this.rbAR51.Location = new Point(420, 19);
-            this.rbAR51.AutoSize = true;
+            this.rbAR51.Location = new Point(380, 19);
+            this.rbAR51.Size = new Size(58, 20);
             this.rbAR51.Text = "16:10";
             // rbAR52
-            this.rbAR52.Location = new Point(480, 19);
-            this.rbAR52.AutoSize = true;
+            this.rbAR52.Location = new Point(440, 19);
+            this.rbAR52.Size = new Size(58, 20);
             this.rbAR52.Text = "4:3";
             // rbAR53
-            this.rbAR53.Location = new Point(540, 19);
-            this.rbAR53.AutoSize = true;
+            this.rbAR53.Location = new Point(500, 19);
+            this.rbAR53.Size = new Size(58, 20);
             this.rbAR53.Text = "5:4";
             // rbAR54
-            this.rbAR54.Location = new Point(600, 19);
-            this.rbAR54.AutoSize = true;
+            this.rbAR54.Location = new Point(560, 19);
+            this.rbAR54.Size = new Size(58, 20);
             this.rbAR54.Text = "16:9";
             // gbt6
             this.gbt6.Controls.AddRange(new Control[] {
             this.cbused06, this.label33, this.tbHPix06, this.label34, this.tbref06, this.label35, this.rbAR61,
             this.rbAR62, this.rbAR63, this.rbAR64});
             this.gbt6.Location = new Point(8, 92);
-            this.gbt6.Size = new Size(660, 50);
+            this.gbt6.Size = new Size(640, 50);
             this.gbt6.Text = "Standard Timing 6";
             // cbused06
             this.cbused06.Location = new Point(12, 20);
-            this.cbused06.AutoSize = true;
+            this.cbused06.Size = new Size(56, 20);
             this.cbused06.Text = "Used";
             this.cbused06.CheckedChanged += new EventHandler(this.cbused06_CheckedChanged);
             // label33
-            this.label33.Location = new Point(80, 21);
+            this.label33.Location = new Point(72, 21);
             this.label33.AutoSize = true;
             this.label33.Text = "H pixels:";
             // tbHPix06
-            this.tbHPix06.Location = new Point(140, 18);
-            this.tbHPix06.Size = new Size(60, 20);
+            this.tbHPix06.Location = new Point(130, 18);
+            this.tbHPix06.Size = new Size(56, 20);
             this.tbHPix06.Leave += new EventHandler(this.tbHPix06_Leave);
             // label34
-            this.label34.Location = new Point(220, 21);
+            this.label34.Location = new Point(196, 21);
             this.label34.AutoSize = true;
             this.label34.Text = "Refresh (Hz):";
             // tbref06
-            this.tbref06.Location = new Point(304, 18);
-            this.tbref06.Size = new Size(44, 20);
+            this.tbref06.Location = new Point(280, 18);
+            this.tbref06.Size = new Size(40, 20);
             this.tbref06.Leave += new EventHandler(this.tbref06_Leave);
             // label35
-            this.label35.Location = new Point(366, 21);
+            this.label35.Location = new Point(330, 21);
             this.label35.AutoSize = true;
             this.label35.Text = "Aspect:";
             // rbAR61
-            this.rbAR61.Location = new Point(420, 19);
-            this.rbAR61.AutoSize = true;
+            this.rbAR61.Location = new Point(380, 19);
+            this.rbAR61.Size = new Size(58, 20);
             this.rbAR61.Text = "16:10";
             // rbAR62
-            this.rbAR62.Location = new Point(480, 19);
-            this.rbAR62.AutoSize = true;
+            this.rbAR62.Location = new Point(440, 19);
+            this.rbAR62.Size = new Size(58, 20);
             this.rbAR62.Text = "4:3";
             // rbAR63
-            this.rbAR63.Location = new Point(540, 19);
-            this.rbAR63.AutoSize = true;
+            this.rbAR63.Location = new Point(500, 19);
+            this.rbAR63.Size = new Size(58, 20);
             this.rbAR63.Text = "5:4";
             // rbAR64
-            this.rbAR64.Location = new Point(600, 19);
-            this.rbAR64.AutoSize = true;
+            this.rbAR64.Location = new Point(560, 19);
+            this.rbAR64.Size = new Size(58, 20);
             this.rbAR64.Text = "16:9";
             // gbt7
             this.gbt7.Controls.AddRange(new Control[] {
             this.cbused07, this.label36, this.tbHPix07, this.label37, this.tbref07, this.label38, this.rbAR71,
             this.rbAR72, this.rbAR73, this.rbAR74});
             this.gbt7.Location = new Point(8, 148);
-            this.gbt7.Size = new Size(660, 50);
+            this.gbt7.Size = new Size(640, 50);
             this.gbt7.Text = "Standard Timing 7";
             // cbused07
             this.cbused07.Location = new Point(12, 20);
-            this.cbused07.AutoSize = true;
+            this.cbused07.Size = new Size(56, 20);
             this.cbused07.Text = "Used";
             this.cbused07.CheckedChanged += new EventHandler(this.cbused07_CheckedChanged);
             // label36
-            this.label36.Location = new Point(80, 21);
+            this.label36.Location = new Point(72, 21);
             this.label36.AutoSize = true;
             this.label36.Text = "H pixels:";
             // tbHPix07
-            this.tbHPix07.Location = new Point(140, 18);
-            this.tbHPix07.Size = new Size(60, 20);
+            this.tbHPix07.Location = new Point(130, 18);
+            this.tbHPix07.Size = new Size(56, 20);
             this.tbHPix07.Leave += new EventHandler(this.tbHPix07_Leave);
             // label37
-            this.label37.Location = new Point(220, 21);
+            this.label37.Location = new Point(196, 21);
             this.label37.AutoSize = true;
             this.label37.Text = "Refresh (Hz):";
             // tbref07
-            this.tbref07.Location = new Point(304, 18);
-            this.tbref07.Size = new Size(44, 20);
+            this.tbref07.Location = new Point(280, 18);
+            this.tbref07.Size = new Size(40, 20);
             this.tbref07.Leave += new EventHandler(this.tbref07_Leave);
             // label38
-            this.label38.Location = new Point(366, 21);
+            this.label38.Location = new Point(330, 21);
             this.label38.AutoSize = true;
             this.label38.Text = "Aspect:";
             // rbAR71
-            this.rbAR71.Location = new Point(420, 19);
-            this.rbAR71.AutoSize = true;
+            this.rbAR71.Location = new Point(380, 19);
+            this.rbAR71.Size = new Size(58, 20);
             this.rbAR71.Text = "16:10";
             // rbAR72
-            this.rbAR72.Location = new Point(480, 19);
-            this.rbAR72.AutoSize = true;
+            this.rbAR72.Location = new Point(440, 19);
+            this.rbAR72.Size = new Size(58, 20);
             this.rbAR72.Text = "4:3";
             // rbAR73
-            this.rbAR73.Location = new Point(540, 19);
-            this.rbAR73.AutoSize = true;
+            this.rbAR73.Location = new Point(500, 19);
+            this.rbAR73.Size = new Size(58, 20);
             this.rbAR73.Text = "5:4";
             // rbAR74
-            this.rbAR74.Location = new Point(600, 19);
-            this.rbAR74.AutoSize = true;
+            this.rbAR74.Location = new Point(560, 19);
+            this.rbAR74.Size = new Size(58, 20);
             this.rbAR74.Text = "16:9";
             // gbt8
             this.gbt8.Controls.AddRange(new Control[] {
             this.cbused08, this.label39, this.tbHPix08, this.label40, this.tbref08, this.label41, this.rbAR81,
             this.rbAR82, this.rbAR83, this.rbAR84});
             this.gbt8.Location = new Point(8, 204);
-            this.gbt8.Size = new Size(660, 50);
+            this.gbt8.Size = new Size(640, 50);
             this.gbt8.Text = "Standard Timing 8";
             // cbused08
             this.cbused08.Location = new Point(12, 20);
-            this.cbused08.AutoSize = true;
+            this.cbused08.Size = new Size(56, 20);
             this.cbused08.Text = "Used";
             this.cbused08.CheckedChanged += new EventHandler(this.cbused08_CheckedChanged);
             // label39
-            this.label39.Location = new Point(80, 21);
+            this.label39.Location = new Point(72, 21);
             this.label39.AutoSize = true;
             this.label39.Text = "H pixels:";
             // tbHPix08
-            this.tbHPix08.Location = new Point(140, 18);
-            this.tbHPix08.Size = new Size(60, 20);
+            this.tbHPix08.Location = new Point(130, 18);
+            this.tbHPix08.Size = new Size(56, 20);
             this.tbHPix08.Leave += new EventHandler(this.tbHPix08_Leave);
             // label40
-            this.label40.Location = new Point(220, 21);
+            this.label40.Location = new Point(196, 21);
             this.label40.AutoSize = true;
             this.label40.Text = "Refresh (Hz):";
             // tbref08
-            this.tbref08.Location = new Point(304, 18);
-            this.tbref08.Size = new Size(44, 20);
+            this.tbref08.Location = new Point(280, 18);
+            this.tbref08.Size = new Size(40, 20);
             this.tbref08.Leave += new EventHandler(this.tbref08_Leave);
             // label41
-            this.label41.Location = new Point(366, 21);
+            this.label41.Location = new Point(330, 21);
             this.label41.AutoSize = true;
             this.label41.Text = "Aspect:";
             // rbAR81
-            this.rbAR81.Location = new Point(420, 19);
-            this.rbAR81.AutoSize = true;
+            this.rbAR81.Location = new Point(380, 19);
+            this.rbAR81.Size = new Size(58, 20);
             this.rbAR81.Text = "16:10";
             // rbAR82
-            this.rbAR82.Location = new Point(480, 19);
-            this.rbAR82.AutoSize = true;
+            this.rbAR82.Location = new Point(440, 19);
+            this.rbAR82.Size = new Size(58, 20);
             this.rbAR82.Text = "4:3";
             // rbAR83
-            this.rbAR83.Location = new Point(540, 19);
-            this.rbAR83.AutoSize = true;
+            this.rbAR83.Location = new Point(500, 19);
+            this.rbAR83.Size = new Size(58, 20);
             this.rbAR83.Text = "5:4";
             // rbAR84
-            this.rbAR84.Location = new Point(600, 19);
-            this.rbAR84.AutoSize = true;
+            this.rbAR84.Location = new Point(560, 19);
+            this.rbAR84.Size = new Size(58, 20);
             this.rbAR84.Text = "16:9";
             // TabDetailTm
             this.TabDetailTm.Controls.AddRange(new Control[] {
@@ -2618,22 +2623,22 @@ namespace EDID_Designer
             this.gbdescr.Text = "Detailed Blocks";
             // rbBlk1
             this.rbBlk1.Location = new Point(12, 20);
-            this.rbBlk1.AutoSize = true;
+            this.rbBlk1.Size = new Size(71, 20);
             this.rbBlk1.Text = "Block 1";
             this.rbBlk1.CheckedChanged += new EventHandler(this.rbBlk1_CheckedChanged);
             // rbBlk2
             this.rbBlk2.Location = new Point(12, 44);
-            this.rbBlk2.AutoSize = true;
+            this.rbBlk2.Size = new Size(71, 20);
             this.rbBlk2.Text = "Block 2";
             this.rbBlk2.CheckedChanged += new EventHandler(this.rbBlk2_CheckedChanged);
             // rbBlk3
             this.rbBlk3.Location = new Point(12, 68);
-            this.rbBlk3.AutoSize = true;
+            this.rbBlk3.Size = new Size(71, 20);
             this.rbBlk3.Text = "Block 3";
             this.rbBlk3.CheckedChanged += new EventHandler(this.rbBlk3_CheckedChanged);
             // rbBlk4
             this.rbBlk4.Location = new Point(12, 92);
-            this.rbBlk4.AutoSize = true;
+            this.rbBlk4.Size = new Size(71, 20);
             this.rbBlk4.Text = "Block 4";
             this.rbBlk4.CheckedChanged += new EventHandler(this.rbBlk4_CheckedChanged);
             // gbBlockType
@@ -2644,12 +2649,12 @@ namespace EDID_Designer
             this.gbBlockType.Text = "Block Type";
             // rbtiming
             this.rbtiming.Location = new Point(12, 20);
-            this.rbtiming.AutoSize = true;
+            this.rbtiming.Size = new Size(64, 20);
             this.rbtiming.Text = "Timing";
             this.rbtiming.CheckedChanged += new EventHandler(this.rbtiming_CheckedChanged);
             // rbDisplay
             this.rbDisplay.Location = new Point(12, 44);
-            this.rbDisplay.AutoSize = true;
+            this.rbDisplay.Size = new Size(92, 20);
             this.rbDisplay.Text = "Descriptor";
             this.rbDisplay.CheckedChanged += new EventHandler(this.rbDisplay_CheckedChanged);
             // gbDataType
@@ -2661,57 +2666,57 @@ namespace EDID_Designer
             this.gbDataType.Text = "Descriptor Type";
             // rbUnused
             this.rbUnused.Location = new Point(12, 20);
-            this.rbUnused.AutoSize = true;
+            this.rbUnused.Size = new Size(108, 20);
             this.rbUnused.Text = "Unused";
             this.rbUnused.CheckedChanged += new EventHandler(this.rbUnused_CheckedChanged);
             // rbMfgD
             this.rbMfgD.Location = new Point(12, 44);
-            this.rbMfgD.AutoSize = true;
+            this.rbMfgD.Size = new Size(108, 20);
             this.rbMfgD.Text = "Manufacturer";
             this.rbMfgD.CheckedChanged += new EventHandler(this.rbMfgD_CheckedChanged);
             // rbMN
             this.rbMN.Location = new Point(12, 68);
-            this.rbMN.AutoSize = true;
+            this.rbMN.Size = new Size(108, 20);
             this.rbMN.Text = "Monitor name";
             this.rbMN.CheckedChanged += new EventHandler(this.rbMN_CheckedChanged);
             // rbSernum
             this.rbSernum.Location = new Point(12, 92);
-            this.rbSernum.AutoSize = true;
+            this.rbSernum.Size = new Size(108, 20);
             this.rbSernum.Text = "Serial number";
             this.rbSernum.CheckedChanged += new EventHandler(this.rbSernum_CheckedChanged);
             // rbAscii
             this.rbAscii.Location = new Point(12, 116);
-            this.rbAscii.AutoSize = true;
+            this.rbAscii.Size = new Size(108, 20);
             this.rbAscii.Text = "ASCII string";
             this.rbAscii.CheckedChanged += new EventHandler(this.rbAscii_CheckedChanged);
             // rbETime
             this.rbETime.Location = new Point(12, 140);
-            this.rbETime.AutoSize = true;
+            this.rbETime.Size = new Size(108, 20);
             this.rbETime.Text = "Est. timings III";
             this.rbETime.CheckedChanged += new EventHandler(this.rbETime_CheckedChanged);
             // rbDCM
             this.rbDCM.Location = new Point(12, 164);
-            this.rbDCM.AutoSize = true;
+            this.rbDCM.Size = new Size(108, 20);
             this.rbDCM.Text = "Color mgmt.";
             this.rbDCM.CheckedChanged += new EventHandler(this.rbDCM_CheckedChanged);
             // rbCVT3
             this.rbCVT3.Location = new Point(12, 188);
-            this.rbCVT3.AutoSize = true;
+            this.rbCVT3.Size = new Size(108, 20);
             this.rbCVT3.Text = "CVT 3-byte";
             this.rbCVT3.CheckedChanged += new EventHandler(this.rbCVT3_CheckedChanged);
             // rbMRL
             this.rbMRL.Location = new Point(12, 212);
-            this.rbMRL.AutoSize = true;
+            this.rbMRL.Size = new Size(108, 20);
             this.rbMRL.Text = "Range limits";
             this.rbMRL.CheckedChanged += new EventHandler(this.rbMRL_CheckedChanged);
             // rbCPD
             this.rbCPD.Location = new Point(12, 236);
-            this.rbCPD.AutoSize = true;
+            this.rbCPD.Size = new Size(108, 20);
             this.rbCPD.Text = "Color point";
             this.rbCPD.CheckedChanged += new EventHandler(this.rbCPD_CheckedChanged);
             // rbSTmg
             this.rbSTmg.Location = new Point(12, 260);
-            this.rbSTmg.AutoSize = true;
+            this.rbSTmg.Size = new Size(108, 20);
             this.rbSTmg.Text = "Std. timings";
             this.rbSTmg.CheckedChanged += new EventHandler(this.rbSTmg_CheckedChanged);
             // gbBlock
@@ -2842,7 +2847,7 @@ namespace EDID_Designer
             this.lbrefreshHz.Click += new EventHandler(this.lbrefreshHz_Click);
             // cbInterlace
             this.cbInterlace.Location = new Point(200, 216);
-            this.cbInterlace.AutoSize = true;
+            this.cbInterlace.Size = new Size(92, 20);
             this.cbInterlace.Text = "Interlaced";
             // gbSync
             this.gbSync.Controls.AddRange(new Control[] {
@@ -2853,39 +2858,39 @@ namespace EDID_Designer
             this.gbSync.Text = "Sync";
             // rbAnalogSync
             this.rbAnalogSync.Location = new Point(12, 20);
-            this.rbAnalogSync.AutoSize = true;
+            this.rbAnalogSync.Size = new Size(134, 20);
             this.rbAnalogSync.Text = "Analog composite";
             this.rbAnalogSync.Click += new EventHandler(this.rbAnalogSync_Click);
             // rbABipolarSync
             this.rbABipolarSync.Location = new Point(12, 44);
-            this.rbABipolarSync.AutoSize = true;
+            this.rbABipolarSync.Size = new Size(190, 20);
             this.rbABipolarSync.Text = "Bipolar analog composite";
             this.rbABipolarSync.Click += new EventHandler(this.rbABipolarSync_Click);
             // rbDigiSync
             this.rbDigiSync.Location = new Point(12, 68);
-            this.rbDigiSync.AutoSize = true;
+            this.rbDigiSync.Size = new Size(141, 20);
             this.rbDigiSync.Text = "Digital composite";
             this.rbDigiSync.Click += new EventHandler(this.rbDigiSync_Click);
             // rbDigiSepa
             this.rbDigiSepa.Location = new Point(12, 92);
-            this.rbDigiSepa.AutoSize = true;
+            this.rbDigiSepa.Size = new Size(134, 20);
             this.rbDigiSepa.Text = "Digital separate";
             this.rbDigiSepa.Click += new EventHandler(this.rbDigiSepa_Click);
             // cbSerration
             this.cbSerration.Location = new Point(12, 124);
-            this.cbSerration.AutoSize = true;
+            this.cbSerration.Size = new Size(85, 20);
             this.cbSerration.Text = "Serration";
             // cbsyncRGB
             this.cbsyncRGB.Location = new Point(12, 148);
-            this.cbsyncRGB.AutoSize = true;
+            this.cbsyncRGB.Size = new Size(99, 20);
             this.cbsyncRGB.Text = "Sync on RGB";
             // cbHpolarity
             this.cbHpolarity.Location = new Point(12, 172);
-            this.cbHpolarity.AutoSize = true;
+            this.cbHpolarity.Size = new Size(127, 20);
             this.cbHpolarity.Text = "H sync positive";
             // cbVpolarity
             this.cbVpolarity.Location = new Point(12, 196);
-            this.cbVpolarity.AutoSize = true;
+            this.cbVpolarity.Size = new Size(127, 20);
             this.cbVpolarity.Text = "V sync positive";
             // gbsterio
             this.gbsterio.Controls.AddRange(new Control[] {
@@ -2895,31 +2900,31 @@ namespace EDID_Designer
             this.gbsterio.Text = "Stereo";
             // rbNone
             this.rbNone.Location = new Point(12, 20);
-            this.rbNone.AutoSize = true;
+            this.rbNone.Size = new Size(50, 20);
             this.rbNone.Text = "None";
             // rbFSr
             this.rbFSr.Location = new Point(222, 20);
-            this.rbFSr.AutoSize = true;
+            this.rbFSr.Size = new Size(197, 20);
             this.rbFSr.Text = "Field seq., right on sync";
             // rbFSl
             this.rbFSl.Location = new Point(432, 20);
-            this.rbFSl.AutoSize = true;
+            this.rbFSl.Size = new Size(190, 20);
             this.rbFSl.Text = "Field seq., left on sync";
             // rb2WR
             this.rb2WR.Location = new Point(12, 44);
-            this.rb2WR.AutoSize = true;
+            this.rb2WR.Size = new Size(162, 20);
             this.rb2WR.Text = "2-way, right on even";
             // rb2Wl
             this.rb2Wl.Location = new Point(222, 44);
-            this.rb2Wl.AutoSize = true;
+            this.rb2Wl.Size = new Size(155, 20);
             this.rb2Wl.Text = "2-way, left on even";
             // rb4W
             this.rb4W.Location = new Point(432, 44);
-            this.rb4W.AutoSize = true;
+            this.rb4W.Size = new Size(141, 20);
             this.rb4W.Text = "4-way interleaved";
             // rbSbS
             this.rbSbS.Location = new Point(12, 68);
-            this.rbSbS.AutoSize = true;
+            this.rbSbS.Size = new Size(106, 20);
             this.rbSbS.Text = "Side-by-side";
             // gbstring
             this.gbstring.Controls.AddRange(new Control[] {
@@ -2981,17 +2986,17 @@ namespace EDID_Designer
             this.tbMaxPxlClk.Leave += new EventHandler(this.tbMaxPxlClk_Leave);
             // rbdefGTF
             this.rbdefGTF.Location = new Point(300, 22);
-            this.rbdefGTF.AutoSize = true;
+            this.rbdefGTF.Size = new Size(99, 20);
             this.rbdefGTF.Text = "Default GTF";
             this.rbdefGTF.CheckedChanged += new EventHandler(this.rbdefGTF_CheckedChanged);
             // rbSGTF
             this.rbSGTF.Location = new Point(300, 46);
-            this.rbSGTF.AutoSize = true;
+            this.rbSGTF.Size = new Size(113, 20);
             this.rbSGTF.Text = "Secondary GTF";
             this.rbSGTF.CheckedChanged += new EventHandler(this.rbSGTF_CheckedChanged);
             // rbCVT
             this.rbCVT.Location = new Point(300, 70);
-            this.rbCVT.AutoSize = true;
+            this.rbCVT.Size = new Size(43, 20);
             this.rbCVT.Text = "CVT";
             this.rbCVT.CheckedChanged += new EventHandler(this.rbCVT_CheckedChanged);
             // gbGTF
@@ -3084,67 +3089,67 @@ namespace EDID_Designer
             this.label71.Text = "Preferred aspect ratio:";
             // cbSupAR34
             this.cbSupAR34.Location = new Point(240, 42);
-            this.cbSupAR34.AutoSize = true;
+            this.cbSupAR34.Size = new Size(43, 20);
             this.cbSupAR34.Text = "4:3";
             // rbPreAR43
             this.rbPreAR43.Location = new Point(400, 42);
-            this.rbPreAR43.AutoSize = true;
+            this.rbPreAR43.Size = new Size(43, 20);
             this.rbPreAR43.Text = "4:3";
             // cbSupAR169
             this.cbSupAR169.Location = new Point(240, 64);
-            this.cbSupAR169.AutoSize = true;
+            this.cbSupAR169.Size = new Size(50, 20);
             this.cbSupAR169.Text = "16:9";
             // rbPreAR169
             this.rbPreAR169.Location = new Point(400, 64);
-            this.rbPreAR169.AutoSize = true;
+            this.rbPreAR169.Size = new Size(50, 20);
             this.rbPreAR169.Text = "16:9";
             // cbSupAR1610
             this.cbSupAR1610.Location = new Point(240, 86);
-            this.cbSupAR1610.AutoSize = true;
+            this.cbSupAR1610.Size = new Size(57, 20);
             this.cbSupAR1610.Text = "16:10";
             // rbPreAR1610
             this.rbPreAR1610.Location = new Point(400, 86);
-            this.rbPreAR1610.AutoSize = true;
+            this.rbPreAR1610.Size = new Size(57, 20);
             this.rbPreAR1610.Text = "16:10";
             // cbSupAR54
             this.cbSupAR54.Location = new Point(240, 108);
-            this.cbSupAR54.AutoSize = true;
+            this.cbSupAR54.Size = new Size(43, 20);
             this.cbSupAR54.Text = "5:4";
             // rbPreAR54
             this.rbPreAR54.Location = new Point(400, 108);
-            this.rbPreAR54.AutoSize = true;
+            this.rbPreAR54.Size = new Size(43, 20);
             this.rbPreAR54.Text = "5:4";
             // cbSupAR159
             this.cbSupAR159.Location = new Point(240, 130);
-            this.cbSupAR159.AutoSize = true;
+            this.cbSupAR159.Size = new Size(50, 20);
             this.cbSupAR159.Text = "15:9";
             // rbPreAR159
             this.rbPreAR159.Location = new Point(400, 130);
-            this.rbPreAR159.AutoSize = true;
+            this.rbPreAR159.Size = new Size(50, 20);
             this.rbPreAR159.Text = "15:9";
             // cbStdBlnk
             this.cbStdBlnk.Location = new Point(12, 156);
-            this.cbStdBlnk.AutoSize = true;
+            this.cbStdBlnk.Size = new Size(141, 20);
             this.cbStdBlnk.Text = "Standard blanking";
             // cbRdcdBlnk
             this.cbRdcdBlnk.Location = new Point(162, 156);
-            this.cbRdcdBlnk.AutoSize = true;
+            this.cbRdcdBlnk.Size = new Size(134, 20);
             this.cbRdcdBlnk.Text = "Reduced blanking";
             // cbHShrink
             this.cbHShrink.Location = new Point(312, 156);
-            this.cbHShrink.AutoSize = true;
+            this.cbHShrink.Size = new Size(78, 20);
             this.cbHShrink.Text = "H shrink";
             // cbVShrink
             this.cbVShrink.Location = new Point(462, 156);
-            this.cbVShrink.AutoSize = true;
+            this.cbVShrink.Size = new Size(78, 20);
             this.cbVShrink.Text = "V shrink";
             // cbHStretch
             this.cbHStretch.Location = new Point(12, 182);
-            this.cbHStretch.AutoSize = true;
+            this.cbHStretch.Size = new Size(85, 20);
             this.cbHStretch.Text = "H stretch";
             // cbVStretch
             this.cbVStretch.Location = new Point(162, 182);
-            this.cbVStretch.AutoSize = true;
+            this.cbVStretch.Size = new Size(85, 20);
             this.cbVStretch.Text = "V stretch";
             // gbColorPoint
             this.gbColorPoint.Controls.AddRange(new Control[] {
@@ -3171,7 +3176,7 @@ namespace EDID_Designer
             this.label75.Text = "Gamma";
             // cbUsedPD1
             this.cbUsedPD1.Location = new Point(12, 48);
-            this.cbUsedPD1.AutoSize = true;
+            this.cbUsedPD1.Size = new Size(113, 20);
             this.cbUsedPD1.Text = "White point 1";
             // tbPD1Index
             this.tbPD1Index.Location = new Point(130, 46);
@@ -3187,7 +3192,7 @@ namespace EDID_Designer
             this.tbPD1Gamma.Size = new Size(60, 20);
             // cbUsedPD2
             this.cbUsedPD2.Location = new Point(12, 76);
-            this.cbUsedPD2.AutoSize = true;
+            this.cbUsedPD2.Size = new Size(113, 20);
             this.cbUsedPD2.Text = "White point 2";
             // tbPD2Index
             this.tbPD2Index.Location = new Point(130, 74);
@@ -3260,12 +3265,12 @@ namespace EDID_Designer
             this.gbTimIII.Text = "Established Timings III";
             // rbpart1ETIII
             this.rbpart1ETIII.Location = new Point(12, 20);
-            this.rbpart1ETIII.AutoSize = true;
+            this.rbpart1ETIII.Size = new Size(85, 20);
             this.rbpart1ETIII.Text = "Bytes 1-3";
             this.rbpart1ETIII.CheckedChanged += new EventHandler(this.rbpart1ETIII_CheckedChanged);
             // rbpart2ETIII
             this.rbpart2ETIII.Location = new Point(130, 20);
-            this.rbpart2ETIII.AutoSize = true;
+            this.rbpart2ETIII.Size = new Size(85, 20);
             this.rbpart2ETIII.Text = "Bytes 4-6";
             this.rbpart2ETIII.CheckedChanged += new EventHandler(this.rbpart2ETIII_CheckedChanged);
             // gbpart1
@@ -3278,99 +3283,99 @@ namespace EDID_Designer
             this.gbpart1.Text = "Bytes 1-3";
             // cb07
             this.cb07.Location = new Point(12, 20);
-            this.cb07.AutoSize = true;
+            this.cb07.Size = new Size(120, 20);
             this.cb07.Text = "640x350 @ 85Hz";
             // cb06
             this.cb06.Location = new Point(12, 46);
-            this.cb06.AutoSize = true;
+            this.cb06.Size = new Size(120, 20);
             this.cb06.Text = "640x400 @ 85Hz";
             // cb05
             this.cb05.Location = new Point(12, 72);
-            this.cb05.AutoSize = true;
+            this.cb05.Size = new Size(120, 20);
             this.cb05.Text = "720x400 @ 85Hz";
             // cb04
             this.cb04.Location = new Point(12, 98);
-            this.cb04.AutoSize = true;
+            this.cb04.Size = new Size(120, 20);
             this.cb04.Text = "640x480 @ 85Hz";
             // cb03
             this.cb03.Location = new Point(12, 124);
-            this.cb03.AutoSize = true;
+            this.cb03.Size = new Size(120, 20);
             this.cb03.Text = "848x480 @ 60Hz";
             // cb02
             this.cb02.Location = new Point(12, 150);
-            this.cb02.AutoSize = true;
+            this.cb02.Size = new Size(120, 20);
             this.cb02.Text = "800x600 @ 85Hz";
             // cb01
             this.cb01.Location = new Point(12, 176);
-            this.cb01.AutoSize = true;
+            this.cb01.Size = new Size(127, 20);
             this.cb01.Text = "1024x768 @ 85Hz";
             // cb00
             this.cb00.Location = new Point(12, 202);
-            this.cb00.AutoSize = true;
+            this.cb00.Size = new Size(127, 20);
             this.cb00.Text = "1152x864 @ 75Hz";
             // cb17
             this.cb17.Location = new Point(217, 20);
-            this.cb17.AutoSize = true;
+            this.cb17.Size = new Size(148, 20);
             this.cb17.Text = "1280x768 @ 60Hz RB";
             // cb16
             this.cb16.Location = new Point(217, 46);
-            this.cb16.AutoSize = true;
+            this.cb16.Size = new Size(127, 20);
             this.cb16.Text = "1280x768 @ 60Hz";
             // cb15
             this.cb15.Location = new Point(217, 72);
-            this.cb15.AutoSize = true;
+            this.cb15.Size = new Size(127, 20);
             this.cb15.Text = "1280x768 @ 75Hz";
             // cb14
             this.cb14.Location = new Point(217, 98);
-            this.cb14.AutoSize = true;
+            this.cb14.Size = new Size(127, 20);
             this.cb14.Text = "1280x768 @ 85Hz";
             // cb13
             this.cb13.Location = new Point(217, 124);
-            this.cb13.AutoSize = true;
+            this.cb13.Size = new Size(127, 20);
             this.cb13.Text = "1280x960 @ 60Hz";
             // cb12
             this.cb12.Location = new Point(217, 150);
-            this.cb12.AutoSize = true;
+            this.cb12.Size = new Size(127, 20);
             this.cb12.Text = "1280x960 @ 85Hz";
             // cb11
             this.cb11.Location = new Point(217, 176);
-            this.cb11.AutoSize = true;
+            this.cb11.Size = new Size(134, 20);
             this.cb11.Text = "1280x1024 @ 60Hz";
             // cb10
             this.cb10.Location = new Point(217, 202);
-            this.cb10.AutoSize = true;
+            this.cb10.Size = new Size(134, 20);
             this.cb10.Text = "1280x1024 @ 85Hz";
             // cb27
             this.cb27.Location = new Point(422, 20);
-            this.cb27.AutoSize = true;
+            this.cb27.Size = new Size(127, 20);
             this.cb27.Text = "1360x768 @ 60Hz";
             // cb26
             this.cb26.Location = new Point(422, 46);
-            this.cb26.AutoSize = true;
+            this.cb26.Size = new Size(148, 20);
             this.cb26.Text = "1440x900 @ 60Hz RB";
             // cb25
             this.cb25.Location = new Point(422, 72);
-            this.cb25.AutoSize = true;
+            this.cb25.Size = new Size(127, 20);
             this.cb25.Text = "1440x900 @ 60Hz";
             // cb24
             this.cb24.Location = new Point(422, 98);
-            this.cb24.AutoSize = true;
+            this.cb24.Size = new Size(127, 20);
             this.cb24.Text = "1440x900 @ 75Hz";
             // cb23
             this.cb23.Location = new Point(422, 124);
-            this.cb23.AutoSize = true;
+            this.cb23.Size = new Size(127, 20);
             this.cb23.Text = "1440x900 @ 85Hz";
             // cb22
             this.cb22.Location = new Point(422, 150);
-            this.cb22.AutoSize = true;
+            this.cb22.Size = new Size(155, 20);
             this.cb22.Text = "1400x1050 @ 60Hz RB";
             // cb21
             this.cb21.Location = new Point(422, 176);
-            this.cb21.AutoSize = true;
+            this.cb21.Size = new Size(134, 20);
             this.cb21.Text = "1400x1050 @ 60Hz";
             // cb20
             this.cb20.Location = new Point(422, 202);
-            this.cb20.AutoSize = true;
+            this.cb20.Size = new Size(134, 20);
             this.cb20.Text = "1400x1050 @ 75Hz";
             // gbpart2
             this.gbpart2.Controls.AddRange(new Control[] {
@@ -3382,83 +3387,83 @@ namespace EDID_Designer
             this.gbpart2.Text = "Bytes 4-6";
             // cb37
             this.cb37.Location = new Point(12, 20);
-            this.cb37.AutoSize = true;
+            this.cb37.Size = new Size(134, 20);
             this.cb37.Text = "1400x1050 @ 85Hz";
             // cb36
             this.cb36.Location = new Point(12, 46);
-            this.cb36.AutoSize = true;
+            this.cb36.Size = new Size(155, 20);
             this.cb36.Text = "1680x1050 @ 60Hz RB";
             // cb35
             this.cb35.Location = new Point(12, 72);
-            this.cb35.AutoSize = true;
+            this.cb35.Size = new Size(134, 20);
             this.cb35.Text = "1680x1050 @ 60Hz";
             // cb34
             this.cb34.Location = new Point(12, 98);
-            this.cb34.AutoSize = true;
+            this.cb34.Size = new Size(134, 20);
             this.cb34.Text = "1680x1050 @ 75Hz";
             // cb33
             this.cb33.Location = new Point(12, 124);
-            this.cb33.AutoSize = true;
+            this.cb33.Size = new Size(134, 20);
             this.cb33.Text = "1680x1050 @ 85Hz";
             // cb32
             this.cb32.Location = new Point(12, 150);
-            this.cb32.AutoSize = true;
+            this.cb32.Size = new Size(134, 20);
             this.cb32.Text = "1600x1200 @ 60Hz";
             // cb31
             this.cb31.Location = new Point(12, 176);
-            this.cb31.AutoSize = true;
+            this.cb31.Size = new Size(134, 20);
             this.cb31.Text = "1600x1200 @ 65Hz";
             // cb30
             this.cb30.Location = new Point(12, 202);
-            this.cb30.AutoSize = true;
+            this.cb30.Size = new Size(134, 20);
             this.cb30.Text = "1600x1200 @ 70Hz";
             // cb47
             this.cb47.Location = new Point(217, 20);
-            this.cb47.AutoSize = true;
+            this.cb47.Size = new Size(134, 20);
             this.cb47.Text = "1600x1200 @ 75Hz";
             // cb46
             this.cb46.Location = new Point(217, 46);
-            this.cb46.AutoSize = true;
+            this.cb46.Size = new Size(134, 20);
             this.cb46.Text = "1600x1200 @ 85Hz";
             // cb45
             this.cb45.Location = new Point(217, 72);
-            this.cb45.AutoSize = true;
+            this.cb45.Size = new Size(134, 20);
             this.cb45.Text = "1792x1344 @ 60Hz";
             // cb44
             this.cb44.Location = new Point(217, 98);
-            this.cb44.AutoSize = true;
+            this.cb44.Size = new Size(134, 20);
             this.cb44.Text = "1792x1344 @ 75Hz";
             // cb43
             this.cb43.Location = new Point(217, 124);
-            this.cb43.AutoSize = true;
+            this.cb43.Size = new Size(134, 20);
             this.cb43.Text = "1856x1392 @ 60Hz";
             // cb42
             this.cb42.Location = new Point(217, 150);
-            this.cb42.AutoSize = true;
+            this.cb42.Size = new Size(134, 20);
             this.cb42.Text = "1856x1392 @ 75Hz";
             // cb41
             this.cb41.Location = new Point(217, 176);
-            this.cb41.AutoSize = true;
+            this.cb41.Size = new Size(155, 20);
             this.cb41.Text = "1920x1200 @ 60Hz RB";
             // cb40
             this.cb40.Location = new Point(217, 202);
-            this.cb40.AutoSize = true;
+            this.cb40.Size = new Size(134, 20);
             this.cb40.Text = "1920x1200 @ 60Hz";
             // cb57
             this.cb57.Location = new Point(422, 20);
-            this.cb57.AutoSize = true;
+            this.cb57.Size = new Size(134, 20);
             this.cb57.Text = "1920x1200 @ 75Hz";
             // cb56
             this.cb56.Location = new Point(422, 46);
-            this.cb56.AutoSize = true;
+            this.cb56.Size = new Size(134, 20);
             this.cb56.Text = "1920x1200 @ 85Hz";
             // cb55
             this.cb55.Location = new Point(422, 72);
-            this.cb55.AutoSize = true;
+            this.cb55.Size = new Size(134, 20);
             this.cb55.Text = "1920x1440 @ 60Hz";
             // cb54
             this.cb54.Location = new Point(422, 98);
-            this.cb54.AutoSize = true;
+            this.cb54.Size = new Size(134, 20);
             this.cb54.Text = "1920x1440 @ 75Hz";
             // gbCVT3byte
             this.gbCVT3byte.Controls.AddRange(new Control[] {
@@ -3475,27 +3480,27 @@ namespace EDID_Designer
             this.groupBox14.Text = "Descriptor";
             // rbFirstPrio
             this.rbFirstPrio.Location = new Point(12, 18);
-            this.rbFirstPrio.AutoSize = true;
+            this.rbFirstPrio.Size = new Size(43, 20);
             this.rbFirstPrio.Text = "1st";
             this.rbFirstPrio.CheckedChanged += new EventHandler(this.rbFirstPrio_CheckedChanged);
             // rbSecPrio
             this.rbSecPrio.Location = new Point(87, 18);
-            this.rbSecPrio.AutoSize = true;
+            this.rbSecPrio.Size = new Size(43, 20);
             this.rbSecPrio.Text = "2nd";
             this.rbSecPrio.CheckedChanged += new EventHandler(this.rbSecPrio_CheckedChanged);
             // rbThirdPrio
             this.rbThirdPrio.Location = new Point(162, 18);
-            this.rbThirdPrio.AutoSize = true;
+            this.rbThirdPrio.Size = new Size(43, 20);
             this.rbThirdPrio.Text = "3rd";
             this.rbThirdPrio.CheckedChanged += new EventHandler(this.rbThirdPrio_CheckedChanged);
             // rbForthPrio
             this.rbForthPrio.Location = new Point(237, 18);
-            this.rbForthPrio.AutoSize = true;
+            this.rbForthPrio.Size = new Size(43, 20);
             this.rbForthPrio.Text = "4th";
             this.rbForthPrio.CheckedChanged += new EventHandler(this.rbForthPrio_CheckedChanged);
             // cbCVT3define
             this.cbCVT3define.Location = new Point(360, 36);
-            this.cbCVT3define.AutoSize = true;
+            this.cbCVT3define.Size = new Size(71, 20);
             this.cbCVT3define.Text = "Defined";
             // label81
             this.label81.Location = new Point(12, 79);
@@ -3512,19 +3517,19 @@ namespace EDID_Designer
             this.groupBox15.Text = "Aspect Ratio";
             // rbCVT3H43
             this.rbCVT3H43.Location = new Point(12, 18);
-            this.rbCVT3H43.AutoSize = true;
+            this.rbCVT3H43.Size = new Size(43, 20);
             this.rbCVT3H43.Text = "4:3";
             // rbCVT3H169
             this.rbCVT3H169.Location = new Point(82, 18);
-            this.rbCVT3H169.AutoSize = true;
+            this.rbCVT3H169.Size = new Size(50, 20);
             this.rbCVT3H169.Text = "16:9";
             // rbCVT3H1610
             this.rbCVT3H1610.Location = new Point(152, 18);
-            this.rbCVT3H1610.AutoSize = true;
+            this.rbCVT3H1610.Size = new Size(57, 20);
             this.rbCVT3H1610.Text = "16:10";
             // rbCVT3H159
             this.rbCVT3H159.Location = new Point(222, 18);
-            this.rbCVT3H159.AutoSize = true;
+            this.rbCVT3H159.Size = new Size(50, 20);
             this.rbCVT3H159.Text = "15:9";
             // groupBox16
             this.groupBox16.Controls.AddRange(new Control[] {
@@ -3534,19 +3539,19 @@ namespace EDID_Designer
             this.groupBox16.Text = "Preferred V Rate";
             // rbCVT3VR50
             this.rbCVT3VR50.Location = new Point(12, 18);
-            this.rbCVT3VR50.AutoSize = true;
+            this.rbCVT3VR50.Size = new Size(50, 20);
             this.rbCVT3VR50.Text = "50Hz";
             // rbCVT3VR60
             this.rbCVT3VR60.Location = new Point(82, 18);
-            this.rbCVT3VR60.AutoSize = true;
+            this.rbCVT3VR60.Size = new Size(50, 20);
             this.rbCVT3VR60.Text = "60Hz";
             // rbCVT3VR75
             this.rbCVT3VR75.Location = new Point(152, 18);
-            this.rbCVT3VR75.AutoSize = true;
+            this.rbCVT3VR75.Size = new Size(50, 20);
             this.rbCVT3VR75.Text = "75Hz";
             // rbCVT3VR85
             this.rbCVT3VR85.Location = new Point(222, 18);
-            this.rbCVT3VR85.AutoSize = true;
+            this.rbCVT3VR85.Size = new Size(50, 20);
             this.rbCVT3VR85.Text = "85Hz";
             // groupBox17
             this.groupBox17.Controls.AddRange(new Control[] {
@@ -3556,23 +3561,23 @@ namespace EDID_Designer
             this.groupBox17.Text = "Supported V Rates";
             // cbCVT350Std
             this.cbCVT350Std.Location = new Point(12, 22);
-            this.cbCVT350Std.AutoSize = true;
+            this.cbCVT350Std.Size = new Size(50, 20);
             this.cbCVT350Std.Text = "50Hz";
             // cbCVT360Std
             this.cbCVT360Std.Location = new Point(92, 22);
-            this.cbCVT360Std.AutoSize = true;
+            this.cbCVT360Std.Size = new Size(50, 20);
             this.cbCVT360Std.Text = "60Hz";
             // cbCVT375Std
             this.cbCVT375Std.Location = new Point(172, 22);
-            this.cbCVT375Std.AutoSize = true;
+            this.cbCVT375Std.Size = new Size(50, 20);
             this.cbCVT375Std.Text = "75Hz";
             // cbCVT385Std
             this.cbCVT385Std.Location = new Point(252, 22);
-            this.cbCVT385Std.AutoSize = true;
+            this.cbCVT385Std.Size = new Size(50, 20);
             this.cbCVT385Std.Text = "85Hz";
             // cbCVT360Rdc
             this.cbCVT360Rdc.Location = new Point(332, 22);
-            this.cbCVT360Rdc.AutoSize = true;
+            this.cbCVT360Rdc.Size = new Size(169, 20);
             this.cbCVT360Rdc.Text = "60Hz reduced blanking";
             // gbStdTiming
             this.gbStdTiming.Controls.AddRange(new Control[] {
@@ -3583,12 +3588,12 @@ namespace EDID_Designer
             this.gbStdTiming.Text = "Standard Timings";
             // rbstd123
             this.rbstd123.Location = new Point(12, 20);
-            this.rbstd123.AutoSize = true;
+            this.rbstd123.Size = new Size(106, 20);
             this.rbstd123.Text = "Timings 9-11";
             this.rbstd123.CheckedChanged += new EventHandler(this.rbstd123_CheckedChanged);
             // rbstd456
             this.rbstd456.Location = new Point(130, 20);
-            this.rbstd456.AutoSize = true;
+            this.rbstd456.Size = new Size(113, 20);
             this.rbstd456.Text = "Timings 12-14";
             this.rbstd456.CheckedChanged += new EventHandler(this.rbstd456_CheckedChanged);
             // gbtm_07
@@ -3600,42 +3605,42 @@ namespace EDID_Designer
             this.gbtm_07.Text = "Standard Timing 9";
             // cbused9
             this.cbused9.Location = new Point(12, 20);
-            this.cbused9.AutoSize = true;
+            this.cbused9.Size = new Size(56, 20);
             this.cbused9.Text = "Used";
             this.cbused9.CheckedChanged += new EventHandler(this.cbused9_CheckedChanged);
             // label82
-            this.label82.Location = new Point(80, 21);
+            this.label82.Location = new Point(72, 21);
             this.label82.AutoSize = true;
             this.label82.Text = "H pixels:";
             // tbHpix7
-            this.tbHpix7.Location = new Point(140, 18);
-            this.tbHpix7.Size = new Size(60, 20);
+            this.tbHpix7.Location = new Point(130, 18);
+            this.tbHpix7.Size = new Size(56, 20);
             // label83
-            this.label83.Location = new Point(220, 21);
+            this.label83.Location = new Point(196, 21);
             this.label83.AutoSize = true;
             this.label83.Text = "Refresh (Hz):";
             // tbref7
-            this.tbref7.Location = new Point(304, 18);
-            this.tbref7.Size = new Size(44, 20);
+            this.tbref7.Location = new Point(280, 18);
+            this.tbref7.Size = new Size(40, 20);
             // label84
-            this.label84.Location = new Point(366, 21);
+            this.label84.Location = new Point(330, 21);
             this.label84.AutoSize = true;
             this.label84.Text = "Aspect:";
             // rb1610_07
-            this.rb1610_07.Location = new Point(420, 19);
-            this.rb1610_07.AutoSize = true;
+            this.rb1610_07.Location = new Point(380, 19);
+            this.rb1610_07.Size = new Size(58, 20);
             this.rb1610_07.Text = "16:10";
             // rb43_07
-            this.rb43_07.Location = new Point(470, 19);
-            this.rb43_07.AutoSize = true;
+            this.rb43_07.Location = new Point(440, 19);
+            this.rb43_07.Size = new Size(58, 20);
             this.rb43_07.Text = "4:3";
             // rb54_07
-            this.rb54_07.Location = new Point(520, 19);
-            this.rb54_07.AutoSize = true;
+            this.rb54_07.Location = new Point(500, 19);
+            this.rb54_07.Size = new Size(58, 20);
             this.rb54_07.Text = "5:4";
             // rb169_07
-            this.rb169_07.Location = new Point(570, 19);
-            this.rb169_07.AutoSize = true;
+            this.rb169_07.Location = new Point(560, 19);
+            this.rb169_07.Size = new Size(58, 20);
             this.rb169_07.Text = "16:9";
             // gbtm_08
             this.gbtm_08.Controls.AddRange(new Control[] {
@@ -3646,42 +3651,42 @@ namespace EDID_Designer
             this.gbtm_08.Text = "Standard Timing 10";
             // cbused10
             this.cbused10.Location = new Point(12, 20);
-            this.cbused10.AutoSize = true;
+            this.cbused10.Size = new Size(56, 20);
             this.cbused10.Text = "Used";
             this.cbused10.CheckedChanged += new EventHandler(this.cbused10_CheckedChanged);
             // label85
-            this.label85.Location = new Point(80, 21);
+            this.label85.Location = new Point(72, 21);
             this.label85.AutoSize = true;
             this.label85.Text = "H pixels:";
             // tbHpix8
-            this.tbHpix8.Location = new Point(140, 18);
-            this.tbHpix8.Size = new Size(60, 20);
+            this.tbHpix8.Location = new Point(130, 18);
+            this.tbHpix8.Size = new Size(56, 20);
             // label86
-            this.label86.Location = new Point(220, 21);
+            this.label86.Location = new Point(196, 21);
             this.label86.AutoSize = true;
             this.label86.Text = "Refresh (Hz):";
             // tbref8
-            this.tbref8.Location = new Point(304, 18);
-            this.tbref8.Size = new Size(44, 20);
+            this.tbref8.Location = new Point(280, 18);
+            this.tbref8.Size = new Size(40, 20);
             // label87
-            this.label87.Location = new Point(366, 21);
+            this.label87.Location = new Point(330, 21);
             this.label87.AutoSize = true;
             this.label87.Text = "Aspect:";
             // rb1610_08
-            this.rb1610_08.Location = new Point(420, 19);
-            this.rb1610_08.AutoSize = true;
+            this.rb1610_08.Location = new Point(380, 19);
+            this.rb1610_08.Size = new Size(58, 20);
             this.rb1610_08.Text = "16:10";
             // rb43_08
-            this.rb43_08.Location = new Point(470, 19);
-            this.rb43_08.AutoSize = true;
+            this.rb43_08.Location = new Point(440, 19);
+            this.rb43_08.Size = new Size(58, 20);
             this.rb43_08.Text = "4:3";
             // rb54_08
-            this.rb54_08.Location = new Point(520, 19);
-            this.rb54_08.AutoSize = true;
+            this.rb54_08.Location = new Point(500, 19);
+            this.rb54_08.Size = new Size(58, 20);
             this.rb54_08.Text = "5:4";
             // rb169_08
-            this.rb169_08.Location = new Point(570, 19);
-            this.rb169_08.AutoSize = true;
+            this.rb169_08.Location = new Point(560, 19);
+            this.rb169_08.Size = new Size(58, 20);
             this.rb169_08.Text = "16:9";
             // gbtm_09
             this.gbtm_09.Controls.AddRange(new Control[] {
@@ -3692,42 +3697,42 @@ namespace EDID_Designer
             this.gbtm_09.Text = "Standard Timing 11";
             // cbused11
             this.cbused11.Location = new Point(12, 20);
-            this.cbused11.AutoSize = true;
+            this.cbused11.Size = new Size(56, 20);
             this.cbused11.Text = "Used";
             this.cbused11.CheckedChanged += new EventHandler(this.cbused11_CheckedChanged);
             // label88
-            this.label88.Location = new Point(80, 21);
+            this.label88.Location = new Point(72, 21);
             this.label88.AutoSize = true;
             this.label88.Text = "H pixels:";
             // tbHpix9
-            this.tbHpix9.Location = new Point(140, 18);
-            this.tbHpix9.Size = new Size(60, 20);
+            this.tbHpix9.Location = new Point(130, 18);
+            this.tbHpix9.Size = new Size(56, 20);
             // label89
-            this.label89.Location = new Point(220, 21);
+            this.label89.Location = new Point(196, 21);
             this.label89.AutoSize = true;
             this.label89.Text = "Refresh (Hz):";
             // tbref9
-            this.tbref9.Location = new Point(304, 18);
-            this.tbref9.Size = new Size(44, 20);
+            this.tbref9.Location = new Point(280, 18);
+            this.tbref9.Size = new Size(40, 20);
             // label90
-            this.label90.Location = new Point(366, 21);
+            this.label90.Location = new Point(330, 21);
             this.label90.AutoSize = true;
             this.label90.Text = "Aspect:";
             // rb1610_09
-            this.rb1610_09.Location = new Point(420, 19);
-            this.rb1610_09.AutoSize = true;
+            this.rb1610_09.Location = new Point(380, 19);
+            this.rb1610_09.Size = new Size(58, 20);
             this.rb1610_09.Text = "16:10";
             // rb43_09
-            this.rb43_09.Location = new Point(470, 19);
-            this.rb43_09.AutoSize = true;
+            this.rb43_09.Location = new Point(440, 19);
+            this.rb43_09.Size = new Size(58, 20);
             this.rb43_09.Text = "4:3";
             // rb54_09
-            this.rb54_09.Location = new Point(520, 19);
-            this.rb54_09.AutoSize = true;
+            this.rb54_09.Location = new Point(500, 19);
+            this.rb54_09.Size = new Size(58, 20);
             this.rb54_09.Text = "5:4";
             // rb169_09
-            this.rb169_09.Location = new Point(570, 19);
-            this.rb169_09.AutoSize = true;
+            this.rb169_09.Location = new Point(560, 19);
+            this.rb169_09.Size = new Size(58, 20);
             this.rb169_09.Text = "16:9";
             // gbtm_10
             this.gbtm_10.Controls.AddRange(new Control[] {
@@ -3738,42 +3743,42 @@ namespace EDID_Designer
             this.gbtm_10.Text = "Standard Timing 12";
             // cbused12
             this.cbused12.Location = new Point(12, 20);
-            this.cbused12.AutoSize = true;
+            this.cbused12.Size = new Size(56, 20);
             this.cbused12.Text = "Used";
             this.cbused12.CheckedChanged += new EventHandler(this.cbused12_CheckedChanged);
             // label91
-            this.label91.Location = new Point(80, 21);
+            this.label91.Location = new Point(72, 21);
             this.label91.AutoSize = true;
             this.label91.Text = "H pixels:";
             // tbHpix10
-            this.tbHpix10.Location = new Point(140, 18);
-            this.tbHpix10.Size = new Size(60, 20);
+            this.tbHpix10.Location = new Point(130, 18);
+            this.tbHpix10.Size = new Size(56, 20);
             // label92
-            this.label92.Location = new Point(220, 21);
+            this.label92.Location = new Point(196, 21);
             this.label92.AutoSize = true;
             this.label92.Text = "Refresh (Hz):";
             // tbref10
-            this.tbref10.Location = new Point(304, 18);
-            this.tbref10.Size = new Size(44, 20);
+            this.tbref10.Location = new Point(280, 18);
+            this.tbref10.Size = new Size(40, 20);
             // label93
-            this.label93.Location = new Point(366, 21);
+            this.label93.Location = new Point(330, 21);
             this.label93.AutoSize = true;
             this.label93.Text = "Aspect:";
             // rb1610_10
-            this.rb1610_10.Location = new Point(420, 19);
-            this.rb1610_10.AutoSize = true;
+            this.rb1610_10.Location = new Point(380, 19);
+            this.rb1610_10.Size = new Size(58, 20);
             this.rb1610_10.Text = "16:10";
             // rb43_10
-            this.rb43_10.Location = new Point(470, 19);
-            this.rb43_10.AutoSize = true;
+            this.rb43_10.Location = new Point(440, 19);
+            this.rb43_10.Size = new Size(58, 20);
             this.rb43_10.Text = "4:3";
             // rb54_10
-            this.rb54_10.Location = new Point(520, 19);
-            this.rb54_10.AutoSize = true;
+            this.rb54_10.Location = new Point(500, 19);
+            this.rb54_10.Size = new Size(58, 20);
             this.rb54_10.Text = "5:4";
             // rb169_10
-            this.rb169_10.Location = new Point(570, 19);
-            this.rb169_10.AutoSize = true;
+            this.rb169_10.Location = new Point(560, 19);
+            this.rb169_10.Size = new Size(58, 20);
             this.rb169_10.Text = "16:9";
             // gbtm_11
             this.gbtm_11.Controls.AddRange(new Control[] {
@@ -3784,42 +3789,42 @@ namespace EDID_Designer
             this.gbtm_11.Text = "Standard Timing 13";
             // cbused13
             this.cbused13.Location = new Point(12, 20);
-            this.cbused13.AutoSize = true;
+            this.cbused13.Size = new Size(56, 20);
             this.cbused13.Text = "Used";
             this.cbused13.CheckedChanged += new EventHandler(this.cbused13_CheckedChanged);
             // label94
-            this.label94.Location = new Point(80, 21);
+            this.label94.Location = new Point(72, 21);
             this.label94.AutoSize = true;
             this.label94.Text = "H pixels:";
             // tbHpix11
-            this.tbHpix11.Location = new Point(140, 18);
-            this.tbHpix11.Size = new Size(60, 20);
+            this.tbHpix11.Location = new Point(130, 18);
+            this.tbHpix11.Size = new Size(56, 20);
             // label95
-            this.label95.Location = new Point(220, 21);
+            this.label95.Location = new Point(196, 21);
             this.label95.AutoSize = true;
             this.label95.Text = "Refresh (Hz):";
             // tbref11
-            this.tbref11.Location = new Point(304, 18);
-            this.tbref11.Size = new Size(44, 20);
+            this.tbref11.Location = new Point(280, 18);
+            this.tbref11.Size = new Size(40, 20);
             // label96
-            this.label96.Location = new Point(366, 21);
+            this.label96.Location = new Point(330, 21);
             this.label96.AutoSize = true;
             this.label96.Text = "Aspect:";
             // rb1610_11
-            this.rb1610_11.Location = new Point(420, 19);
-            this.rb1610_11.AutoSize = true;
+            this.rb1610_11.Location = new Point(380, 19);
+            this.rb1610_11.Size = new Size(58, 20);
             this.rb1610_11.Text = "16:10";
             // rb43_11
-            this.rb43_11.Location = new Point(470, 19);
-            this.rb43_11.AutoSize = true;
+            this.rb43_11.Location = new Point(440, 19);
+            this.rb43_11.Size = new Size(58, 20);
             this.rb43_11.Text = "4:3";
             // rb54_11
-            this.rb54_11.Location = new Point(520, 19);
-            this.rb54_11.AutoSize = true;
+            this.rb54_11.Location = new Point(500, 19);
+            this.rb54_11.Size = new Size(58, 20);
             this.rb54_11.Text = "5:4";
             // rb169_11
-            this.rb169_11.Location = new Point(570, 19);
-            this.rb169_11.AutoSize = true;
+            this.rb169_11.Location = new Point(560, 19);
+            this.rb169_11.Size = new Size(58, 20);
             this.rb169_11.Text = "16:9";
             // gbtm_12
             this.gbtm_12.Controls.AddRange(new Control[] {
@@ -3830,42 +3835,42 @@ namespace EDID_Designer
             this.gbtm_12.Text = "Standard Timing 14";
             // cbused14
             this.cbused14.Location = new Point(12, 20);
-            this.cbused14.AutoSize = true;
+            this.cbused14.Size = new Size(56, 20);
             this.cbused14.Text = "Used";
             this.cbused14.CheckedChanged += new EventHandler(this.cbused14_CheckedChanged);
             // label97
-            this.label97.Location = new Point(80, 21);
+            this.label97.Location = new Point(72, 21);
             this.label97.AutoSize = true;
             this.label97.Text = "H pixels:";
             // tbHpix12
-            this.tbHpix12.Location = new Point(140, 18);
-            this.tbHpix12.Size = new Size(60, 20);
+            this.tbHpix12.Location = new Point(130, 18);
+            this.tbHpix12.Size = new Size(56, 20);
             // label98
-            this.label98.Location = new Point(220, 21);
+            this.label98.Location = new Point(196, 21);
             this.label98.AutoSize = true;
             this.label98.Text = "Refresh (Hz):";
             // tbref12
-            this.tbref12.Location = new Point(304, 18);
-            this.tbref12.Size = new Size(44, 20);
+            this.tbref12.Location = new Point(280, 18);
+            this.tbref12.Size = new Size(40, 20);
             // label99
-            this.label99.Location = new Point(366, 21);
+            this.label99.Location = new Point(330, 21);
             this.label99.AutoSize = true;
             this.label99.Text = "Aspect:";
             // rb1610_12
-            this.rb1610_12.Location = new Point(420, 19);
-            this.rb1610_12.AutoSize = true;
+            this.rb1610_12.Location = new Point(380, 19);
+            this.rb1610_12.Size = new Size(58, 20);
             this.rb1610_12.Text = "16:10";
             // rb43_12
-            this.rb43_12.Location = new Point(470, 19);
-            this.rb43_12.AutoSize = true;
+            this.rb43_12.Location = new Point(440, 19);
+            this.rb43_12.Size = new Size(58, 20);
             this.rb43_12.Text = "4:3";
             // rb54_12
-            this.rb54_12.Location = new Point(520, 19);
-            this.rb54_12.AutoSize = true;
+            this.rb54_12.Location = new Point(500, 19);
+            this.rb54_12.Size = new Size(58, 20);
             this.rb54_12.Text = "5:4";
             // rb169_12
-            this.rb169_12.Location = new Point(570, 19);
-            this.rb169_12.AutoSize = true;
+            this.rb169_12.Location = new Point(560, 19);
+            this.rb169_12.Size = new Size(58, 20);
             this.rb169_12.Text = "16:9";
             // tabCEAext
             this.tabCEAext.Controls.AddRange(new Control[] {
@@ -3915,19 +3920,19 @@ namespace EDID_Designer
             this.tbCEAChk.Size = new Size(60, 20);
             // cbunderscan
             this.cbunderscan.Location = new Point(12, 80);
-            this.cbunderscan.AutoSize = true;
+            this.cbunderscan.Size = new Size(85, 20);
             this.cbunderscan.Text = "Underscan";
             // cbbasicaudio
             this.cbbasicaudio.Location = new Point(12, 104);
-            this.cbbasicaudio.AutoSize = true;
+            this.cbbasicaudio.Size = new Size(99, 20);
             this.cbbasicaudio.Text = "Basic audio";
             // cbYCbCr444
             this.cbYCbCr444.Location = new Point(12, 128);
-            this.cbYCbCr444.AutoSize = true;
+            this.cbYCbCr444.Size = new Size(99, 20);
             this.cbYCbCr444.Text = "YCbCr 4:4:4";
             // cbYCbCr422
             this.cbYCbCr422.Location = new Point(12, 152);
-            this.cbYCbCr422.AutoSize = true;
+            this.cbYCbCr422.Size = new Size(99, 20);
             this.cbYCbCr422.Text = "YCbCr 4:2:2";
             // label102
             this.label102.Location = new Point(12, 179);
@@ -4076,7 +4081,7 @@ namespace EDID_Designer
             this.checkedListVideo.ItemCheck += new ItemCheckEventHandler(this.checkedListVideo_ItemCheck);
             // cbNative
             this.cbNative.Location = new Point(390, 52);
-            this.cbNative.AutoSize = true;
+            this.cbNative.Size = new Size(113, 20);
             this.cbNative.Text = "Native format";
             this.cbNative.CheckedChanged += new EventHandler(this.cbNative_CheckedChanged);
             // tabPage3
@@ -4247,15 +4252,15 @@ namespace EDID_Designer
             this.tbTDMSclock.Size = new Size(100, 20);
             // cbHDMI
             this.cbHDMI.Location = new Point(12, 108);
-            this.cbHDMI.AutoSize = true;
+            this.cbHDMI.Size = new Size(141, 20);
             this.cbHDMI.Text = "HDMI vendor block";
             // cb3DSupported
             this.cb3DSupported.Location = new Point(12, 132);
-            this.cb3DSupported.AutoSize = true;
+            this.cb3DSupported.Size = new Size(92, 20);
             this.cb3DSupported.Text = "3D present";
             // cbMulti3D
             this.cbMulti3D.Location = new Point(12, 156);
-            this.cbMulti3D.AutoSize = true;
+            this.cbMulti3D.Size = new Size(134, 20);
             this.cbMulti3D.Text = "Multi 3D present";
             // label116
             this.label116.Location = new Point(250, 22);
@@ -4427,7 +4432,7 @@ namespace EDID_Designer
             this.lbrefreshHzCEA.Text = "at 0Hz";
             // cbInterlaceCEA
             this.cbInterlaceCEA.Location = new Point(200, 216);
-            this.cbInterlaceCEA.AutoSize = true;
+            this.cbInterlaceCEA.Size = new Size(92, 20);
             this.cbInterlaceCEA.Text = "Interlaced";
             // groupBox21
             this.groupBox21.Controls.AddRange(new Control[] {
@@ -4438,39 +4443,39 @@ namespace EDID_Designer
             this.groupBox21.Text = "Sync";
             // rbAnalogSyncCEA
             this.rbAnalogSyncCEA.Location = new Point(12, 20);
-            this.rbAnalogSyncCEA.AutoSize = true;
+            this.rbAnalogSyncCEA.Size = new Size(134, 20);
             this.rbAnalogSyncCEA.Text = "Analog composite";
             this.rbAnalogSyncCEA.CheckedChanged += new EventHandler(this.rbAnalogSyncCEA_CheckedChanged);
             // rbABipolarSyncCEA
             this.rbABipolarSyncCEA.Location = new Point(12, 44);
-            this.rbABipolarSyncCEA.AutoSize = true;
+            this.rbABipolarSyncCEA.Size = new Size(190, 20);
             this.rbABipolarSyncCEA.Text = "Bipolar analog composite";
             this.rbABipolarSyncCEA.CheckedChanged += new EventHandler(this.rbABipolarSyncCEA_CheckedChanged);
             // rbDigiSyncCEA
             this.rbDigiSyncCEA.Location = new Point(12, 68);
-            this.rbDigiSyncCEA.AutoSize = true;
+            this.rbDigiSyncCEA.Size = new Size(141, 20);
             this.rbDigiSyncCEA.Text = "Digital composite";
             this.rbDigiSyncCEA.CheckedChanged += new EventHandler(this.rbDigiSyncCEA_CheckedChanged);
             // rbDigiSepaCEA
             this.rbDigiSepaCEA.Location = new Point(12, 92);
-            this.rbDigiSepaCEA.AutoSize = true;
+            this.rbDigiSepaCEA.Size = new Size(134, 20);
             this.rbDigiSepaCEA.Text = "Digital separate";
             this.rbDigiSepaCEA.CheckedChanged += new EventHandler(this.rbDigiSepaCEA_CheckedChanged);
             // cbSerrationCEA
             this.cbSerrationCEA.Location = new Point(12, 124);
-            this.cbSerrationCEA.AutoSize = true;
+            this.cbSerrationCEA.Size = new Size(85, 20);
             this.cbSerrationCEA.Text = "Serration";
             // cbsyncRGBCEA
             this.cbsyncRGBCEA.Location = new Point(12, 148);
-            this.cbsyncRGBCEA.AutoSize = true;
+            this.cbsyncRGBCEA.Size = new Size(99, 20);
             this.cbsyncRGBCEA.Text = "Sync on RGB";
             // cbHpolarityCEA
             this.cbHpolarityCEA.Location = new Point(12, 172);
-            this.cbHpolarityCEA.AutoSize = true;
+            this.cbHpolarityCEA.Size = new Size(127, 20);
             this.cbHpolarityCEA.Text = "H sync positive";
             // cbVpolarityCEA
             this.cbVpolarityCEA.Location = new Point(12, 196);
-            this.cbVpolarityCEA.AutoSize = true;
+            this.cbVpolarityCEA.Size = new Size(127, 20);
             this.cbVpolarityCEA.Text = "V sync positive";
             // groupBox22
             this.groupBox22.Controls.AddRange(new Control[] {
@@ -4480,31 +4485,31 @@ namespace EDID_Designer
             this.groupBox22.Text = "Stereo";
             // rbNoneCEA
             this.rbNoneCEA.Location = new Point(12, 20);
-            this.rbNoneCEA.AutoSize = true;
+            this.rbNoneCEA.Size = new Size(50, 20);
             this.rbNoneCEA.Text = "None";
             // rbFSrCEA
             this.rbFSrCEA.Location = new Point(222, 20);
-            this.rbFSrCEA.AutoSize = true;
+            this.rbFSrCEA.Size = new Size(197, 20);
             this.rbFSrCEA.Text = "Field seq., right on sync";
             // rbFSlCEA
             this.rbFSlCEA.Location = new Point(432, 20);
-            this.rbFSlCEA.AutoSize = true;
+            this.rbFSlCEA.Size = new Size(190, 20);
             this.rbFSlCEA.Text = "Field seq., left on sync";
             // rb2WRCEA
             this.rb2WRCEA.Location = new Point(12, 44);
-            this.rb2WRCEA.AutoSize = true;
+            this.rb2WRCEA.Size = new Size(162, 20);
             this.rb2WRCEA.Text = "2-way, right on even";
             // rb2WlCEA
             this.rb2WlCEA.Location = new Point(222, 44);
-            this.rb2WlCEA.AutoSize = true;
+            this.rb2WlCEA.Size = new Size(155, 20);
             this.rb2WlCEA.Text = "2-way, left on even";
             // rb4WCEA
             this.rb4WCEA.Location = new Point(432, 44);
-            this.rb4WCEA.AutoSize = true;
+            this.rb4WCEA.Size = new Size(141, 20);
             this.rb4WCEA.Text = "4-way interleaved";
             // rbSbSCEA
             this.rbSbSCEA.Location = new Point(12, 68);
-            this.rbSbSCEA.AutoSize = true;
+            this.rbSbSCEA.Size = new Size(106, 20);
             this.rbSbSCEA.Text = "Side-by-side";
             // toolTip1
             // timer1
@@ -4517,8 +4522,7 @@ namespace EDID_Designer
             // 
             // Form1
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1024, 740);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.gbinputsignal);

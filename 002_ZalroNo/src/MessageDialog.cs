@@ -21,9 +21,9 @@ namespace ZalroNo {
             this.Size = new Size(300, 120 + (12 * lines));
             kButton1.Location = new Point(213, (this.Height - 40));
 
-            // This replaces the width of 300 set above. It uses the auto-sized label plus 50, so
-            // it comes after the label's text is set.
-            this.Width = label1.Width + 50;
+            // The auto-sized label plus 50, so it comes after the label's text is set. The 300
+            // minimum keeps the button at x 213 inside the dialog.
+            this.Width = Math.Max(300, label1.Width + 50);
         }
 
         public void setTextColor(Color color) {

@@ -29,7 +29,7 @@ namespace ZalroNo.IxleNex
       // maskedTextBox1
       // 
       this.maskedTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-      this.maskedTextBox1.Culture = new System.Globalization.CultureInfo("en-029");
+      this.maskedTextBox1.Culture = new System.Globalization.CultureInfo("en-US");
       this.maskedTextBox1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
       this.maskedTextBox1.Location = new System.Drawing.Point(5, 6);
       this.maskedTextBox1.Mask = "000";
@@ -74,7 +74,7 @@ namespace ZalroNo.IxleNex
       // maskedTextBox2
       // 
       this.maskedTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-      this.maskedTextBox2.Culture = new System.Globalization.CultureInfo("en-029");
+      this.maskedTextBox2.Culture = new System.Globalization.CultureInfo("en-US");
       this.maskedTextBox2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
       this.maskedTextBox2.Location = new System.Drawing.Point(37, 6);
       this.maskedTextBox2.Mask = "000";
@@ -89,7 +89,7 @@ namespace ZalroNo.IxleNex
       // maskedTextBox3
       // 
       this.maskedTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-      this.maskedTextBox3.Culture = new System.Globalization.CultureInfo("en-029");
+      this.maskedTextBox3.Culture = new System.Globalization.CultureInfo("en-US");
       this.maskedTextBox3.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
       this.maskedTextBox3.Location = new System.Drawing.Point(70, 6);
       this.maskedTextBox3.Mask = "000";
@@ -104,7 +104,7 @@ namespace ZalroNo.IxleNex
       // maskedTextBox4
       // 
       this.maskedTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.None;
-      this.maskedTextBox4.Culture = new System.Globalization.CultureInfo("en-029");
+      this.maskedTextBox4.Culture = new System.Globalization.CultureInfo("en-US");
       this.maskedTextBox4.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
       this.maskedTextBox4.Location = new System.Drawing.Point(102, 6);
       this.maskedTextBox4.Mask = "000";

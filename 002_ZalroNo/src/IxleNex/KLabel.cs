@@ -135,7 +135,7 @@ namespace ZalroNo.IxleNex
         {
             // Disposed and nulled together so that GenerateTexture allocates a bitmap at the new
             // size. A zero width or height would make new Bitmap throw.
-            _backBuffer.Dispose();
+            _backBuffer?.Dispose();
             _backBuffer = null;
             GenerateTexture();
         }

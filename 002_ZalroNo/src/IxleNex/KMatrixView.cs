@@ -309,8 +309,8 @@ namespace ZalroNo.IxleNex {
 
         // Resize Windows
         private void KMatrixView_SizeChanged(object sender, EventArgs e) {
-            // _backBuffer exists here because InitializeComponent sets Size before hooking this
-            // handler and initMatrix runs next.
+            // Auto-scaling in InitializeComponent resizes before initMatrix has made the buffer.
+            if (_backBuffer == null) return;
             _backBuffer.Dispose();
             _backBuffer = null;
             createBuffer();

@@ -115,7 +115,7 @@ namespace ZalroNo.IxleNex
     {
       // The buffer is only created when null, so it must be dropped here or a resized tile would
       // keep drawing at its old size.
-      _backBuffer.Dispose();
+      _backBuffer?.Dispose();
       _backBuffer = null;
       createBuffer();
     }

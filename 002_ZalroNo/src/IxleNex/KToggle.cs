@@ -193,6 +193,8 @@ namespace ZalroNo.IxleNex
 		/// </summary>
 		void KToggle_SizeChanged(object sender, System.EventArgs e)
 		{
+			// Auto-scaling in InitializeComponent resizes before the constructor has made a buffer.
+			if (_backBuffer == null) return;
 			_backBuffer.Dispose();
 			_backBuffer = null;
 			createBuffer();

@@ -343,7 +343,9 @@ namespace ZalroNo.IxleNex {
             int x = (mousePoint.X - padd) / sizeO;
             int y = (mousePoint.Y - padd) / sizeI;
 
-            if (x < 0 || x > (outputs - 1) || y < 0 || y > (inputs - 1)) {
+            // Division truncates toward zero, so the axis bands (mouse below padd) are checked on
+            // the mouse point itself.
+            if (mousePoint.X < padd || x > (outputs - 1) || mousePoint.Y < padd || y > (inputs - 1)) {
                 x = y = -1;
             }
 

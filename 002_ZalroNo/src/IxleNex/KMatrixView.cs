@@ -309,8 +309,8 @@ namespace ZalroNo.IxleNex {
 
         // Resize Windows
         private void KMatrixView_SizeChanged(object sender, EventArgs e) {
-            // _backBuffer exists here because InitializeComponent sets Size before hooking this
-            // handler and initMatrix runs next.
+            // Auto-scaling in InitializeComponent resizes before initMatrix has made the buffer.
+            if (_backBuffer == null) return;
             _backBuffer.Dispose();
             _backBuffer = null;
             createBuffer();
@@ -343,7 +343,9 @@ namespace ZalroNo.IxleNex {
             int x = (mousePoint.X - padd) / sizeO;
             int y = (mousePoint.Y - padd) / sizeI;
 
-            if (x < 0 || x > (outputs - 1) || y < 0 || y > (inputs - 1)) {
+            // Division truncates toward zero, so the axis bands (mouse below padd) are checked on
+            // the mouse point itself.
+            if (mousePoint.X < padd || x > (outputs - 1) || mousePoint.Y < padd || y > (inputs - 1)) {
                 x = y = -1;
             }
 

@@ -2,7 +2,7 @@ namespace EDID_Designer {
     using EDIDManager;
     using KComm;
     using ZalroNo;
-    using KUpload;
+    using kUpload;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

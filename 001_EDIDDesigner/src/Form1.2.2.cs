@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KDeviceFactory;
 using EDIDManager;
 
 namespace EDID_Designer

@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZalroNo;
 using KComm;
-using KComm.Logger;
-using KComm.HIDDevice;
-using ClientApi;
 using System.Threading;
 using KComm.Dialogs;
-using KComm.Protocols;
 using EDIDManager;
 using Microsoft.Win32;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KDeviceFactory;
 using EDIDManager;
 using ZalroNo;
 using System.Resources;

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
-using KTPConnection;
 using ZalroNo;
 using System.Collections.Generic;
 using System.Text;
 using System.Drawing;
 using System.Threading;
-using telvilorSP;
 using EDIDManager;
 
 namespace EDID_Designer

@@ -37,5 +37,6 @@ namespace EDID_Designer
         private Threading thr_obj;
         private System.Threading.Thread firstThread;
         private byte_view m_byte_view;
+        private KComm.TcpConnection currentConnection;
     }
 }

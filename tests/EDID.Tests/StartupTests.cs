@@ -61,9 +61,10 @@ namespace EDID.Tests {
             string old = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
             try {
-                Assert.Equal(-1, Settings.Default.DeviceType);
-                Settings.Default.DeviceType = 1;
-                Settings.Default.Save();
+                var settings = new Settings();
+                Assert.Equal(-1, settings.DeviceType);
+                settings.DeviceType = 1;
+                settings.Save();
                 Assert.Equal(1, new Settings().DeviceType);
                 Assert.True(Directory.Exists(home));
             } finally {

@@ -38,6 +38,9 @@ namespace EDID_Designer
 
         private void nud_ext_ValueChanged(object sender, EventArgs e)
         {
+            // The extension shown so far keeps its edits: it is written back before another is shown.
+            if (current_type == page_type.CEA_EXT)
+                prepare_table_to_save();
             showExt();
         }
 
@@ -45,8 +48,12 @@ namespace EDID_Designer
         {
             byte[] blk = new byte[128];
             //get according to selected ext  nud_ext.Value
-            System.Array.Copy(EDID_Table, getSelectedCEAExt() * 128, blk, 0, 128);
+            if (getSelectedCEAExt() == 0)
+                return; // no CEA extension with that number
+            cea_ext = getSelectedCEAExt();
+            System.Array.Copy(EDID_Table, cea_ext * 128, blk, 0, 128);
             cea_editor = new CEA_Editor(blk);
+            last_dt_block = -1;
             displayCEATab();
             current_type = page_type.CEA_EXT;
         }

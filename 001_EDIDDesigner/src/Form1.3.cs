@@ -36,6 +36,7 @@ namespace EDID_Designer
         RegistryKey baseRegistryKey = Registry.LocalMachine;
               
         int last_dt_block = -1;
+        int cea_ext; // table index of the extension cea_editor was read from
         int last_audio_format = -1;
 
         bool initializing = true;
@@ -657,9 +658,9 @@ namespace EDID_Designer
                         this.ReadTabVendor();
                         this.ReadTabDT();                        
 
+                        // The CEA editor writes its data back into the extension block it was read from.
+                        cea_editor.GetCEAEditor(ref EDID_Table, cea_ext);
                     }
-                    // The CEA editor writes its data back into the extension block it was read from.
-                    cea_editor.GetCEAEditor(ref EDID_Table, getSelectedCEAExt());
 
                 }
             }
@@ -990,6 +991,8 @@ namespace EDID_Designer
                 this.checkedListVideo.SelectedIndex = native;
             else 
                 this.checkedListVideo.SelectedIndex = 0;
+            // Also when the selection did not move and raised no change.
+            this.cbNative.Checked = native >= 0;
             this.initializing = false;
 
         }

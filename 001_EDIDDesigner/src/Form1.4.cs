@@ -53,6 +53,7 @@ namespace EDID_Designer {
             int dtblocks = cea_editor.GetNumDetailedDataBlocks();
             if (dtblocks < 1) {
                 nudDetailedTimingBlock.Enabled = false;
+                last_dt_block = -1;
                 return;
             }
 
@@ -60,6 +61,9 @@ namespace EDID_Designer {
             // The spinner runs from 3 to 2 + dtblocks. With two detailed timings the maximum is 4,
             // giving 4 - 3 = 1, the last valid index.
             nudDetailedTimingBlock.Maximum = 2 + dtblocks;
+            // The spinner follows the timing shown, so the next change or save writes it back there.
+            nudDetailedTimingBlock.Value = block_num;
+            last_dt_block = block_num;
             // block_num must lie within the spinner's range; block_num - 3 is the zero-based
             // timing index.
             EDIDManager.CEA_Editor.Detailed_Timing tim = cea_editor.GetDetailedTiming(block_num - 3);
@@ -350,6 +354,8 @@ namespace EDID_Designer {
         private void SaveAudio(int audio_format) {
             if (audio_format == -1)
                 return;
+            // The list position picks the format; its code picks the fields that apply.
+            int code = cea_editor.GetAudioDataBlock(0).GetFormat(audio_format);
             byte index, clb = 0;
             for (index = 0; index < this.clbfreq.Items.Count; index++) {
                 if (clbfreq.GetItemChecked(index)) {
@@ -361,16 +367,16 @@ namespace EDID_Designer {
             cea_editor.GetAudioDataBlock(0).SetChannels(audio_format, (int)nudChannels.Value);
             // Formats 2-8 treat the field as a maximum bit rate and formats 9-13 as a
             // format-dependent value. An empty field counts as 0.
-            if ((2 <= audio_format) && (audio_format <= 13)) {                
+            if ((2 <= code) && (code <= 13)) {                
                 try {
                     int number = 0;
                     if (tbMaxbitrate.Text.Length > 0) {
                         number = int.Parse(tbMaxbitrate.Text);
                     }
-                    if ((2 <= audio_format) && (audio_format <= 8)) {
+                    if ((2 <= code) && (code <= 8)) {
                         cea_editor.GetAudioDataBlock(0).SetMaxBitRate(number, audio_format);
                     }
-                    if ((9 <= audio_format) && (audio_format <= 13)) {
+                    if ((9 <= code) && (code <= 13)) {
                         cea_editor.GetAudioDataBlock(0).SetAudioFormatCode(number, audio_format);
                     }
                 } catch {
@@ -378,7 +384,7 @@ namespace EDID_Designer {
                     tbMaxbitrate.Text = "0";
                 }
             }
-            if (audio_format == 1) {
+            if (code == 1) {
                 // LPCM bit depths are bits 0-2, taken from the first three list items.
                 byte bit_depth = 0;
                 if (clbbitDepth.GetItemCheckState(0) == CheckState.Checked) {
@@ -392,10 +398,10 @@ namespace EDID_Designer {
                 }
                 cea_editor.GetAudioDataBlock(0).SetLPCMBitDepth(audio_format, bit_depth);
             }
-            if (audio_format == 14) {
+            if (code == 14) {
                 cea_editor.GetAudioDataBlock(0).SetWMAProfile(audio_format, cbWMAProfile.SelectedIndex);
             }
-            if (audio_format == 15) {
+            if (code == 15) {
                 cea_editor.GetAudioDataBlock(0).SetAudioFormatCodeExtension(audio_format, cbExtension.SelectedIndex);
             }
         }
@@ -424,7 +430,7 @@ namespace EDID_Designer {
             // The native flag is written only for a format that is checked. An unchecked format
             // keeps the flag it already had.
             if (checkedListVideo.GetItemChecked(checkedListVideo.SelectedIndex)) {
-                cea_editor.GetVideoDataBlock(0).SetVideoFormat(format, cbNative.Checked, true);
+                cea_editor.GetVideoDataBlock((int)nudVideo.Value - 1).SetVideoFormat(format, cbNative.Checked, true);
             }
         }
 
@@ -435,7 +441,7 @@ namespace EDID_Designer {
             int format = e.Index + 1;
             // ItemCheck fires before the check state changes, so e.NewValue is used rather than
             // the list's current state.
-            cea_editor.GetVideoDataBlock(0).SetVideoFormat(format, cbNative.Checked, e.NewValue == CheckState.Checked);
+            cea_editor.GetVideoDataBlock((int)nudVideo.Value - 1).SetVideoFormat(format, cbNative.Checked, e.NewValue == CheckState.Checked);
         }
 
         private void ReadTabVideo() {
@@ -472,11 +478,9 @@ namespace EDID_Designer {
 
         private void btnAddCEADT_Click(object sender, EventArgs e) {
             cea_editor.AddDetailedTiming();
-            // Raising the maximum first lets the spinner move to the new block. That triggers
-            // nudDetailedTimingBlock_ValueChanged, which saves the previous block and shows the
-            // new one.
-            nudDetailedTimingBlock.Maximum++;
-            nudDetailedTimingBlock.Value = nudDetailedTimingBlock.Maximum;
+            // Moving the spinner to the new block triggers nudDetailedTimingBlock_ValueChanged,
+            // which saves the previous block.
+            CEATimingDisplay(2 + cea_editor.GetNumDetailedDataBlocks());
         }
 
         private void ReadTabDT() {
@@ -654,7 +658,7 @@ namespace EDID_Designer {
                 EDID_Table[126] = (byte)exts_num;
                 // Each extension adds exactly 128 bytes, so the table length stays 128 * (exts_num
                 // + 1).
-                Array.Resize<byte>(ref EDID_Table, EDID_Table.Length + 128);
+                Array.Resize<byte>(ref EDID_Table, (exts_num + 1) * 128);
                 EDID_Table[exts_num * 128 + 0] = 0x02; //CEA
                 tbExtNum.Value = exts_num;
                 nud_ext.Value = 1;
@@ -687,7 +691,14 @@ namespace EDID_Designer {
                 // 128-byte blocks left in the table.
                 EDID_Table[126] = (byte)exts_num;
                 tbExtNum.Value = exts_num;
+                // The removed extension is no longer written back; a CEA extension left is shown.
+                current_type = page_type.BASE_EDID;
                 nud_ext.Value = 1;
+                if (getSelectedCEAExt() > 0) {
+                    btnAddExt.Text = "Remove CEA Ext.";
+                    showExt();
+                    return;
+                }
 
                 tabCntrl.TabPages.Remove(tabCEAext);
             } catch (Exception ex) {

@@ -1061,13 +1061,17 @@ namespace EDID_Designer
                 return false;
 
             int edid_port = (int)nudEDIDPort.Value;
+            // Only the base block and the extension blocks its byte 126 counts are sent (a New
+            // table holds 512 bytes, the device takes 128 or 256).
+            byte[] table = new byte[Math.Min(EDID_Table.Length, 128 * (EDID_Table[126] + 1))];
+            Array.Copy(EDID_Table, table, table.Length);
             // Sends the port number and the byte count. The device must reply "READY" before the
             // raw table is sent.
-            string[] param = new string[] { edid_port.ToString(), EDID_Table.Length.ToString() };
+            string[] param = new string[] { edid_port.ToString(), table.Length.ToString() };
             string checkResult = currentConnection.SendCommandWaitResponse("EDID_LOAD", param, false, false);
             if (checkResult.Contains("READY"))
             {
-                checkResult = currentConnection.SendEDIDFileWaitResponse(EDID_Table);
+                checkResult = currentConnection.SendEDIDFileWaitResponse(table);
                 // Success means the device echoes the byte count that was sent, such as "128" or
                 // "256".
                 if (checkResult.Contains(param[1]))

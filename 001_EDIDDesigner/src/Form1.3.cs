@@ -145,6 +145,7 @@ namespace EDID_Designer
             this.nudEDIDPort.Visible = true;
             this.gboutsig.Enabled = true;
             this.gboutsig.Text = "Selected EDID Output Port";
+            this.nudEDIDOutputPort.Visible = true;
             this.tboutDHCP.Visible = false;
             this.tboutDVI.Visible = false;
             this.tbOutcolormode.Visible = false;

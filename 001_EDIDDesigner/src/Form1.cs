@@ -889,7 +889,10 @@ namespace EDID_Designer
                         Thread.Sleep(10);
                     }
                     thr_obj.RequestStop();
-                    firstThread.Join();
+                    // The worker may be waiting in Invoke for this thread, so messages are handled
+                    // until it ends.
+                    while (!firstThread.Join(10))
+                        Application.DoEvents();
                 }
 
                 if (usb.specified_device != null)

@@ -541,23 +541,12 @@ namespace EDID_Designer
 
         }
 
-        public void update_cvt3(int block_number)
-        {
-            update_cvt3(GetDetailedTimingByBlockNumber(block_number));
-        }
-
         /// <summary>
-        /// Writes a single CVT entry chosen by the priority buttons. Order numbers start at 1.
+        /// Writes the CVT entry that is shown (CVT3_descriptor keeps its number, 1 to 4).
         /// </summary>
         public void update_cvt3(EDIDManager.EDID_Editor.Detailed_Timing detailed_timing)
         {
-            int order_number =1;
-            if (rbSecPrio.Checked)
-                order_number=2;
-            else if (rbThirdPrio.Checked)
-                order_number =2;
-            else if (rbForthPrio.Checked)
-                order_number=3;
+            int order_number = cvt3_desc;
 
             detailed_timing.SetAddressableLines(order_number, tbALF.Text);
 

@@ -559,7 +559,8 @@ namespace EDID_Designer {
             edid_editor.GetVendorProductIdentification().SetManufacturerName(tbVendor.Text);
             edid_editor.GetVendorProductIdentification().SetProductCode(tbprId.Text);
             edid_editor.GetVendorProductIdentification().SetSerialNo(tbsr.Text);
-            edid_editor.GetVendorProductIdentification().SetWeek(tbWeek.Text);
+            // A model-year table shows an empty week: it stays a model year (week 255).
+            edid_editor.GetVendorProductIdentification().SetWeek(tbWeek.Text.Length == 0 ? "255" : tbWeek.Text);
             edid_editor.GetVendorProductIdentification().SetYear(tbYear.Text);
             edid_editor.GetVersionAndRevision().SetRevision(tbRev.Text);
             edid_editor.GetExtensionBlockCount().SetNumExtensions((int)tbExtNum.Value);
@@ -733,9 +734,9 @@ namespace EDID_Designer {
                     edid_editor.GetBasicDisplayParams().SetSerrationSupported();
             } else if (RbDigital.Checked) {
                 edid_editor.GetBasicDisplayParams().SetIsAnalog(false);
-                // TopIndex is the first visible row of the list, not the selected row.
-                edid_editor.GetBasicDisplayParams().SetColorBitsDepth(lbclr_bits.TopIndex);
-                edid_editor.GetBasicDisplayParams().SetDigitalVideoInterfaceStandardSupported(lbDInt.TopIndex);
+                // The selected row is the value; no selection yet counts as the first row.
+                edid_editor.GetBasicDisplayParams().SetColorBitsDepth(Math.Max(lbclr_bits.SelectedIndex, 0));
+                edid_editor.GetBasicDisplayParams().SetDigitalVideoInterfaceStandardSupported(Math.Max(lbDInt.SelectedIndex, 0));
             }
             edid_editor.GetBasicDisplayParams().SetGamma(tbgamma.Text);
             edid_editor.GetBasicDisplayParams().SetStandByMode(cbstby.Checked);

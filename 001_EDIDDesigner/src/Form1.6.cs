@@ -523,6 +523,10 @@ namespace EDID_Designer
             CVT3_descriptor(GetDetailedTimingByBlockNumber(block_number));
         }
 
+        // The block and CVT entry on screen: a priority button that is left saves into them.
+        private EDIDManager.EDID_Editor.Detailed_Timing cvt3_timing;
+        private int cvt3_desc = 1;
+
         private void CVT3_descriptor(EDIDManager.EDID_Editor.Detailed_Timing detailed_timing)
         {
             int desc_num = 1;
@@ -534,6 +538,8 @@ namespace EDID_Designer
                 desc_num = 3;
             else if (rbForthPrio.Checked == true)
                 desc_num = 4;
+            cvt3_timing = detailed_timing;
+            cvt3_desc = desc_num;
 
             // The defined checkbox is only ever set here, never cleared, so an unused descriptor
             // can still show it checked from before. The fields below are read whether or not the

@@ -164,9 +164,9 @@ namespace EDID_Designer
             }
             else
             {
-                // Leaving a priority option saves the CVT3 fields for last_block before the newly
-                // checked option reloads the descriptor.
-                update_cvt3(last_block);
+                // Leaving a priority option saves the CVT3 fields into the entry on screen before
+                // the newly checked option reloads the descriptor.
+                update_cvt3(cvt3_timing);
             }
 
         }
@@ -179,7 +179,7 @@ namespace EDID_Designer
             }
             else
             {
-                update_cvt3(last_block);
+                update_cvt3(cvt3_timing);
             }
         }
 
@@ -191,7 +191,7 @@ namespace EDID_Designer
             }
             else
             {
-                update_cvt3(last_block);
+                update_cvt3(cvt3_timing);
             }
         }
 
@@ -203,7 +203,7 @@ namespace EDID_Designer
             }
             else
             {
-                update_cvt3(last_block);
+                update_cvt3(cvt3_timing);
             }
         }
         

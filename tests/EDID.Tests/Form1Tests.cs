@@ -1,13 +1,449 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace EDID.Tests {
     public class Form1Tests {
+        static readonly string Dir = Path.Combine(Path.GetTempPath(), "edid-form1-" + Guid.NewGuid().ToString("N"));
+
+        static string TempFile(string name) {
+            Directory.CreateDirectory(Dir);
+            return Path.Combine(Dir, name);
+        }
+
+        // Mono's file dialogs are Forms: the file name goes in the editable combo box, then Open/Save.
+        static FormHost.DialogSeen AnswerFile(string path, Action<Form> then = null) {
+            return FormHost.OnNextDialog(d => {
+                d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                if (then != null) then(d);
+                UI.Click(d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save"));
+            });
+        }
+
+        static void SaveAs(FormHost h, string path) {
+            AnswerFile(path);
+            h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
+        }
+
+        static void Open(FormHost h, string path) {
+            AnswerFile(path);
+            h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+        }
+
+        static byte[] SaveAndReopen(FormHost h, string name) {
+            string path = TempFile(name);
+            SaveAs(h, path);
+            h.Call("tbNew_Click", null, EventArgs.Empty);
+            Open(h, path);
+            return File.ReadAllBytes(path);
+        }
+
         [Fact]
         public void StartShowsANewTableOnTheTabs() {
             using (var h = new FormHost()) {
                 Assert.Equal("AAA", h.Get<TextBox>("tbVendor").Text);
             }
+        }
+
+        // A base block with a valid header, vendor "DEL", serial 1234, week 10 of 2010; the rest zero.
+        static byte[] Table(int length = 128) {
+            var t = new byte[length];
+            new byte[] { 0, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0 }.CopyTo(t, 0);
+            t[8] = 0x10; t[9] = 0xAC; t[12] = 0xD2; t[13] = 0x04; t[16] = 10; t[17] = 20; t[18] = 1; t[19] = 4;
+            return t;
+        }
+
+        [Fact]
+        public void FirstStartAsksForTheDeviceAndSetsItsViewUp() {
+            var settings = Telvilor.EDID_Designer.Properties.Settings.Default;
+            settings.DeviceType = -1;
+            // The splash comes first and closes by itself; then the device choice.
+            FormHost.OnNextDialog(splash => FormHost.OnNextDialog(pick => {
+                pick.Controls.OfType<RadioButton>().Single(r => r.Text == "P3000").Checked = true;
+                UI.Click(pick.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == "OK"));
+            }));
+            using (var f = new EDID_Designer.Form1()) {
+                Assert.Equal(1, settings.DeviceType);
+                var h = typeof(EDID_Designer.Form1).GetField("gbHDCP", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                Assert.Equal("Selected EDID Input Port", ((GroupBox)h.GetValue(f)).Text);
+            }
+        }
+
+        [Fact]
+        public void NewBringsBackAFreshTable() {
+            using (var h = new FormHost()) {
+                Open(h, Write("new.bin", Table()));
+                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                h.Call("newEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal("AAA", h.Get<TextBox>("tbVendor").Text);
+                Assert.True(h.Get<TextBox>("tbVendor").Enabled);
+            }
+        }
+
+        static string Write(string name, byte[] data) {
+            string path = TempFile(name);
+            File.WriteAllBytes(path, data);
+            return path;
+        }
+
+        [Fact]
+        public void OpenShowsTheFileAndRejectsAShortOne() {
+            using (var h = new FormHost()) {
+                Open(h, Write("open.bin", Table()));
+                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                Assert.Equal("1234", h.Get<TextBox>("tbsr").Text);
+                Assert.Equal("2010", h.Get<TextBox>("tbYear").Text);
+
+                FormHost.DialogSeen msg = null;
+                AnswerFile(Write("short.bin", new byte[127]), d => msg = FormHost.OnNextDialog(m => m.Close()));
+                h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Contains("too small", msg.Text);
+                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheOpenedFileAndSaveAsANewOne() {
+            using (var h = new FormHost()) {
+                string path = Write("save.bin", Table(256));
+                Open(h, path);
+                h.Get<TextBox>("tbVendor").Text = "XYZ";
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                byte[] saved = File.ReadAllBytes(path);
+                Assert.Equal(256, saved.Length);
+                Assert.Equal(0, saved.Take(128).Sum(b => b) % 256);
+
+                string other = TempFile("saveas.bin");
+                SaveAs(h, other);
+                Assert.Equal(saved, File.ReadAllBytes(other));
+
+                // A new table has no file yet: Save asks for one.
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                string fresh = TempFile("fresh.bin");
+                AnswerFile(fresh);
+                h.Call("saveEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0x04, 0x21 }, File.ReadAllBytes(fresh).Skip(8).Take(2));
+            }
+        }
+
+        [Fact]
+        public void OpenMonitorEDIDShowsTheAttachedMonitorsTable() {
+            if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", TempFile("registry"));
+            const string key = @"SYSTEM\CurrentControlSet\Enum\DISPLAY\EDTFORM1";
+            try {
+                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Device Parameters").SetValue("EDID", Table(256), RegistryValueKind.Binary);
+                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Control");
+                using (var h = new FormHost()) {
+                    h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                }
+            } finally {
+                Registry.LocalMachine.DeleteSubKeyTree(key, false);
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow() {
+            using (var h = new FormHost()) {
+                h.Call("exitToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(h.Form.Visible);
+            }
+        }
+
+        [Fact]
+        public void ByteViewerShowsEachBlockInTurn() {
+            using (var h = new FormHost()) {
+                var t = Table(256);
+                t[126] = 1; t[128] = 0x02; t[129] = 0x03;
+                Open(h, Write("view.bin", t));
+                h.Call("byteViewerToolStripMenuItem_Click", null, EventArgs.Empty);
+                var v = Application.OpenForms.OfType<EDID_Designer.byte_view>().Single();
+                try {
+                    var grid = UI.Field<DataGridView>(v, "dataGridView1");
+                    var next = UI.Field<ToolStripButton>(v, "tbNextExt");
+                    var prev = UI.Field<ToolStripButton>(v, "tbPrevBlock");
+                    Assert.Equal("10", grid[8, 0].Value);
+                    Assert.True(next.Enabled);
+                    Assert.False(prev.Enabled);
+                    next.PerformClick();
+                    Assert.Equal("02", grid[0, 0].Value);
+                    Assert.False(next.Enabled);
+                    prev.PerformClick();
+                    Assert.Equal("10", grid[8, 0].Value);
+                } finally { v.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyTurnsEditingOffAndOn() {
+            using (var h = new FormHost()) {
+                var item = h.Get<ToolStripMenuItem>("readOnlyToolStripMenuItem");
+                Assert.False(h.Get<TextBox>("tbVendor").Enabled);
+                item.PerformClick();
+                Assert.True(item.Checked);
+                Assert.True(h.Get<TextBox>("tbVendor").Enabled);
+                item.PerformClick();
+                Assert.False(item.Checked);
+                Assert.False(h.Get<TextBox>("tbVendor").Enabled);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheProgramName() {
+            using (var h = new FormHost()) {
+                var seen = FormHost.OnNextDialog(d => d.Close());
+                h.Call("MenuAbout_Click", null, EventArgs.Empty);
+                Assert.Equal("About EDID Designer", seen.Title);
+            }
+        }
+
+        [Fact]
+        public void DeviceMenuSwitchesTheViewToTheOtherDevice() {
+            using (var h = new FormHost(0)) {
+                void Pick(string device) {
+                    FormHost.OnNextDialog(d => {
+                        d.Controls.OfType<RadioButton>().Single(r => r.Text.StartsWith(device)).Checked = true;
+                        UI.Click(d.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == "OK"));
+                    });
+                    h.Get<ToolStripMenuItem>("selectDeviceToolStripMenuItem").PerformClick();
+                }
+                Pick("P3000");
+                Assert.Equal("Selected EDID Input Port", h.Get<GroupBox>("gbHDCP").Text);
+                Pick("VA2");
+                Assert.Equal("Security Mode", h.Get<GroupBox>("gbHDCP").Text);
+            }
+        }
+
+        [Fact]
+        public void GeneralTabIsShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                h.Get<TextBox>("tbVendor").Text = "xyz";
+                h.Get<TextBox>("tbprId").Text = "12AB";
+                h.Get<TextBox>("tbsr").Text = "4000000000";
+                h.Get<TextBox>("tbWeek").Text = "42";
+                h.Get<TextBox>("tbYear").Text = "2012";
+                SaveAndReopen(h, "general.bin");
+                Assert.Equal(new[] { "XYZ", "12AB", "4000000000", "42", "2012" },
+                    new[] { "tbVendor", "tbprId", "tbsr", "tbWeek", "tbYear" }.Select(n => h.Get<TextBox>(n).Text));
+                // Week 255 makes the year a model year; such a table saves again.
+                h.Get<TextBox>("tbWeek").Text = "255";
+                SaveAndReopen(h, "general2.bin");
+                Assert.Equal("Mdl Year:", h.Get<Label>("lbYear").Text);
+                Assert.Equal(255, SaveAndReopen(h, "general3.bin")[0x10]);
+            }
+        }
+
+        [Fact]
+        public void BasicTabIsShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                h.Get<RadioButton>("rbsl3").Checked = true;
+                h.Get<CheckBox>("cbSepSync").Checked = true;
+                h.Get<TextBox>("tbHr").Text = "52";
+                h.Get<TextBox>("tbVer").Text = "29";
+                h.Get<TextBox>("tbgamma").Text = "2.20";
+                h.Get<CheckBox>("cbstby").Checked = true;
+                h.Get<RadioButton>("rbNonColor").Checked = true;
+                h.Get<CheckBox>("cbpref").Checked = true;
+                byte[] saved = SaveAndReopen(h, "basic.bin");
+                Assert.Equal(new byte[] { 0x48, 52, 29, 120, 0x92 }, saved.Skip(0x14).Take(5));
+                Assert.True(h.Get<RadioButton>("rbsl3").Checked && h.Get<CheckBox>("cbSepSync").Checked && h.Get<CheckBox>("cbpref").Checked);
+                Assert.Equal("2.2000", h.Get<TextBox>("tbgamma").Text);
+
+                // Digital: the chosen colour depth and interface are saved, not the list's top row.
+                h.Get<RadioButton>("RbDigital").Checked = true;
+                h.Get<ListBox>("lbclr_bits").SelectedIndex = 2;
+                h.Get<ListBox>("lbDInt").SelectedIndex = 5;
+                saved = SaveAndReopen(h, "basic2.bin");
+                Assert.Equal(0xA5, saved[0x14]);
+                Assert.Equal(2, h.Get<ListBox>("lbclr_bits").SelectedIndex);
+                Assert.Equal(5, h.Get<ListBox>("lbDInt").SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void ColorTabIsShownBackAndRefusesOneOrMore() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                h.Get<TextBox>("tbredx").Text = "0.640";
+                var seen = FormHost.OnNextDialog(d => d.Close());
+                h.Get<TextBox>("tbredx").Text = "1.5";
+                Assert.Equal("Red x must be between 0.0 to 0.999", seen.Text);
+                Assert.Equal("0.640", h.Get<TextBox>("tbredx").Text);
+                h.Get<TextBox>("tbwhy").Text = "0.329";
+                SaveAndReopen(h, "color.bin");
+                Assert.Equal("0.640", h.Get<TextBox>("tbredx").Text.Substring(0, 5));
+                Assert.Equal("0.329", h.Get<TextBox>("tbwhy").Text.Substring(0, 5));
+            }
+        }
+
+        [Fact]
+        public void EstablishedTimingsAreShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                foreach (var n in new[] { "cbtm1", "cbtm8", "cbtm13", "cbtm17" })
+                    h.Get<CheckBox>(n).Checked = true;
+                byte[] saved = SaveAndReopen(h, "estab.bin");
+                Assert.Equal(new byte[] { 0x81, 0x08, 0x80 }, saved.Skip(0x23).Take(3));
+                Assert.True(h.Get<CheckBox>("cbtm13").Checked && h.Get<CheckBox>("cbtm17").Checked);
+                Assert.False(h.Get<CheckBox>("cbtm2").Checked);
+            }
+        }
+
+        [Fact]
+        public void StandardTimingsAreShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                h.Get<CheckBox>("cbused2").Checked = true;
+                h.Get<TextBox>("tbHPix2").Text = "1280";
+                h.Get<TextBox>("tbrf2").Text = "75";
+                h.Get<RadioButton>("rbAR24").Checked = true;
+                h.Get<RadioButton>("rb5_8").Checked = true;
+                h.Get<CheckBox>("cbused08").Checked = true;
+                h.Get<TextBox>("tbHPix08").Text = "1920";
+                h.Get<TextBox>("tbref08").Text = "60";
+                h.Get<RadioButton>("rbAR83").Checked = true;
+                byte[] saved = SaveAndReopen(h, "std.bin");
+                Assert.Equal(new byte[] { 0x01, 0x01, 0x81, 0xCF }, saved.Skip(0x26).Take(4));
+                Assert.Equal(new byte[] { 0xD1, 0x80 }, saved.Skip(0x34).Take(2));
+                Assert.Equal("1280", h.Get<TextBox>("tbHPix2").Text);
+                Assert.True(h.Get<RadioButton>("rbAR24").Checked && h.Get<RadioButton>("rbAR83").Checked);
+                Assert.False(h.Get<CheckBox>("cbused1").Checked);
+            }
+        }
+
+        [Fact]
+        public void EachDetailedBlockKeepsItsTimingAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                string[] clocks = { "148500", "74250", "27000", "25170" }, widths = { "1920", "1280", "720", "640" };
+                for (int b = 0; b < 4; b++) {
+                    h.Get<RadioButton>("rbBlk" + (b + 1)).Checked = true;
+                    h.Get<RadioButton>("rbtiming").Checked = true;
+                    h.Get<TextBox>("tbpixclk").Text = clocks[b];
+                    h.Get<TextBox>("tbHactPix").Text = widths[b];
+                    h.Get<TextBox>("tbVActiveLines").Text = "480";
+                    h.Get<RadioButton>("rbDigiSepa").Checked = true;
+                    h.Get<CheckBox>("cbHpolarity").Checked = b % 2 == 0;
+                }
+                byte[] saved = SaveAndReopen(h, "detailed.bin");
+                Assert.Equal(new byte[] { 0x02, 0x3A, 0x80 }, saved.Skip(0x36).Take(3));
+                for (int b = 3; b >= 0; b--) {
+                    h.Get<RadioButton>("rbBlk" + (b + 1)).Checked = true;
+                    Assert.True(h.Get<RadioButton>("rbtiming").Checked);
+                    Assert.Equal(new[] { clocks[b], widths[b], "480" }, new[] { "tbpixclk", "tbHactPix", "tbVActiveLines" }.Select(n => h.Get<TextBox>(n).Text));
+                    Assert.True(h.Get<RadioButton>("rbDigiSepa").Checked);
+                    Assert.Equal(b % 2 == 0, h.Get<CheckBox>("cbHpolarity").Checked);
+                }
+            }
+        }
+
+        // Block 2 (then 3, 4) turned into the descriptor kind, filled by fill, saved, reopened and shown again.
+        static byte[] Descriptor(FormHost h, string kind, Action fill, int block = 2) {
+            h.Call("tbNew_Click", null, EventArgs.Empty);
+            h.Get<RadioButton>("rbBlk" + block).Checked = true;
+            h.Get<RadioButton>("rbDisplay").Checked = true;
+            h.Get<RadioButton>(kind).Checked = true;
+            fill();
+            byte[] saved = SaveAndReopen(h, kind + block + ".bin");
+            h.Get<RadioButton>("rbBlk" + block).Checked = true;
+            Assert.True(h.Get<RadioButton>(kind).Checked);
+            return saved.Skip(0x36 + 18 * (block - 1)).Take(18).ToArray();
+        }
+
+        [Fact]
+        public void TextDescriptorsAreShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                var tags = new[] { ("rbMN", 0xFC), ("rbSernum", 0xFF), ("rbAscii", 0xFE), ("rbMfgD", 0x00) };
+                for (int k = 0; k < tags.Length; k++) {
+                    var d = Descriptor(h, tags[k].Item1, () => h.Get<TextBox>("tbstring").Text = "TEXT" + k, 2 + k % 3);
+                    Assert.Equal(tags[k].Item2, d[3]);
+                    Assert.Equal("TEXT" + k, h.Get<TextBox>("tbstring").Text.Trim());
+                }
+                Assert.Equal(0x10, Descriptor(h, "rbUnused", () => { })[3]);
+            }
+        }
+
+        [Fact]
+        public void TimingAndColourDescriptorsAreShownBackAfterSaveAndReopen() {
+            using (var h = new FormHost()) {
+                var d = Descriptor(h, "rbETime", () => { h.Get<CheckBox>("cb07").Checked = true; h.Get<CheckBox>("cb13").Checked = true; });
+                Assert.Equal(new byte[] { 0xF7, 0x80, 0x08 }, d.Skip(3).Take(1).Concat(d.Skip(6).Take(2)));
+                Assert.True(h.Get<CheckBox>("cb07").Checked && h.Get<CheckBox>("cb13").Checked && !h.Get<CheckBox>("cb00").Checked);
+
+                Descriptor(h, "rbDCM", () => { h.Get<TextBox>("tbred3").Text = "100"; h.Get<TextBox>("tbblue2").Text = "200"; }, 3);
+                Assert.Equal("100", h.Get<TextBox>("tbred3").Text);
+                Assert.Equal("200", h.Get<TextBox>("tbblue2").Text);
+
+                Descriptor(h, "rbCPD", () => {
+                    h.Get<CheckBox>("cbUsedPD1").Checked = true;
+                    h.Get<TextBox>("tbPD1Index").Text = "1"; h.Get<TextBox>("tbPD1Wx").Text = "0.313"; h.Get<TextBox>("tbPD1Wy").Text = "0.329"; h.Get<TextBox>("tbPD1Gamma").Text = "2.20";
+                    h.Get<CheckBox>("cbUsedPD2").Checked = false;
+                }, 4);
+                Assert.True(h.Get<CheckBox>("cbUsedPD1").Checked);
+                // Chromaticity keeps 10 bits: within 1/1024 of what was typed.
+                Assert.Equal(new[] { 1, 0.313, 0.329, 2.2 }, new[] { "tbPD1Index", "tbPD1Wx", "tbPD1Wy", "tbPD1Gamma" }.Select(n => double.Parse(h.Get<TextBox>(n).Text)), new Tol());
+
+                d = Descriptor(h, "rbSTmg", () => { h.Get<CheckBox>("cbused9").Checked = true; h.Get<TextBox>("tbHpix7").Text = "1600"; h.Get<TextBox>("tbref7").Text = "60"; h.Get<RadioButton>("rb169_07").Checked = true; });
+                Assert.Equal(new byte[] { 0xFA, 0xA9, 0xC0 }, d.Skip(3).Take(1).Concat(d.Skip(5).Take(2)));
+                Assert.Equal("1600", h.Get<TextBox>("tbHpix7").Text);
+                Assert.True(h.Get<RadioButton>("rb169_07").Checked);
+            }
+        }
+
+        [Fact]
+        public void RangeLimitsAreShownBackForEachKind() {
+            using (var h = new FormHost()) {
+                foreach (var kind in new[] { "rbdefGTF", "rbSGTF", "rbCVT" }) {
+                    var d = Descriptor(h, "rbMRL", () => {
+                        h.Get<RadioButton>(kind).Checked = true;
+                        h.Get<TextBox>("tbMinV").Text = "50"; h.Get<TextBox>("tbMaxV").Text = "75";
+                        h.Get<TextBox>("tbMinH").Text = "30"; h.Get<TextBox>("tbMaxH").Text = "80";
+                        h.Get<TextBox>("tbMaxPxlClk").Text = "170";
+                        if (kind == "rbSGTF") h.Get<TextBox>("tbM").Text = "600";
+                        if (kind == "rbCVT") { h.Get<TextBox>("tbCVTVer").Text = "1.1"; h.Get<TextBox>("tbMaxPixLine").Text = "1920"; h.Get<CheckBox>("cbSupAR169").Checked = true; h.Get<RadioButton>("rbPreAR169").Checked = true; }
+                    });
+                    Assert.Equal(0xFD, d[3]);
+                    Assert.True(h.Get<RadioButton>(kind).Checked);
+                    Assert.Equal(new[] { "50", "75", "30", "80", "170" }, new[] { "tbMinV", "tbMaxV", "tbMinH", "tbMaxH", "tbMaxPxlClk" }.Select(n => h.Get<TextBox>(n).Text));
+                    if (kind == "rbSGTF") Assert.Equal("600", h.Get<TextBox>("tbM").Text);
+                    if (kind == "rbCVT") Assert.True(h.Get<CheckBox>("cbSupAR169").Checked && h.Get<RadioButton>("rbPreAR169").Checked && h.Get<TextBox>("tbMaxPixLine").Text == "1920");
+                }
+            }
+        }
+
+        [Fact]
+        public void CvtCodesKeepEachPriorityInItsOwnSlot() {
+            using (var h = new FormHost()) {
+                string[] prio = { "rbFirstPrio", "rbSecPrio", "rbThirdPrio", "rbForthPrio" }, lines = { "1080", "768", "1200", "480" };
+                var d = Descriptor(h, "rbCVT3", () => {
+                    for (int p = 0; p < 4; p++) {
+                        h.Get<RadioButton>(prio[p]).Checked = true;
+                        h.Get<TextBox>("tbALF").Text = lines[p];
+                        h.Get<RadioButton>(p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43").Checked = true;
+                        h.Get<RadioButton>("rbCVT3VR60").Checked = true;
+                        h.Get<CheckBox>("cbCVT360Std").Checked = true;
+                    }
+                });
+                Assert.Equal(0xF8, d[3]);
+                Assert.Equal(new byte[] { 0x1B, 0x24, 0x28 }, d.Skip(6).Take(3));
+                Assert.Equal(new byte[] { 0xEF, 0x00, 0x28 }, d.Skip(15).Take(3));
+                for (int p = 3; p >= 0; p--) {
+                    h.Get<RadioButton>(prio[p]).Checked = true;
+                    Assert.Equal(lines[p], h.Get<TextBox>("tbALF").Text);
+                    Assert.True(h.Get<RadioButton>(p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43").Checked);
+                }
+            }
+        }
+
+        class Tol : System.Collections.Generic.IEqualityComparer<double> {
+            public bool Equals(double a, double b) { return Math.Abs(a - b) < 1.0 / 1024; }
+            public int GetHashCode(double d) { return 0; }
         }
     }
 }

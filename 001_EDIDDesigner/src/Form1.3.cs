@@ -437,9 +437,8 @@ namespace EDID_Designer
 
             this.display2EDID();
 
-            // File.OpenWrite does not truncate, so if the existing file is longer than EDID_Table
-            // its tail bytes remain after the write.
-            FileStream fileStream = File.OpenWrite(OpenedFileStr);
+            // File.Create truncates, so a table that lost an extension leaves no stale tail.
+            FileStream fileStream = File.Create(OpenedFileStr);
 
             // Creates a BinaryWriter for writing to the file.
             BinaryWriter wr = new BinaryWriter(fileStream);

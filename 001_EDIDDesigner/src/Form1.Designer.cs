@@ -1948,7 +1948,7 @@ namespace EDID_Designer
             this.lbclr_bits.Items.AddRange(new object[] {
             "Undefined", "6 bits", "8 bits", "10 bits", "12 bits", "14 bits", "16 bits", "Reserved"});
             this.lbclr_bits.Location = new Point(112, 20);
-            this.lbclr_bits.Size = new Size(126, 17);
+            this.lbclr_bits.Size = new Size(126, 19);
             this.lbclr_bits.IntegralHeight = false;
             // label10
             this.label10.Location = new Point(12, 52);
@@ -1960,7 +1960,7 @@ namespace EDID_Designer
             "Reserved (8)", "Reserved (9)", "Reserved (10)", "Reserved (11)", "Reserved (12)", "Reserved (13)",
             "Reserved (14)", "Reserved (15)"});
             this.lbDInt.Location = new Point(112, 48);
-            this.lbDInt.Size = new Size(126, 17);
+            this.lbDInt.Size = new Size(126, 19);
             this.lbDInt.IntegralHeight = false;
             // groupBox8
             this.groupBox8.Controls.AddRange(new Control[] {

@@ -33,8 +33,9 @@ namespace EDID.Tests {
             h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
         }
 
+        // Each save goes to a new file, so no overwrite question comes up.
         static byte[] SaveAndReopen(FormHost h, string name) {
-            string path = TempFile(name);
+            string path = TempFile(Guid.NewGuid().ToString("N") + name);
             SaveAs(h, path);
             h.Call("tbNew_Click", null, EventArgs.Empty);
             Open(h, path);
@@ -108,7 +109,9 @@ namespace EDID.Tests {
         [Fact]
         public void SaveWritesTheOpenedFileAndSaveAsANewOne() {
             using (var h = new FormHost()) {
-                string path = Write("save.bin", Table(256));
+                var t = Table(256);
+                t[126] = 1; t[128] = 0x02;
+                string path = Write("save.bin", t);
                 Open(h, path);
                 h.Get<TextBox>("tbVendor").Text = "XYZ";
                 h.Call("tbSave_Click", null, EventArgs.Empty);
@@ -116,9 +119,14 @@ namespace EDID.Tests {
                 Assert.Equal(256, saved.Length);
                 Assert.Equal(0, saved.Take(128).Sum(b => b) % 256);
 
+                // Removing the extension and saving leaves no stale block at the end.
+                UI.Click(h.Get<Button>("btnAddExt"));
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(128, new FileInfo(path).Length);
+
                 string other = TempFile("saveas.bin");
                 SaveAs(h, other);
-                Assert.Equal(saved, File.ReadAllBytes(other));
+                Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(other));
 
                 // A new table has no file yet: Save asks for one.
                 h.Call("tbNew_Click", null, EventArgs.Empty);
@@ -148,6 +156,8 @@ namespace EDID.Tests {
 
         [Fact]
         public void ExitClosesTheWindow() {
+            // Exit saves the settings: into a folder of our own.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempFile("home"));
             using (var h = new FormHost()) {
                 h.Call("exitToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.False(h.Form.Visible);

@@ -42,10 +42,15 @@ namespace EDID.Tests {
             return File.ReadAllBytes(path);
         }
 
+        static void Set(FormHost h, string name, string text) { h.Get<TextBox>(name).Text = text; }
+        static string Text(FormHost h, string name) { return h.Get<TextBox>(name).Text; }
+        static void On(FormHost h, string name) { var c = h.Get<ButtonBase>(name); if (c is CheckBox b) b.Checked = true; else ((RadioButton)c).Checked = true; }
+        static bool IsOn(FormHost h, string name) { var c = h.Get<ButtonBase>(name); return c is CheckBox b ? b.Checked : ((RadioButton)c).Checked; }
+
         [Fact]
         public void StartShowsANewTableOnTheTabs() {
             using (var h = new FormHost()) {
-                Assert.Equal("AAA", h.Get<TextBox>("tbVendor").Text);
+                Assert.Equal("AAA", Text(h, "tbVendor"));
             }
         }
 
@@ -77,9 +82,9 @@ namespace EDID.Tests {
         public void NewBringsBackAFreshTable() {
             using (var h = new FormHost()) {
                 Open(h, Write("new.bin", Table()));
-                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                Assert.Equal("DEL", Text(h, "tbVendor"));
                 h.Call("newEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal("AAA", h.Get<TextBox>("tbVendor").Text);
+                Assert.Equal("AAA", Text(h, "tbVendor"));
                 Assert.True(h.Get<TextBox>("tbVendor").Enabled);
             }
         }
@@ -94,15 +99,15 @@ namespace EDID.Tests {
         public void OpenShowsTheFileAndRejectsAShortOne() {
             using (var h = new FormHost()) {
                 Open(h, Write("open.bin", Table()));
-                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
-                Assert.Equal("1234", h.Get<TextBox>("tbsr").Text);
-                Assert.Equal("2010", h.Get<TextBox>("tbYear").Text);
+                Assert.Equal("DEL", Text(h, "tbVendor"));
+                Assert.Equal("1234", Text(h, "tbsr"));
+                Assert.Equal("2010", Text(h, "tbYear"));
 
                 FormHost.DialogSeen msg = null;
                 AnswerFile(Write("short.bin", new byte[127]), d => msg = FormHost.OnNextDialog(m => m.Close()));
                 h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Contains("too small", msg.Text);
-                Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                Assert.Equal("DEL", Text(h, "tbVendor"));
             }
         }
 
@@ -113,7 +118,7 @@ namespace EDID.Tests {
                 t[126] = 1; t[128] = 0x02;
                 string path = Write("save.bin", t);
                 Open(h, path);
-                h.Get<TextBox>("tbVendor").Text = "XYZ";
+                Set(h, "tbVendor", "XYZ");
                 h.Call("tbSave_Click", null, EventArgs.Empty);
                 byte[] saved = File.ReadAllBytes(path);
                 Assert.Equal(256, saved.Length);
@@ -147,7 +152,7 @@ namespace EDID.Tests {
                 Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Control");
                 using (var h = new FormHost()) {
                     h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Assert.Equal("DEL", h.Get<TextBox>("tbVendor").Text);
+                    Assert.Equal("DEL", Text(h, "tbVendor"));
                 }
             } finally {
                 Registry.LocalMachine.DeleteSubKeyTree(key, false);
@@ -176,12 +181,9 @@ namespace EDID.Tests {
                     var grid = UI.Field<DataGridView>(v, "dataGridView1");
                     var next = UI.Field<ToolStripButton>(v, "tbNextExt");
                     var prev = UI.Field<ToolStripButton>(v, "tbPrevBlock");
-                    Assert.Equal("10", grid[8, 0].Value);
-                    Assert.True(next.Enabled);
-                    Assert.False(prev.Enabled);
+                    Assert.True(grid[8, 0].Value.Equals("10") && next.Enabled && !prev.Enabled);
                     next.PerformClick();
-                    Assert.Equal("02", grid[0, 0].Value);
-                    Assert.False(next.Enabled);
+                    Assert.True(grid[0, 0].Value.Equals("02") && !next.Enabled && prev.Enabled);
                     prev.PerformClick();
                     Assert.Equal("10", grid[8, 0].Value);
                 } finally { v.Close(); }
@@ -194,11 +196,9 @@ namespace EDID.Tests {
                 var item = h.Get<ToolStripMenuItem>("readOnlyToolStripMenuItem");
                 Assert.False(h.Get<TextBox>("tbVendor").Enabled);
                 item.PerformClick();
-                Assert.True(item.Checked);
-                Assert.True(h.Get<TextBox>("tbVendor").Enabled);
+                Assert.True(item.Checked && h.Get<TextBox>("tbVendor").Enabled);
                 item.PerformClick();
-                Assert.False(item.Checked);
-                Assert.False(h.Get<TextBox>("tbVendor").Enabled);
+                Assert.False(item.Checked || h.Get<TextBox>("tbVendor").Enabled);
             }
         }
 
@@ -232,16 +232,12 @@ namespace EDID.Tests {
         public void GeneralTabIsShownBackAfterSaveAndReopen() {
             using (var h = new FormHost()) {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
-                h.Get<TextBox>("tbVendor").Text = "xyz";
-                h.Get<TextBox>("tbprId").Text = "12AB";
-                h.Get<TextBox>("tbsr").Text = "4000000000";
-                h.Get<TextBox>("tbWeek").Text = "42";
-                h.Get<TextBox>("tbYear").Text = "2012";
+                Set(h, "tbVendor", "xyz"); Set(h, "tbprId", "12AB"); Set(h, "tbsr", "4000000000"); Set(h, "tbWeek", "42"); Set(h, "tbYear", "2012");
                 SaveAndReopen(h, "general.bin");
                 Assert.Equal(new[] { "XYZ", "12AB", "4000000000", "42", "2012" },
-                    new[] { "tbVendor", "tbprId", "tbsr", "tbWeek", "tbYear" }.Select(n => h.Get<TextBox>(n).Text));
+                    new[] { "tbVendor", "tbprId", "tbsr", "tbWeek", "tbYear" }.Select(n => Text(h, n)));
                 // Week 255 makes the year a model year; such a table saves again.
-                h.Get<TextBox>("tbWeek").Text = "255";
+                Set(h, "tbWeek", "255");
                 SaveAndReopen(h, "general2.bin");
                 Assert.Equal("Mdl Year:", h.Get<Label>("lbYear").Text);
                 Assert.Equal(255, SaveAndReopen(h, "general3.bin")[0x10]);
@@ -252,21 +248,15 @@ namespace EDID.Tests {
         public void BasicTabIsShownBackAfterSaveAndReopen() {
             using (var h = new FormHost()) {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
-                h.Get<RadioButton>("rbsl3").Checked = true;
-                h.Get<CheckBox>("cbSepSync").Checked = true;
-                h.Get<TextBox>("tbHr").Text = "52";
-                h.Get<TextBox>("tbVer").Text = "29";
-                h.Get<TextBox>("tbgamma").Text = "2.20";
-                h.Get<CheckBox>("cbstby").Checked = true;
-                h.Get<RadioButton>("rbNonColor").Checked = true;
-                h.Get<CheckBox>("cbpref").Checked = true;
+                On(h, "rbsl3"); On(h, "cbSepSync"); Set(h, "tbHr", "52"); Set(h, "tbVer", "29"); Set(h, "tbgamma", "2.20"); On(h, "cbstby");
+                On(h, "rbNonColor"); On(h, "cbpref");
                 byte[] saved = SaveAndReopen(h, "basic.bin");
                 Assert.Equal(new byte[] { 0x48, 52, 29, 120, 0x92 }, saved.Skip(0x14).Take(5));
-                Assert.True(h.Get<RadioButton>("rbsl3").Checked && h.Get<CheckBox>("cbSepSync").Checked && h.Get<CheckBox>("cbpref").Checked);
-                Assert.Equal("2.2000", h.Get<TextBox>("tbgamma").Text);
+                Assert.True(IsOn(h, "rbsl3") && IsOn(h, "cbSepSync") && IsOn(h, "cbpref"));
+                Assert.Equal("2.2000", Text(h, "tbgamma"));
 
                 // Digital: the chosen colour depth and interface are saved, not the list's top row.
-                h.Get<RadioButton>("RbDigital").Checked = true;
+                On(h, "RbDigital");
                 h.Get<ListBox>("lbclr_bits").SelectedIndex = 2;
                 h.Get<ListBox>("lbDInt").SelectedIndex = 5;
                 saved = SaveAndReopen(h, "basic2.bin");
@@ -280,15 +270,15 @@ namespace EDID.Tests {
         public void ColorTabIsShownBackAndRefusesOneOrMore() {
             using (var h = new FormHost()) {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
-                h.Get<TextBox>("tbredx").Text = "0.640";
+                Set(h, "tbredx", "0.640");
                 var seen = FormHost.OnNextDialog(d => d.Close());
-                h.Get<TextBox>("tbredx").Text = "1.5";
+                Set(h, "tbredx", "1.5");
                 Assert.Equal("Red x must be between 0.0 to 0.999", seen.Text);
-                Assert.Equal("0.640", h.Get<TextBox>("tbredx").Text);
-                h.Get<TextBox>("tbwhy").Text = "0.329";
+                Assert.Equal("0.640", Text(h, "tbredx"));
+                Set(h, "tbwhy", "0.329");
                 SaveAndReopen(h, "color.bin");
-                Assert.Equal("0.640", h.Get<TextBox>("tbredx").Text.Substring(0, 5));
-                Assert.Equal("0.329", h.Get<TextBox>("tbwhy").Text.Substring(0, 5));
+                Assert.Equal("0.640", Text(h, "tbredx").Substring(0, 5));
+                Assert.Equal("0.329", Text(h, "tbwhy").Substring(0, 5));
             }
         }
 
@@ -297,11 +287,11 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
                 foreach (var n in new[] { "cbtm1", "cbtm8", "cbtm13", "cbtm17" })
-                    h.Get<CheckBox>(n).Checked = true;
+                    On(h, n);
                 byte[] saved = SaveAndReopen(h, "estab.bin");
                 Assert.Equal(new byte[] { 0x81, 0x08, 0x80 }, saved.Skip(0x23).Take(3));
-                Assert.True(h.Get<CheckBox>("cbtm13").Checked && h.Get<CheckBox>("cbtm17").Checked);
-                Assert.False(h.Get<CheckBox>("cbtm2").Checked);
+                Assert.True(IsOn(h, "cbtm13") && IsOn(h, "cbtm17"));
+                Assert.False(IsOn(h, "cbtm2"));
             }
         }
 
@@ -309,21 +299,14 @@ namespace EDID.Tests {
         public void StandardTimingsAreShownBackAfterSaveAndReopen() {
             using (var h = new FormHost()) {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
-                h.Get<CheckBox>("cbused2").Checked = true;
-                h.Get<TextBox>("tbHPix2").Text = "1280";
-                h.Get<TextBox>("tbrf2").Text = "75";
-                h.Get<RadioButton>("rbAR24").Checked = true;
-                h.Get<RadioButton>("rb5_8").Checked = true;
-                h.Get<CheckBox>("cbused08").Checked = true;
-                h.Get<TextBox>("tbHPix08").Text = "1920";
-                h.Get<TextBox>("tbref08").Text = "60";
-                h.Get<RadioButton>("rbAR83").Checked = true;
+                On(h, "cbused2"); Set(h, "tbHPix2", "1280"); Set(h, "tbrf2", "75"); On(h, "rbAR24"); On(h, "rb5_8"); On(h, "cbused08");
+                Set(h, "tbHPix08", "1920"); Set(h, "tbref08", "60"); On(h, "rbAR83");
                 byte[] saved = SaveAndReopen(h, "std.bin");
                 Assert.Equal(new byte[] { 0x01, 0x01, 0x81, 0xCF }, saved.Skip(0x26).Take(4));
                 Assert.Equal(new byte[] { 0xD1, 0x80 }, saved.Skip(0x34).Take(2));
-                Assert.Equal("1280", h.Get<TextBox>("tbHPix2").Text);
-                Assert.True(h.Get<RadioButton>("rbAR24").Checked && h.Get<RadioButton>("rbAR83").Checked);
-                Assert.False(h.Get<CheckBox>("cbused1").Checked);
+                Assert.Equal("1280", Text(h, "tbHPix2"));
+                Assert.True(IsOn(h, "rbAR24") && IsOn(h, "rbAR83"));
+                Assert.False(IsOn(h, "cbused1"));
             }
         }
 
@@ -333,22 +316,18 @@ namespace EDID.Tests {
                 h.Call("tbNew_Click", null, EventArgs.Empty);
                 string[] clocks = { "148500", "74250", "27000", "25170" }, widths = { "1920", "1280", "720", "640" };
                 for (int b = 0; b < 4; b++) {
-                    h.Get<RadioButton>("rbBlk" + (b + 1)).Checked = true;
-                    h.Get<RadioButton>("rbtiming").Checked = true;
-                    h.Get<TextBox>("tbpixclk").Text = clocks[b];
-                    h.Get<TextBox>("tbHactPix").Text = widths[b];
-                    h.Get<TextBox>("tbVActiveLines").Text = "480";
-                    h.Get<RadioButton>("rbDigiSepa").Checked = true;
+                    On(h, "rbBlk" + (b + 1)); On(h, "rbtiming"); Set(h, "tbpixclk", clocks[b]); Set(h, "tbHactPix", widths[b]);
+                    Set(h, "tbVActiveLines", "480"); On(h, "rbDigiSepa");
                     h.Get<CheckBox>("cbHpolarity").Checked = b % 2 == 0;
                 }
                 byte[] saved = SaveAndReopen(h, "detailed.bin");
                 Assert.Equal(new byte[] { 0x02, 0x3A, 0x80 }, saved.Skip(0x36).Take(3));
                 for (int b = 3; b >= 0; b--) {
-                    h.Get<RadioButton>("rbBlk" + (b + 1)).Checked = true;
-                    Assert.True(h.Get<RadioButton>("rbtiming").Checked);
-                    Assert.Equal(new[] { clocks[b], widths[b], "480" }, new[] { "tbpixclk", "tbHactPix", "tbVActiveLines" }.Select(n => h.Get<TextBox>(n).Text));
-                    Assert.True(h.Get<RadioButton>("rbDigiSepa").Checked);
-                    Assert.Equal(b % 2 == 0, h.Get<CheckBox>("cbHpolarity").Checked);
+                    On(h, "rbBlk" + (b + 1));
+                    Assert.True(IsOn(h, "rbtiming"));
+                    Assert.Equal(new[] { clocks[b], widths[b], "480" }, new[] { "tbpixclk", "tbHactPix", "tbVActiveLines" }.Select(n => Text(h, n)));
+                    Assert.True(IsOn(h, "rbDigiSepa"));
+                    Assert.Equal(b % 2 == 0, IsOn(h, "cbHpolarity"));
                 }
             }
         }
@@ -356,13 +335,11 @@ namespace EDID.Tests {
         // Block 2 (then 3, 4) turned into the descriptor kind, filled by fill, saved, reopened and shown again.
         static byte[] Descriptor(FormHost h, string kind, Action fill, int block = 2) {
             h.Call("tbNew_Click", null, EventArgs.Empty);
-            h.Get<RadioButton>("rbBlk" + block).Checked = true;
-            h.Get<RadioButton>("rbDisplay").Checked = true;
-            h.Get<RadioButton>(kind).Checked = true;
+            On(h, "rbBlk" + block); On(h, "rbDisplay"); On(h, kind);
             fill();
             byte[] saved = SaveAndReopen(h, kind + block + ".bin");
-            h.Get<RadioButton>("rbBlk" + block).Checked = true;
-            Assert.True(h.Get<RadioButton>(kind).Checked);
+            On(h, "rbBlk" + block);
+            Assert.True(IsOn(h, kind));
             return saved.Skip(0x36 + 18 * (block - 1)).Take(18).ToArray();
         }
 
@@ -371,9 +348,9 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 var tags = new[] { ("rbMN", 0xFC), ("rbSernum", 0xFF), ("rbAscii", 0xFE), ("rbMfgD", 0x00) };
                 for (int k = 0; k < tags.Length; k++) {
-                    var d = Descriptor(h, tags[k].Item1, () => h.Get<TextBox>("tbstring").Text = "TEXT" + k, 2 + k % 3);
+                    var d = Descriptor(h, tags[k].Item1, () => Set(h, "tbstring", "TEXT" + k), 2 + k % 3);
                     Assert.Equal(tags[k].Item2, d[3]);
-                    Assert.Equal("TEXT" + k, h.Get<TextBox>("tbstring").Text.Trim());
+                    Assert.Equal("TEXT" + k, Text(h, "tbstring").Trim());
                 }
                 Assert.Equal(0x10, Descriptor(h, "rbUnused", () => { })[3]);
             }
@@ -382,27 +359,27 @@ namespace EDID.Tests {
         [Fact]
         public void TimingAndColourDescriptorsAreShownBackAfterSaveAndReopen() {
             using (var h = new FormHost()) {
-                var d = Descriptor(h, "rbETime", () => { h.Get<CheckBox>("cb07").Checked = true; h.Get<CheckBox>("cb13").Checked = true; });
+                var d = Descriptor(h, "rbETime", () => { On(h, "cb07"); On(h, "cb13"); });
                 Assert.Equal(new byte[] { 0xF7, 0x80, 0x08 }, d.Skip(3).Take(1).Concat(d.Skip(6).Take(2)));
-                Assert.True(h.Get<CheckBox>("cb07").Checked && h.Get<CheckBox>("cb13").Checked && !h.Get<CheckBox>("cb00").Checked);
+                Assert.True(IsOn(h, "cb07") && IsOn(h, "cb13") && !IsOn(h, "cb00"));
 
-                Descriptor(h, "rbDCM", () => { h.Get<TextBox>("tbred3").Text = "100"; h.Get<TextBox>("tbblue2").Text = "200"; }, 3);
-                Assert.Equal("100", h.Get<TextBox>("tbred3").Text);
-                Assert.Equal("200", h.Get<TextBox>("tbblue2").Text);
+                Descriptor(h, "rbDCM", () => { Set(h, "tbred3", "100"); Set(h, "tbblue2", "200"); }, 3);
+                Assert.Equal("100", Text(h, "tbred3"));
+                Assert.Equal("200", Text(h, "tbblue2"));
 
                 Descriptor(h, "rbCPD", () => {
-                    h.Get<CheckBox>("cbUsedPD1").Checked = true;
-                    h.Get<TextBox>("tbPD1Index").Text = "1"; h.Get<TextBox>("tbPD1Wx").Text = "0.313"; h.Get<TextBox>("tbPD1Wy").Text = "0.329"; h.Get<TextBox>("tbPD1Gamma").Text = "2.20";
+                    On(h, "cbUsedPD1");
+                    Set(h, "tbPD1Index", "1"); Set(h, "tbPD1Wx", "0.313"); Set(h, "tbPD1Wy", "0.329"); Set(h, "tbPD1Gamma", "2.20");
                     h.Get<CheckBox>("cbUsedPD2").Checked = false;
                 }, 4);
-                Assert.True(h.Get<CheckBox>("cbUsedPD1").Checked);
+                Assert.True(IsOn(h, "cbUsedPD1"));
                 // Chromaticity keeps 10 bits: within 1/1024 of what was typed.
-                Assert.Equal(new[] { 1, 0.313, 0.329, 2.2 }, new[] { "tbPD1Index", "tbPD1Wx", "tbPD1Wy", "tbPD1Gamma" }.Select(n => double.Parse(h.Get<TextBox>(n).Text)), new Tol());
+                Assert.Equal(new[] { 1, 0.313, 0.329, 2.2 }, new[] { "tbPD1Index", "tbPD1Wx", "tbPD1Wy", "tbPD1Gamma" }.Select(n => double.Parse(Text(h, n))), new Tol());
 
-                d = Descriptor(h, "rbSTmg", () => { h.Get<CheckBox>("cbused9").Checked = true; h.Get<TextBox>("tbHpix7").Text = "1600"; h.Get<TextBox>("tbref7").Text = "60"; h.Get<RadioButton>("rb169_07").Checked = true; });
+                d = Descriptor(h, "rbSTmg", () => { On(h, "cbused9"); Set(h, "tbHpix7", "1600"); Set(h, "tbref7", "60"); On(h, "rb169_07"); });
                 Assert.Equal(new byte[] { 0xFA, 0xA9, 0xC0 }, d.Skip(3).Take(1).Concat(d.Skip(5).Take(2)));
-                Assert.Equal("1600", h.Get<TextBox>("tbHpix7").Text);
-                Assert.True(h.Get<RadioButton>("rb169_07").Checked);
+                Assert.Equal("1600", Text(h, "tbHpix7"));
+                Assert.True(IsOn(h, "rb169_07"));
             }
         }
 
@@ -411,18 +388,16 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 foreach (var kind in new[] { "rbdefGTF", "rbSGTF", "rbCVT" }) {
                     var d = Descriptor(h, "rbMRL", () => {
-                        h.Get<RadioButton>(kind).Checked = true;
-                        h.Get<TextBox>("tbMinV").Text = "50"; h.Get<TextBox>("tbMaxV").Text = "75";
-                        h.Get<TextBox>("tbMinH").Text = "30"; h.Get<TextBox>("tbMaxH").Text = "80";
-                        h.Get<TextBox>("tbMaxPxlClk").Text = "170";
-                        if (kind == "rbSGTF") h.Get<TextBox>("tbM").Text = "600";
-                        if (kind == "rbCVT") { h.Get<TextBox>("tbCVTVer").Text = "1.1"; h.Get<TextBox>("tbMaxPixLine").Text = "1920"; h.Get<CheckBox>("cbSupAR169").Checked = true; h.Get<RadioButton>("rbPreAR169").Checked = true; }
+                        On(h, kind); Set(h, "tbMinV", "50"); Set(h, "tbMaxV", "75"); Set(h, "tbMinH", "30"); Set(h, "tbMaxH", "80");
+                        Set(h, "tbMaxPxlClk", "170");
+                        if (kind == "rbSGTF") Set(h, "tbM", "600");
+                        if (kind == "rbCVT") { Set(h, "tbCVTVer", "1.1"); Set(h, "tbMaxPixLine", "1920"); On(h, "cbSupAR169"); On(h, "rbPreAR169"); }
                     });
                     Assert.Equal(0xFD, d[3]);
-                    Assert.True(h.Get<RadioButton>(kind).Checked);
-                    Assert.Equal(new[] { "50", "75", "30", "80", "170" }, new[] { "tbMinV", "tbMaxV", "tbMinH", "tbMaxH", "tbMaxPxlClk" }.Select(n => h.Get<TextBox>(n).Text));
-                    if (kind == "rbSGTF") Assert.Equal("600", h.Get<TextBox>("tbM").Text);
-                    if (kind == "rbCVT") Assert.True(h.Get<CheckBox>("cbSupAR169").Checked && h.Get<RadioButton>("rbPreAR169").Checked && h.Get<TextBox>("tbMaxPixLine").Text == "1920");
+                    Assert.True(IsOn(h, kind));
+                    Assert.Equal(new[] { "50", "75", "30", "80", "170" }, new[] { "tbMinV", "tbMaxV", "tbMinH", "tbMaxH", "tbMaxPxlClk" }.Select(n => Text(h, n)));
+                    if (kind == "rbSGTF") Assert.Equal("600", Text(h, "tbM"));
+                    if (kind == "rbCVT") Assert.True(IsOn(h, "cbSupAR169") && IsOn(h, "rbPreAR169") && Text(h, "tbMaxPixLine") == "1920");
                 }
             }
         }
@@ -433,20 +408,17 @@ namespace EDID.Tests {
                 string[] prio = { "rbFirstPrio", "rbSecPrio", "rbThirdPrio", "rbForthPrio" }, lines = { "1080", "768", "1200", "480" };
                 var d = Descriptor(h, "rbCVT3", () => {
                     for (int p = 0; p < 4; p++) {
-                        h.Get<RadioButton>(prio[p]).Checked = true;
-                        h.Get<TextBox>("tbALF").Text = lines[p];
-                        h.Get<RadioButton>(p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43").Checked = true;
-                        h.Get<RadioButton>("rbCVT3VR60").Checked = true;
-                        h.Get<CheckBox>("cbCVT360Std").Checked = true;
+                        On(h, prio[p]); Set(h, "tbALF", lines[p]); On(h, p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43"); On(h, "rbCVT3VR60");
+                        On(h, "cbCVT360Std");
                     }
                 });
                 Assert.Equal(0xF8, d[3]);
                 Assert.Equal(new byte[] { 0x1B, 0x24, 0x28 }, d.Skip(6).Take(3));
                 Assert.Equal(new byte[] { 0xEF, 0x00, 0x28 }, d.Skip(15).Take(3));
                 for (int p = 3; p >= 0; p--) {
-                    h.Get<RadioButton>(prio[p]).Checked = true;
-                    Assert.Equal(lines[p], h.Get<TextBox>("tbALF").Text);
-                    Assert.True(h.Get<RadioButton>(p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43").Checked);
+                    On(h, prio[p]);
+                    Assert.Equal(lines[p], Text(h, "tbALF"));
+                    Assert.True(IsOn(h, p % 2 == 0 ? "rbCVT3H169" : "rbCVT3H43"));
                 }
             }
         }

@@ -13,10 +13,8 @@ using ZalroNo.IxleNex;
 
 namespace EDID.Tests {
     public class StartupTests {
-        // KButton is a UserControl: its Click comes from the protected OnClick.
         static void Click(Form f, string text) {
-            var b = f.Controls.OfType<KButton>().Single(k => k.ButtonText == text);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(b, new object[] { EventArgs.Empty });
+            UI.Click(f.Controls.OfType<KButton>().Single(k => k.ButtonText == text));
         }
 
         [Fact]

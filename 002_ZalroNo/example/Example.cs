@@ -34,7 +34,7 @@ namespace ZalroNoExample {
             var edit = new KEdit { Location = new Point(10, 125), MarkOnEdit = true };
             edit.TextChanged += s => Report("KEdit: " + edit.EditText);
             var ip = new KEditIp { Location = new Point(170, 125) };
-            ip.changeText("192.168.0.1");
+            ip.changeText("127.0.0.1");
             ip.Leave += (s, e) => Report("KEditIp: " + ip.EditText);
             var label = new KLabel { Location = new Point(340, 125), Size = new Size(100, 20), LabelText = "KLabel" };
             var toggle = new KToggle { Location = new Point(10, 160), Size = new Size(200, 36) };

@@ -25,26 +25,22 @@ namespace EDID.Tests {
             return t.Concat(exts.SelectMany(e => e)).ToArray();
         }
 
-        // Answers the program's file dialog: types the name and presses its button.
-        static void Dialog(FormHost h, string handler, string path, string button) {
-            FormHost.OnNextDialog(d => {
-                d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = path;
-                UI.Click(d.Controls.OfType<Button>().First(b => b.Text == button));
-            });
+        static void Dialog(FormHost h, string handler, string path) {
+            FormHost.AnswerFile(path);
             h.Call(handler, null, EventArgs.Empty);
         }
 
         static void Open(FormHost h, byte[] table) {
             var path = Path.GetTempFileName();
             File.WriteAllBytes(path, table);
-            Dialog(h, "openEDIDToolStripMenuItem_Click", path, "Open");
+            Dialog(h, "openEDIDToolStripMenuItem_Click", path);
             File.Delete(path);
         }
 
         // Save As, then every 128-byte block of the file must sum to 0.
         static byte[] Save(FormHost h) {
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
-            Dialog(h, "saveEDIDAsToolStripMenuItem_Click", path, "Save");
+            Dialog(h, "saveEDIDAsToolStripMenuItem_Click", path);
             var b = File.ReadAllBytes(path);
             File.Delete(path);
             for (int i = 0; i < b.Length; i += 128) Assert.Equal(0, b.Skip(i).Take(128).Sum(x => x) % 256);

@@ -14,22 +14,13 @@ namespace EDID.Tests {
             return Path.Combine(Dir, name);
         }
 
-        // Mono's file dialogs are Forms: the file name goes in the editable combo box, then Open/Save.
-        static FormHost.DialogSeen AnswerFile(string path, Action<Form> then = null) {
-            return FormHost.OnNextDialog(d => {
-                d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                if (then != null) then(d);
-                UI.Click(d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save"));
-            });
-        }
-
         static void SaveAs(FormHost h, string path) {
-            AnswerFile(path);
+            FormHost.AnswerFile(path);
             h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
         }
 
         static void Open(FormHost h, string path) {
-            AnswerFile(path);
+            FormHost.AnswerFile(path);
             h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
         }
 
@@ -104,7 +95,7 @@ namespace EDID.Tests {
                 Assert.Equal("2010", Text(h, "tbYear"));
 
                 FormHost.DialogSeen msg = null;
-                AnswerFile(Write("short.bin", new byte[127]), d => msg = FormHost.OnNextDialog(m => m.Close()));
+                FormHost.AnswerFile(Write("short.bin", new byte[127]), d => msg = FormHost.OnNextDialog(m => m.Close()));
                 h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Contains("too small", msg.Text);
                 Assert.Equal("DEL", Text(h, "tbVendor"));
@@ -136,7 +127,7 @@ namespace EDID.Tests {
                 // A new table has no file yet: Save asks for one.
                 h.Call("tbNew_Click", null, EventArgs.Empty);
                 string fresh = TempFile("fresh.bin");
-                AnswerFile(fresh);
+                FormHost.AnswerFile(fresh);
                 h.Call("saveEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(new byte[] { 0x04, 0x21 }, File.ReadAllBytes(fresh).Skip(8).Take(2));
             }

@@ -57,6 +57,15 @@ namespace EDID.Tests {
             return seen;
         }
 
+        // Mono's file dialogs are Forms: the file name goes in the editable combo box, then Open/Save.
+        public static DialogSeen AnswerFile(string path, Action<Form> then = null) {
+            return OnNextDialog(d => {
+                d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                if (then != null) then(d);
+                UI.Click(d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save"));
+            });
+        }
+
         public class DialogSeen { public string Title, Text; }
 
         public void Dispose() {

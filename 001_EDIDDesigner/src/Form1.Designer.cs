@@ -2022,19 +2022,19 @@ namespace EDID_Designer
             this.groupBox10.Text = "Color Type";
             // rbMono
             this.rbMono.Location = new Point(12, 20);
-            this.rbMono.Size = new Size(176, 20);
+            this.rbMono.Size = new Size(250, 20);
             this.rbMono.Text = "Monochrome / grayscale";
             // rbRGBColor
             this.rbRGBColor.Location = new Point(12, 44);
-            this.rbRGBColor.Size = new Size(85, 20);
+            this.rbRGBColor.Size = new Size(250, 20);
             this.rbRGBColor.Text = "RGB color";
             // rbNonColor
             this.rbNonColor.Location = new Point(12, 68);
-            this.rbNonColor.Size = new Size(113, 20);
+            this.rbNonColor.Size = new Size(250, 20);
             this.rbNonColor.Text = "Non-RGB color";
             // rbUndefDisplay
             this.rbUndefDisplay.Location = new Point(12, 92);
-            this.rbUndefDisplay.Size = new Size(85, 20);
+            this.rbUndefDisplay.Size = new Size(250, 20);
             this.rbUndefDisplay.Text = "Undefined";
             // groupBox11
             this.groupBox11.Controls.AddRange(new Control[] {

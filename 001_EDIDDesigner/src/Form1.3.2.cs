@@ -48,9 +48,10 @@ namespace EDID_Designer
         {
             byte[] blk = new byte[128];
             //get according to selected ext  nud_ext.Value
-            if (getSelectedCEAExt() == 0)
+            int ext = getSelectedCEAExt();
+            if (ext == 0)
                 return; // no CEA extension with that number
-            cea_ext = getSelectedCEAExt();
+            cea_ext = ext;
             System.Array.Copy(EDID_Table, cea_ext * 128, blk, 0, 128);
             cea_editor = new CEA_Editor(blk);
             last_dt_block = -1;

@@ -73,23 +73,20 @@ namespace KComm
 
         public string SendEDIDFileWaitResponse(byte[] table)
         {
-            try
-            {
-                Write(table);
-                return ReadLine();
-            }
-            catch (Exception)
-            {
-                Disconnect();
-                return "";
-            }
+            return Exchange(table);
         }
 
         public string SendWaitResponse(string raw)
         {
+            return Exchange(Encoding.ASCII.GetBytes(raw));
+        }
+
+        // Sends data and returns the one reply line; "" when the connection fails.
+        private string Exchange(byte[] data)
+        {
             try
             {
-                Write(Encoding.ASCII.GetBytes(raw));
+                Write(data);
                 return ReadLine();
             }
             catch (Exception)

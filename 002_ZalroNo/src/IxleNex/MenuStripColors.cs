@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ZalroNo.IxleNex {
     /// <summary>
-    /// KMenuStrip's colours: the strip in the menu colour, items highlighted in the button colours.
+    /// KMenuStrip's colours: the strip in the title colour, items highlighted in the button colours.
     /// </summary>
     internal class MenuStripColors : ProfessionalColorTable {
         public override Color MenuStripGradientBegin { get { return KStyle.K_TITLE_BACK_COLOR; } }

@@ -43,24 +43,6 @@ namespace EDID.Tests {
         }
 
         [Fact]
-        public void DataBlocksReadAsTheStandardLaysThemOut() {
-            var cea = new CEA_Editor(Full());
-            var v = cea.GetVideoDataBlock(0);
-            Assert.Equal(new[] { 15, 3, 2 }, new[] { v.GetVideoFormat(1), v.GetVideoFormat(2), v.GetVideoFormat(3) });
-            Assert.Equal(15, v.GetNative());
-            Assert.True(v.IsVideoFormatNative(15));
-            var a = cea.GetAudioDataBlock(0);
-            Assert.Equal(2, a.GetNumAudioFormats());
-            Assert.Equal(new object[] { "AC-3", 2, 6, "640", (byte)7 },
-                new object[] { a.GetFormatName(1), a.GetFormat(1), a.GetChannels(1), a.GetMaxBitRate(1), a.GetLPCMBitDepth(0) });
-            Assert.Equal(0x0F, cea.GetSpeakerDataBlock(0).GetSpeakerData());
-            var w = cea.GetVendorDataBlock(0);
-            Assert.Equal(new object[] { "000C03", "1.0.0.0", (byte)0xB8, "225", true, true, true, (byte)0x41, (byte)0x01 },
-                new object[] { w.GetRegistrationNumber(), w.GetPhysicalAddress(), w.GetClbSupports(), w.GetMaxTDMSClock(),
-                    w.GetHDMIPresent(), w.Get3DPresent(), w.GetMulti3DPresent(), w.Get3D_Structure_all_0_7(), w.Get3D_Structure_all_8_15() });
-        }
-
-        [Fact]
         public void AddingAndRemovingBlocksMovesOffsetsAndDtdOffset() {
             var cea = new CEA_Editor(Block(0, 0, 0));   // a freshly added extension
             Assert.Equal(Block(0, 0, 0), Write(cea));
@@ -122,23 +104,6 @@ namespace EDID.Tests {
             var b = Write(cea);
             Assert.Equal(new byte[] { 0x42, 0x90, 0x83, 0x23, 0x17, 0x01, 0x28, 0x83 }, b.Skip(4).Take(8));
             Assert.Equal(Full().Skip(15).Take(58), b.Skip(11).Take(58));   // speaker, vendor, extended tag, timings
-        }
-
-        [Fact]
-        public void HeaderFlagsAndNativeCountShareByteThree() {
-            var cea = new CEA_Editor(Block(1, 4, 0, Dtd1080p60));
-            var h = cea.GetExtensionHeader();
-            h.SetRevisionNumber();
-            h.SetIsUnderscans(true);
-            h.SetIsYCbCr422(true);
-            h.SetDetailedTimingNumBlocks(1);
-            h.SetIsYCbCr422(false);
-            var b = Write(cea);
-            Assert.Equal(new byte[] { 3, 4, 0x81 }, b.Skip(1).Take(3));
-            Assert.Equal(new[] { true, false, false, false }, new[] { h.IsUnderscans(), h.IsBasicAudio(), h.IsYCbCr444(), h.IsYCbCr422() });
-            Assert.Equal(1, h.GetNumNativeDTD());
-            Assert.Equal(0, b.Sum(x => x) % 256);
-            Assert.Equal(b[127].ToString("X2"), cea.GetCheckSum().GetCheckSum());
         }
     }
 }

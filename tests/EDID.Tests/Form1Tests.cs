@@ -38,18 +38,11 @@ namespace EDID.Tests {
         static void On(FormHost h, string name) { var c = h.Get<ButtonBase>(name); if (c is CheckBox b) b.Checked = true; else ((RadioButton)c).Checked = true; }
         static bool IsOn(FormHost h, string name) { var c = h.Get<ButtonBase>(name); return c is CheckBox b ? b.Checked : ((RadioButton)c).Checked; }
 
-        [Fact]
-        public void StartShowsANewTableOnTheTabs() {
-            using (var h = new FormHost()) {
-                Assert.Equal("AAA", Text(h, "tbVendor"));
-            }
-        }
-
-        // A base block with a valid header, vendor "DEL", serial 1234, week 10 of 2010; the rest zero.
+        // A base block with a valid header, vendor "XYZ", serial 1234, week 10 of 2010; the rest zero.
         static byte[] Table(int length = 128) {
             var t = new byte[length];
             new byte[] { 0, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0 }.CopyTo(t, 0);
-            t[8] = 0x10; t[9] = 0xAC; t[12] = 0xD2; t[13] = 0x04; t[16] = 10; t[17] = 20; t[18] = 1; t[19] = 4;
+            t[8] = 0x63; t[9] = 0x3A; t[12] = 0xD2; t[13] = 0x04; t[16] = 10; t[17] = 20; t[18] = 1; t[19] = 4;
             return t;
         }
 
@@ -73,7 +66,7 @@ namespace EDID.Tests {
         public void NewBringsBackAFreshTable() {
             using (var h = new FormHost()) {
                 Open(h, Write("new.bin", Table()));
-                Assert.Equal("DEL", Text(h, "tbVendor"));
+                Assert.Equal("XYZ", Text(h, "tbVendor"));
                 h.Call("newEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal("AAA", Text(h, "tbVendor"));
                 Assert.True(h.Get<TextBox>("tbVendor").Enabled);
@@ -90,7 +83,7 @@ namespace EDID.Tests {
         public void OpenShowsTheFileAndRejectsAShortOne() {
             using (var h = new FormHost()) {
                 Open(h, Write("open.bin", Table()));
-                Assert.Equal("DEL", Text(h, "tbVendor"));
+                Assert.Equal("XYZ", Text(h, "tbVendor"));
                 Assert.Equal("1234", Text(h, "tbsr"));
                 Assert.Equal("2010", Text(h, "tbYear"));
 
@@ -98,7 +91,16 @@ namespace EDID.Tests {
                 FormHost.AnswerFile(Write("short.bin", new byte[127]), d => msg = FormHost.OnNextDialog(m => m.Close()));
                 h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Contains("too small", msg.Text);
-                Assert.Equal("DEL", Text(h, "tbVendor"));
+                Assert.Equal("XYZ", Text(h, "tbVendor"));
+
+                // A broken header is mended when the user says Yes, and saved mended.
+                var bad = Table();
+                bad[7] = 0x55; bad[12] = 0x2E; bad[13] = 0x16;
+                FormHost.AnswerFile(Write("header.bin", bad), d => FormHost.OnNextDialog(m => m.DialogResult = DialogResult.Yes));
+                h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                SaveAs(h, TempFile("header-mended.bin"));
+                bad[7] = 0;
+                Assert.Equal(bad.Take(18), File.ReadAllBytes(TempFile("header-mended.bin")).Take(18));
             }
         }
 
@@ -109,7 +111,7 @@ namespace EDID.Tests {
                 t[126] = 1; t[128] = 0x02;
                 string path = Write("save.bin", t);
                 Open(h, path);
-                Set(h, "tbVendor", "XYZ");
+                Set(h, "tbVendor", "ABC");
                 h.Call("tbSave_Click", null, EventArgs.Empty);
                 byte[] saved = File.ReadAllBytes(path);
                 Assert.Equal(256, saved.Length);
@@ -143,7 +145,7 @@ namespace EDID.Tests {
                 Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Control");
                 using (var h = new FormHost()) {
                     h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Assert.Equal("DEL", Text(h, "tbVendor"));
+                    Assert.Equal("XYZ", Text(h, "tbVendor"));
                 }
             } finally {
                 Registry.LocalMachine.DeleteSubKeyTree(key, false);
@@ -205,17 +207,22 @@ namespace EDID.Tests {
         [Fact]
         public void DeviceMenuSwitchesTheViewToTheOtherDevice() {
             using (var h = new FormHost(0)) {
-                void Pick(string device) {
+                void Pick(string device, string button) {
                     FormHost.OnNextDialog(d => {
                         d.Controls.OfType<RadioButton>().Single(r => r.Text.StartsWith(device)).Checked = true;
-                        UI.Click(d.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == "OK"));
+                        UI.Click(d.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == button));
                     });
                     h.Get<ToolStripMenuItem>("selectDeviceToolStripMenuItem").PerformClick();
                 }
-                Pick("P3000");
+                Pick("P3000", "OK");
                 Assert.Equal("Selected EDID Input Port", h.Get<GroupBox>("gbHDCP").Text);
-                Pick("VA2");
+                Assert.True(h.Get<NumericUpDown>("nudEDIDOutputPort").Visible && h.Get<ToolStripMenuItem>("CommandtoolStripMenuItemP300").Available);
+                // Cancel keeps the device in use.
+                Pick("VA2", "Cancel");
+                Assert.Equal(1, Telvilor.EDID_Designer.Properties.Settings.Default.DeviceType);
+                Pick("VA2", "OK");
                 Assert.Equal("Security Mode", h.Get<GroupBox>("gbHDCP").Text);
+                Assert.False(h.Get<NumericUpDown>("nudEDIDOutputPort").Visible || h.Get<ToolStripMenuItem>("CommandtoolStripMenuItemP300").Available);
             }
         }
 

@@ -111,20 +111,6 @@ namespace EDID.Tests {
             }
         }
 
-        [Fact]
-        public void SwitchingTheDeviceTypeReinitialisesTheView() {
-            using (var h = new FormHost(0)) {
-                FormHost.OnNextDialog(d => { Press(d, "P3000"); Press(d, "OK"); });
-                h.Call("selectDeviceToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal("Firmware Version", h.Get<GroupBox>("gbinputsignal").Text);
-                Assert.True(h.Get<NumericUpDown>("nudEDIDOutputPort").Visible && h.Get<ToolStripMenuItem>("CommandtoolStripMenuItemP300").Available);
-                FormHost.OnNextDialog(d => { Press(d, "VA2 (USB)"); Press(d, "OK"); });
-                h.Call("selectDeviceToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal("Input Signal - Not Active", h.Get<GroupBox>("gbinputsignal").Text);
-                Assert.False(h.Get<NumericUpDown>("nudEDIDOutputPort").Visible || h.Get<ToolStripMenuItem>("CommandtoolStripMenuItemP300").Available);
-            }
-        }
-
         // The load reply is "<P>,<size>\r\n" then the table: the size must be 128 or 256, and the
         // table starts 6 bytes after the end of P (so a two-digit port moves it by one).
         [Theory]

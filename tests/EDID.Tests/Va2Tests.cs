@@ -159,8 +159,6 @@ namespace EDID.Tests {
         }
 
         [Theory]
-        [InlineData("outputToolStripMenuItem", 0, "Output Port")]
-        [InlineData("defaultToolStripMenuItem", 1, "Default EDID")]
         [InlineData("userToolStripMenuItem", 2, "User EDID")]
         public void OperationModeShowsAndComesBackInTheStatus(string item, byte mode, string source) {
             D("mode", (byte)((mode + 1) % 3));

@@ -174,11 +174,11 @@ namespace EDID.Tests {
                     var grid = UI.Field<DataGridView>(v, "dataGridView1");
                     var next = UI.Field<ToolStripButton>(v, "tbNextExt");
                     var prev = UI.Field<ToolStripButton>(v, "tbPrevBlock");
-                    Assert.True(grid[8, 0].Value.Equals("10") && next.Enabled && !prev.Enabled);
+                    Assert.True(grid[8, 0].Value.Equals("63") && next.Enabled && !prev.Enabled);
                     next.PerformClick();
                     Assert.True(grid[0, 0].Value.Equals("02") && !next.Enabled && prev.Enabled);
                     prev.PerformClick();
-                    Assert.Equal("10", grid[8, 0].Value);
+                    Assert.Equal("63", grid[8, 0].Value);
                 } finally { v.Close(); }
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace EDIDManager
 {
@@ -31,7 +30,10 @@ namespace EDIDManager
             {
                 int len = Math.Min(blk[pos] & 31, d - 1 - pos);
                 Data_Block block = NewBlock(blk[pos] >> 5);
-                block.data.AddRange(blk.Skip(pos + 1).Take(len));
+                for (int x = 0; x < len; x++)
+                {
+                    block.data.Add(blk[pos + 1 + x]);
+                }
                 blocks.Add(block);
             }
 
@@ -44,8 +46,17 @@ namespace EDIDManager
 
         private Data_Block NewBlock(int tag)
         {
-            Data_Block block = tag == 1 ? new Audio_Data_Block() : tag == 2 ? new Video_Data_Block()
-                : tag == 3 ? new Vendor_Data_Block() : tag == 4 ? new Speaker_Data_Block() : new Data_Block();
+            Data_Block block;
+            if (tag == 1)
+                block = new Audio_Data_Block();
+            else if (tag == 2)
+                block = new Video_Data_Block();
+            else if (tag == 3)
+                block = new Vendor_Data_Block();
+            else if (tag == 4)
+                block = new Speaker_Data_Block();
+            else
+                block = new Data_Block();
             block.data[0] = (byte)(tag << 5);
             block.owner = this;
             return block;
@@ -62,16 +73,20 @@ namespace EDIDManager
             blk[1] = header.data[0];
             blk[3] = header.data[1];
             int pos = 4;
-            foreach (Data_Block block in blocks)
+            for (int x = 0; x < blocks.Count; x++)
             {
+                Data_Block block = blocks[x];
                 block.data[0] = (byte)((block.data[0] & 0xE0) | (block.data.Count - 1));
                 block.data.CopyTo(blk, pos);
                 pos += block.data.Count;
             }
-            blk[2] = (byte)(blocks.Count == 0 && timings.Count == 0 ? 0 : pos);
-            foreach (Detailed_Timing timing in timings)
+            if (blocks.Count == 0 && timings.Count == 0)
+                blk[2] = 0;
+            else
+                blk[2] = (byte)pos;
+            for (int x = 0; x < timings.Count; x++)
             {
-                timing.SetDetailedTiming(ref blk, pos);
+                timings[x].SetDetailedTiming(ref blk, pos);
                 pos += 18;
             }
             SetChecksum(blk, 0);
@@ -98,18 +113,39 @@ namespace EDIDManager
         /// </summary>
         private int Room()
         {
-            return 127 - 4 - blocks.Sum(b => b.data.Count) - 18 * timings.Count;
+            int used = 0;
+            for (int x = 0; x < blocks.Count; x++)
+            {
+                used += blocks[x].data.Count;
+            }
+            return 127 - 4 - used - 18 * timings.Count;
         }
 
-        private int Count<T>()
+        // The tag in bits 7-5 of a block's header byte decides its kind.
+        private int Count(int tag)
         {
-            return blocks.OfType<T>().Count();
+            int num = 0;
+            for (int x = 0; x < blocks.Count; x++)
+            {
+                if ((blocks[x].data[0] >> 5) == tag)
+                    num++;
+            }
+            return num;
         }
 
         // An index past the end gives a block not attached to the extension.
-        private T Get<T>(int i) where T : Data_Block, new()
+        private Data_Block Get(int tag, int i)
         {
-            return blocks.OfType<T>().ElementAtOrDefault(i) ?? new T { owner = this };
+            for (int x = 0; x < blocks.Count; x++)
+            {
+                if ((blocks[x].data[0] >> 5) == tag)
+                {
+                    if (i == 0)
+                        return blocks[x];
+                    i--;
+                }
+            }
+            return NewBlock(tag);
         }
 
         private void Add(int tag, params byte[] payload)
@@ -125,40 +161,114 @@ namespace EDIDManager
         }
 
         // Removes the first block of the kind.
-        private void Remove<T>()
+        private void Remove(int tag)
         {
-            blocks.Remove(blocks.OfType<T>().Cast<Data_Block>().FirstOrDefault());
+            for (int x = 0; x < blocks.Count; x++)
+            {
+                if ((blocks[x].data[0] >> 5) == tag)
+                {
+                    blocks.RemoveAt(x);
+                    return;
+                }
+            }
         }
 
-        public int GetNumVideoDataBlocks() { return Count<Video_Data_Block>(); }
-        public int GetNumAudioDataBlocks() { return Count<Audio_Data_Block>(); }
-        public int GetNumSpeakerDataBlocks() { return Count<Speaker_Data_Block>(); }
-        public int GetNumVendorDataBlocks() { return Count<Vendor_Data_Block>(); }
-        public int GetNumDetailedDataBlocks() { return timings.Count; }
+        public int GetNumVideoDataBlocks()
+        {
+            return Count(2);
+        }
 
-        public Video_Data_Block GetVideoDataBlock(int i) { return Get<Video_Data_Block>(i); }
-        public Audio_Data_Block GetAudioDataBlock(int i) { return Get<Audio_Data_Block>(i); }
-        public Speaker_Data_Block GetSpeakerDataBlock(int i) { return Get<Speaker_Data_Block>(i); }
-        public Vendor_Data_Block GetVendorDataBlock(int i) { return Get<Vendor_Data_Block>(i); }
+        public int GetNumAudioDataBlocks()
+        {
+            return Count(1);
+        }
 
-        public void AddVideoDataBlock() { Add(2); }
-        public void AddAudioDataBlock() { Add(1); }
+        public int GetNumSpeakerDataBlocks()
+        {
+            return Count(4);
+        }
+
+        public int GetNumVendorDataBlocks()
+        {
+            return Count(3);
+        }
+
+        public int GetNumDetailedDataBlocks()
+        {
+            return timings.Count;
+        }
+
+        public Video_Data_Block GetVideoDataBlock(int i)
+        {
+            return (Video_Data_Block)Get(2, i);
+        }
+
+        public Audio_Data_Block GetAudioDataBlock(int i)
+        {
+            return (Audio_Data_Block)Get(1, i);
+        }
+
+        public Speaker_Data_Block GetSpeakerDataBlock(int i)
+        {
+            return (Speaker_Data_Block)Get(4, i);
+        }
+
+        public Vendor_Data_Block GetVendorDataBlock(int i)
+        {
+            return (Vendor_Data_Block)Get(3, i);
+        }
+
+        public void AddVideoDataBlock()
+        {
+            Add(2);
+        }
+
+        public void AddAudioDataBlock()
+        {
+            Add(1);
+        }
+
         // Front left/right speakers.
-        public void AddSpeakerDataBlock() { Add(4, 0x01, 0x00, 0x00); }
-        // HDMI registration number 000C03, physical address 1.0.0.0, 165 MHz TMDS clock.
-        public void AddVendorDataBlock() { Add(3, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x00, 0x21); }
+        public void AddSpeakerDataBlock()
+        {
+            Add(4, 0x01, 0x00, 0x00);
+        }
 
-        public void RemoveVideoDataBlock() { Remove<Video_Data_Block>(); }
-        public void RemoveAudioDataBlock() { Remove<Audio_Data_Block>(); }
-        public void RemoveSpeakerDataBlock() { Remove<Speaker_Data_Block>(); }
-        public void RemoveVendorDataBlock() { Remove<Vendor_Data_Block>(); }
+        // HDMI registration number 000C03, physical address 1.0.0.0, 165 MHz TMDS clock.
+        public void AddVendorDataBlock()
+        {
+            Add(3, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x00, 0x21);
+        }
+
+        public void RemoveVideoDataBlock()
+        {
+            Remove(2);
+        }
+
+        public void RemoveAudioDataBlock()
+        {
+            Remove(1);
+        }
+
+        public void RemoveSpeakerDataBlock()
+        {
+            Remove(4);
+        }
+
+        public void RemoveVendorDataBlock()
+        {
+            Remove(3);
+        }
 
         /// <summary>
         /// Index past the end gives a timing not attached to the extension.
         /// </summary>
         public Detailed_Timing GetDetailedTiming(int i)
         {
-            return (i >= 0 && i < timings.Count) ? timings[i] : new Detailed_Timing();
+            if (i >= 0 && i < timings.Count)
+                return timings[i];
+            else
+                return new Detailed_Timing();
         }
 
         public bool CanAddDetailedTiming()
@@ -220,17 +330,51 @@ namespace EDIDManager
 
             private void SetBit(int bit, bool on)
             {
-                data[1] = (byte)(on ? data[1] | (1 << bit) : data[1] & ~(1 << bit));
+                if (on)
+                    data[1] |= (byte)(1 << bit);
+                else
+                    data[1] &= (byte)~(1 << bit);
             }
 
-            public bool IsUnderscans() { return (data[1] & 0x80) != 0; }
-            public bool IsBasicAudio() { return (data[1] & 0x40) != 0; }
-            public bool IsYCbCr444() { return (data[1] & 0x20) != 0; }
-            public bool IsYCbCr422() { return (data[1] & 0x10) != 0; }
-            public void SetIsUnderscans(bool on) { SetBit(7, on); }
-            public void SetIsBasicAudio(bool on) { SetBit(6, on); }
-            public void SetIsYCbCr444(bool on) { SetBit(5, on); }
-            public void SetIsYCbCr422(bool on) { SetBit(4, on); }
+            public bool IsUnderscans()
+            {
+                return ((data[1] & 0x80) == 0x80);
+            }
+
+            public bool IsBasicAudio()
+            {
+                return ((data[1] & 0x40) == 0x40);
+            }
+
+            public bool IsYCbCr444()
+            {
+                return ((data[1] & 0x20) == 0x20);
+            }
+
+            public bool IsYCbCr422()
+            {
+                return ((data[1] & 0x10) == 0x10);
+            }
+
+            public void SetIsUnderscans(bool on)
+            {
+                SetBit(7, on);
+            }
+
+            public void SetIsBasicAudio(bool on)
+            {
+                SetBit(6, on);
+            }
+
+            public void SetIsYCbCr444(bool on)
+            {
+                SetBit(5, on);
+            }
+
+            public void SetIsYCbCr422(bool on)
+            {
+                SetBit(4, on);
+            }
 
             public int GetNumNativeDTD()
             {
@@ -255,7 +399,10 @@ namespace EDIDManager
 
             protected byte At(int i)
             {
-                return i < data.Count ? data[i] : (byte)0;
+                if (i < data.Count)
+                    return data[i];
+                else
+                    return 0;
             }
 
             protected void Put(int i, int value)
@@ -291,18 +438,35 @@ namespace EDIDManager
 
             public int GetNative()
             {
-                int svd = data.Skip(1).FirstOrDefault(b => (b & 0x80) != 0);
-                return (svd & 0x7F) - 1;
+                for (int x = 1; x < data.Count; x++)
+                {
+                    if ((data[x] & 0x80) == 0x80)
+                        return (data[x] & 0x7F) - 1;
+                }
+                return -1;
             }
 
             public bool IsVideoFormatNative(int item)
             {
-                return data.Skip(1).Contains((byte)(0x80 | (item + 1)));
+                for (int x = 1; x < data.Count; x++)
+                {
+                    if (data[x] == (byte)(0x80 | (item + 1)))
+                        return true;
+                }
+                return false;
             }
 
             public void SetVideoFormat(int vic, bool native, bool present)
             {
-                int i = data.FindIndex(1, b => (b & 0x7F) == vic);
+                int i = -1;
+                for (int x = 1; x < data.Count; x++)
+                {
+                    if ((data[x] & 0x7F) == vic)
+                    {
+                        i = x;
+                        break;
+                    }
+                }
                 if (!present)
                 {
                     if (i > 0)
@@ -320,7 +484,10 @@ namespace EDIDManager
                     data.Add(0);
                     i = data.Count - 1;
                 }
-                data[i] = (byte)((native ? 0x80 : 0) | vic);
+                if (native)
+                    data[i] = (byte)(0x80 | vic);
+                else
+                    data[i] = (byte)vic;
             }
         }
 
@@ -332,7 +499,7 @@ namespace EDIDManager
         public class Audio_Data_Block : Data_Block
         {
             static readonly string[] names = { "Reserved", "LPCM", "AC-3", "MPEG-1", "MP3", "MPEG-2",
-                "AAC LC", "DTS", "ATRAC", "One Bit Audio", "Enhanced AC-3", "DTS-HD", "MAT",
+                "AAC LC", "DTS", "ATRAC", "One Bit Audio", "Enhanced AC-3", "DTS-HD", "MAT (MLP)",
                 "DST", "WMA Pro", "Extension" };
 
             private int B(int index, int n)
@@ -350,46 +517,95 @@ namespace EDIDManager
                 return GetFormat(index) >= lo && GetFormat(index) <= hi;
             }
 
-            public int GetNumAudioFormats() { return (data.Count - 1) / 3; }
-            public string GetFormatName(int index) { return names[GetFormat(index)]; }
-            public int GetFormat(int index) { return (B(index, 0) >> 3) & 0x0F; }
-            public int GetChannels(int index) { return (B(index, 0) & 0x07) + 1; }
-            public void SetChannels(int index, int channels) { SetB(index, 0, (B(index, 0) & 0xF8) | ((channels - 1) & 0x07)); }
-            public byte GetFrequency(int index) { return (byte)(B(index, 1) & 0x7F); }
-            public void SetFrequency(int index, byte rates) { SetB(index, 1, (B(index, 1) & 0x80) | (rates & 0x7F)); }
+            public int GetNumAudioFormats()
+            {
+                return (data.Count - 1) / 3;
+            }
 
-            public byte GetLPCMBitDepth(int index) { return (byte)(B(index, 2) & 0x07); }
+            public string GetFormatName(int index)
+            {
+                return names[GetFormat(index)];
+            }
+
+            public int GetFormat(int index)
+            {
+                return (B(index, 0) >> 3) & 0x0F;
+            }
+
+            public int GetChannels(int index)
+            {
+                return (B(index, 0) & 0x07) + 1;
+            }
+
+            public void SetChannels(int index, int channels)
+            {
+                SetB(index, 0, (B(index, 0) & 0xF8) | ((channels - 1) & 0x07));
+            }
+
+            public byte GetFrequency(int index)
+            {
+                return (byte)(B(index, 1) & 0x7F);
+            }
+
+            public void SetFrequency(int index, byte rates)
+            {
+                SetB(index, 1, (B(index, 1) & 0x80) | (rates & 0x7F));
+            }
+
+            public byte GetLPCMBitDepth(int index)
+            {
+                return (byte)(B(index, 2) & 0x07);
+            }
+
             public void SetLPCMBitDepth(int index, byte depth)
             {
-                if (CodeIn(index, 1, 1)) SetB(index, 2, (B(index, 2) & 0xF8) | (depth & 0x07));
+                if (CodeIn(index, 1, 1))
+                    SetB(index, 2, (B(index, 2) & 0xF8) | (depth & 0x07));
             }
 
             // kHz, in steps of 8
-            public string GetMaxBitRate(int index) { return (B(index, 2) * 8).ToString(); }
+            public string GetMaxBitRate(int index)
+            {
+                return (B(index, 2) * 8).ToString();
+            }
+
             public void SetMaxBitRate(int kHz, int index)
             {
-                if (CodeIn(index, 2, 8)) SetB(index, 2, kHz / 8);
+                if (CodeIn(index, 2, 8))
+                    SetB(index, 2, kHz / 8);
             }
 
             // Codes 9-13: the whole byte; code 15: the extension type in bits 7-3.
             public int GetAudioFormatCode(int index)
             {
-                return GetFormat(index) == 15 ? B(index, 2) >> 3 : B(index, 2);
+                if (GetFormat(index) == 15)
+                    return B(index, 2) >> 3;
+                else
+                    return B(index, 2);
             }
+
             public void SetAudioFormatCode(int value, int index)
             {
-                if (CodeIn(index, 9, 13)) SetB(index, 2, value);
+                if (CodeIn(index, 9, 13))
+                    SetB(index, 2, value);
             }
+
             public void SetAudioFormatCodeExtension(int index, int ext)
             {
-                if (CodeIn(index, 15, 15) && ext >= 0) SetB(index, 2, (ext << 3) | (B(index, 2) & 0x07));
+                if (CodeIn(index, 15, 15) && ext >= 0)
+                    SetB(index, 2, (ext << 3) | (B(index, 2) & 0x07));
             }
 
             // Code 14: profile in bits 2-0.
-            public int GetWMAProfile(int index) { return B(index, 2) & 0x07; }
+            public int GetWMAProfile(int index)
+            {
+                return B(index, 2) & 0x07;
+            }
+
             public void SetWMAProfile(int index, int profile)
             {
-                if (CodeIn(index, 14, 14) && profile >= 0) SetB(index, 2, (B(index, 2) & 0xF8) | (profile & 0x07));
+                if (CodeIn(index, 14, 14) && profile >= 0)
+                    SetB(index, 2, (B(index, 2) & 0xF8) | (profile & 0x07));
             }
 
             public void RemoveFormat(int index)
@@ -407,7 +623,12 @@ namespace EDIDManager
             {
                 if (CanGrow(3))
                 {
-                    data.AddRange(new byte[] { (byte)((code << 3) | 1), 0x07, (byte)(code == 1 ? 1 : 0) });
+                    data.Add((byte)((code << 3) | 1));
+                    data.Add(0x07);
+                    if (code == 1)
+                        data.Add(1);
+                    else
+                        data.Add(0);
                 }
             }
         }
@@ -417,8 +638,15 @@ namespace EDIDManager
         /// </summary>
         public class Speaker_Data_Block : Data_Block
         {
-            public byte GetSpeakerData() { return At(1); }
-            public void SetSpeakerData(byte speakers) { Put(1, speakers); }
+            public byte GetSpeakerData()
+            {
+                return At(1);
+            }
+
+            public void SetSpeakerData(byte speakers)
+            {
+                Put(1, speakers);
+            }
         }
 
         /// <summary>
@@ -448,45 +676,85 @@ namespace EDIDManager
 
             public void SetPhysicalAddress(string address)
             {
-                int[] n = address.Split('.').Select(s => Convert.ToInt32(s, 16) & 15).ToArray();
+                string[] parts = address.Split('.');
+                int[] n = new int[parts.Length];
+                for (int x = 0; x < parts.Length; x++)
+                {
+                    n[x] = Convert.ToInt32(parts[x], 16) & 15;
+                }
                 Put(4, (n[0] << 4) | n[1]);
                 Put(5, (n[2] << 4) | n[3]);
             }
 
-            public byte GetClbSupports() { return At(6); }
+            public byte GetClbSupports()
+            {
+                return At(6);
+            }
 
             // The form sets bits 7-2; dual-link (bit 0) and bit 1 are kept.
-            public void SetClbSupports(byte flags) { Put(6, (flags & 0xFC) | (At(6) & 0x03)); }
+            public void SetClbSupports(byte flags)
+            {
+                Put(6, (flags & 0xFC) | (At(6) & 0x03));
+            }
 
-            public string GetMaxTDMSClock() { return (At(7) * 5).ToString(); }
+            public string GetMaxTDMSClock()
+            {
+                return (At(7) * 5).ToString();
+            }
 
             public void SetMaxTDMSClock(string mhz)
             {
-                Put(7, mhz.Length == 0 ? 0 : int.Parse(mhz) / 5);
+                if (mhz.Length == 0)
+                    Put(7, 0);
+                else
+                    Put(7, int.Parse(mhz) / 5);
             }
 
-            public bool GetHDMIPresent() { return (At(8) & 0x20) != 0; }
+            public bool GetHDMIPresent()
+            {
+                return ((At(8) & 0x20) == 0x20);
+            }
 
             // Position of the 3D byte: after byte 8 and the latency bytes it announces; 0 when the
             // video fields are absent.
             private int Pos3D()
             {
-                return GetHDMIPresent() ? 9 + ((At(8) & 0x80) >> 6) + ((At(8) & 0x40) >> 5) : 0;
+                if (!GetHDMIPresent())
+                    return 0;
+                return 9 + ((At(8) & 0x80) >> 6) + ((At(8) & 0x40) >> 5);
             }
 
-            public bool Get3DPresent() { return Pos3D() > 0 && (At(Pos3D()) & 0x80) != 0; }
-            public bool GetMulti3DPresent() { return Pos3D() > 0 && (At(Pos3D()) & 0x60) != 0; }
+            public bool Get3DPresent()
+            {
+                return Pos3D() > 0 && (At(Pos3D()) & 0x80) == 0x80;
+            }
+
+            public bool GetMulti3DPresent()
+            {
+                return Pos3D() > 0 && (At(Pos3D()) & 0x60) != 0;
+            }
 
             // The 16-bit "3D structure all" field follows the extra format codes, high byte first,
             // when 3D-multi-present is 1 or 2.
             private int Structure(int n)
             {
-                int p = Pos3D(), multi = (At(p) >> 5) & 3;
-                return (p > 0 && (multi == 1 || multi == 2)) ? At(p + 2 + (At(p + 1) >> 5) + n) : 0;
+                int p = Pos3D();
+                int multi = (At(p) >> 5) & 3;
+                if (p > 0 && (multi == 1 || multi == 2))
+                    return At(p + 2 + (At(p + 1) >> 5) + n);
+                else
+                    return 0;
             }
 
-            public byte Get3D_Structure_all_0_7() { return (byte)Structure(1); }
-            public byte Get3D_Structure_all_8_15() { return (byte)Structure(0); }
+            public byte Get3D_Structure_all_0_7()
+            {
+                return (byte)Structure(1);
+            }
+
+            public byte Get3D_Structure_all_8_15()
+            {
+                return (byte)Structure(0);
+            }
         }
     }
 }

@@ -523,10 +523,6 @@ namespace EDID_Designer
             CVT3_descriptor(GetDetailedTimingByBlockNumber(block_number));
         }
 
-        // The block and CVT entry on screen: a priority button that is left saves into them.
-        private EDIDManager.EDID_Editor.Detailed_Timing cvt3_timing;
-        private int cvt3_desc = 1;
-
         private void CVT3_descriptor(EDIDManager.EDID_Editor.Detailed_Timing detailed_timing)
         {
             int desc_num = 1;

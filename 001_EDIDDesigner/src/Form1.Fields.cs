@@ -38,5 +38,8 @@ namespace EDID_Designer
         private System.Threading.Thread firstThread;
         private byte_view m_byte_view;
         private KComm.TcpConnection currentConnection;
+        // The block and CVT entry on screen: a priority button that is left saves into them.
+        private EDID_Editor.Detailed_Timing cvt3_timing;
+        private int cvt3_desc = 1;
     }
 }

@@ -133,9 +133,11 @@ namespace ZalroNo.IxleNex
         /// <param name="e"></param>
         private void KLabel_SizeChanged(object sender, EventArgs e)
         {
+            // Auto-scaling in InitializeComponent resizes before the constructor has made a buffer.
+            if (_backBuffer == null) return;
             // Disposed and nulled together so that GenerateTexture allocates a bitmap at the new
             // size. A zero width or height would make new Bitmap throw.
-            _backBuffer?.Dispose();
+            _backBuffer.Dispose();
             _backBuffer = null;
             GenerateTexture();
         }

@@ -113,9 +113,11 @@ namespace ZalroNo.IxleNex
 
     private void KInputControl_SizeChanged(object sender, EventArgs e)
     {
+      // Auto-scaling in InitializeComponent resizes before the constructor has made a buffer.
+      if (_backBuffer == null) return;
       // The buffer is only created when null, so it must be dropped here or a resized tile would
       // keep drawing at its old size.
-      _backBuffer?.Dispose();
+      _backBuffer.Dispose();
       _backBuffer = null;
       createBuffer();
     }

@@ -407,6 +407,9 @@ namespace EDIDManager
 
             protected void Put(int i, int value)
             {
+                // A byte past the end is read as 0; any other value grows the block to reach it.
+                while ((byte)value != 0 && i >= data.Count && CanGrow(1))
+                    data.Add(0);
                 if (i < data.Count)
                 {
                     data[i] = (byte)value;

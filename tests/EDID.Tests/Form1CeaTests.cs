@@ -131,7 +131,9 @@ namespace EDID.Tests {
                 Open(h, Table(Ext(0, Blocks)));
                 h.Get<CheckedListBox>("clbSpeaker").SetItemChecked(1, true);
                 h.Get<TextBox>("tbPhisical").Text = "2.1.0.0";
+                h.Get<TextBox>("tbTDMSclock").Text = "225";
                 var f = SaveAndReopen(h);
+                Assert.Equal(new byte[] { 0x67, 45 }, new[] { f[128 + 4 + 12], f[128 + 4 + 12 + 7] });
                 Assert.Equal(0x03, f[128 + 4 + 9]);
                 Assert.Equal(new byte[] { 0x21, 0x00 }, f.Skip(128 + 4 + 16).Take(2));
                 Assert.True(h.Get<CheckedListBox>("clbSpeaker").GetItemChecked(1));

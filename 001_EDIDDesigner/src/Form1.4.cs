@@ -694,6 +694,8 @@ namespace EDID_Designer {
                 tbExtNum.Value = exts_num;
                 // The removed extension is no longer written back; a CEA extension left is shown.
                 current_type = page_type.BASE_EDID;
+                // The spinner reaches only the CEA extensions left.
+                nud_ext.Maximum = Math.Max(1, Enumerable.Range(1, exts_num).Count(i => EDID_Table[i * 128] == 0x02));
                 nud_ext.Value = 1;
                 if (getSelectedCEAExt() > 0) {
                     btnAddExt.Text = "Remove CEA Ext.";

@@ -71,6 +71,7 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 Open(h, Table(Ext(0xF1, Blocks, Dtd720p), Ext(0x00, new byte[] { 0x41, 0x05 })));
                 h.Call("btnAddExt_Click", null, EventArgs.Empty);
+                Assert.Equal(1, h.Get<NumericUpDown>("nud_ext").Maximum);
                 var f = Save(h);
                 Assert.Equal(new byte[] { 1, 2, 3, 6, 0x00, 0x41, 0x05 }, new[] { f[126] }.Concat(f.Skip(128).Take(6)));
                 Assert.True(h.Get<CheckedListBox>("checkedListVideo").GetItemChecked(4));

@@ -110,6 +110,10 @@ namespace EDID_Designer
                                 commandToolStripMenuItem.Enabled = true;
                                 sbarEdit.Text = "Finished reading EDID";
 
+                                // Only two blocks were read, so process_defEDID copies at most one
+                                // extension.
+                                if (def_input[126] >= 2)
+                                { def_input[126] = 1; }
                                 process_defEDID();
                                 release_command();
                                 return;
@@ -139,11 +143,11 @@ namespace EDID_Designer
                         // or 0x3f, for 1 to 4 blocks.
                         if (deb_last_address == 0xf)
                         {
-                            // Counts of 4 and up are forced to 0. This keeps the read within four
+                            // Counts of 4 and up are forced to 3. This keeps the read within four
                             // blocks, and process_defEDID also reads this byte as the extension
                             // count.
                             if (def_input[126] >= 4)
-                            { def_input[126] = 0; }
+                            { def_input[126] = 3; }
                             switch (def_input[126])
                             {
                                 case 1:
@@ -635,9 +639,9 @@ namespace EDID_Designer
         {
             try
             {
-                // Byte 126 is the extension count. 0 gives 128 bytes and 3 gives 512. def_input
-                // must hold at least this many bytes, or Array.Copy throws and the message box is
-                // shown.
+                // Byte 126 is the extension count. 0 gives 128 bytes and 3 gives 512. The output,
+                // input and default reads keep it within the blocks they read. A count above 15
+                // runs past def_input, so Array.Copy throws and the message box is shown.
                 int ext_nun = def_input[126];
                 int EDID_len = 128 + ext_nun * 128;
 

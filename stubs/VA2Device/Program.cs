@@ -118,7 +118,7 @@ namespace VA2Device
         static byte[] Read(byte x, byte par)
         {
             byte[] src = par == 0 ? output : par == 2 ? deflt : store;
-            int ext = src[126] < 4 ? src[126] : 0;
+            int ext = Math.Min((int)src[126], 3);
             int count = par == 2 ? 0x20 : par == 4 ? 0x80 : 16 * (1 + ext);
             var all = new MemoryStream();
             for (int a = 0; a < count; a++)

@@ -235,13 +235,14 @@ namespace EDID.Tests {
         }
 
         [Theory]
-        [InlineData(1, 32, 256)]
-        [InlineData(3, 64, 512)]
-        [InlineData(5, 16, 128)]
-        public void ExtensionCountDecidesTheLastPacket(int ext, int packets, int length) {
-            var t = Table(0x5555, ext % 4);
+        [InlineData(0, 1, 32, 256)]
+        [InlineData(0, 3, 64, 512)]
+        [InlineData(0, 5, 64, 512)]
+        [InlineData(2, 3, 32, 256)]
+        public void ExtensionCountDecidesTheLastPacket(byte par, int ext, int packets, int length) {
+            var t = Table(0x5555, Math.Min(ext, 3));
             t[126] = (byte)ext;
-            h.Call("GetEDID_command", (byte)0);
+            h.Call("GetEDID_command", par);
             int n = 0;
             while (n < 64 && Text("sbarEdit") != "Finished reading EDID") {
                 var f = new List<int> { 0xEB, 0x90, 0xFD, 0x12, 3, n };

@@ -586,9 +586,9 @@ namespace EDID_Designer
         {
             commandToolStripMenuItem.Enabled = false;
             take_command();
-            // The result is cast to byte. block_num * 16 + 64 must stay at 255 or below, or
-            // max_address wraps around.
-            max_address = (byte)(block_num * 16);
+            // A space holds at most 4 blocks, so the last address stays within it: at most 0x40
+            // for space 4 and 0x80 for space 5.
+            max_address = (byte)(Math.Min(block_num, 4) * 16);
             address = 0;
             if (space_code == 5)
             {

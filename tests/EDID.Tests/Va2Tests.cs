@@ -158,6 +158,15 @@ namespace EDID.Tests {
             Assert.Equal(sent, D<byte[]>("store").Skip(at).Take(256));
         }
 
+        [Fact]
+        public void DownloadOfMoreThanFourBlocksStopsAtTheEndOfTheSpace() {
+            Connect();
+            h.Get<NumericUpDown>("tbExtNum").Value = 4;
+            Click("userToolStripMenuItem2");
+            Until(() => Text("sbarEdit") == "Download Finished");
+            Assert.Equal(h.Get<byte[]>("EDID_Table"), D<byte[]>("store").Skip(512));
+        }
+
         [Theory]
         [InlineData("outputToolStripMenuItem", 0, "Output Port")]
         [InlineData("defaultToolStripMenuItem", 1, "Default EDID")]

@@ -418,9 +418,14 @@ namespace EDID_Designer
                         }
                         str_msg += i_progress.ToString() + "%";
                         sbarEdit.Text = str_msg;
-                        // Each reply that is accepted sends the next packet. A reply without 253
-                        // ends the chain and the command is never released.
+                        // Each reply that is accepted sends the next packet.
                         DwldData(ref address);
+                    }
+                    else
+                    {
+                        // A reply without 253 ends the download and releases the command.
+                        release_command();
+                        commandToolStripMenuItem.Enabled = true;
                     }
                     break;
 

@@ -236,6 +236,15 @@ namespace EDID.Tests {
         }
 
         [Fact]
+        public void DownloadReplyWithoutFDEndsTheDownload() {
+            Pending("DWLD_EDID");
+            h.Set("address", (byte)1);
+            h.Set("max_address", (byte)16);
+            Reply(0xEB, 0x90, 0xE1, 0x00, 0x71);
+            Assert.True(Idle() && h.Get<ToolStripMenuItem>("commandToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
         public void OutColourReplyIsShownDespiteAChecksumError() {
             Pending("OUT_CLR_STATUS_CMD");
             h.Set("OutSig", true);

@@ -1010,9 +1010,10 @@ namespace EDID_Designer
                         string edlinelen = edidarr[1].Substring(0, 3);
                         int edsize = Convert.ToInt32(edlinelen);
                         // Only 128- or 256-byte tables are accepted. The buffer must also hold the
-                        // table plus framing; for a 128-byte table split into 3 fields, at least
-                        // 136 bytes are needed.
-                        if ((edsize != 128 && edsize != 256) || receiveBuffer.Length < edsize + edidarr.Length + 5)
+                        // table after the header; for a first field "GEDID 1" and a 128-byte table,
+                        // at least 7 + 6 + 128 = 141 bytes are needed. Commas in the table do not
+                        // count.
+                        if ((edsize != 128 && edsize != 256) || receiveBuffer.Length < edidarr[0].Length + 6 + edsize)
                         {
                             MessageBox.Show("The loaded EDID is invalid.");
                             sbarEdit.Text = "Online";

@@ -196,12 +196,13 @@ namespace EDID.Tests {
             return port;
         }
 
-        /// <summary>A 256-byte table (vendor XYZ, one extension) with valid checksums.</summary>
+        /// <summary>A 256-byte table (vendor XYZ, one extension with 7 bytes 0x2C in its padding) with valid checksums.</summary>
         static byte[] Table() {
             var t = new byte[256];
             new byte[] { 0, 255, 255, 255, 255, 255, 255, 0, 0x63, 0x3A }.CopyTo(t, 0);
             t[18] = 1; t[19] = 3; t[126] = 1; t[128] = 2; t[129] = 3; t[130] = 4;
             for (int i = 38; i < 54; i++) t[i] = 1;
+            for (int i = 241; i < 248; i++) t[i] = 0x2C;
             t[127] = (byte)-t.Take(127).Sum(b => b);
             t[255] = (byte)-t.Skip(128).Take(127).Sum(b => b);
             return t;

@@ -1,6 +1,7 @@
 // Stands in for the USB HID library's port component (USBPort). It opens the device through
-// SpecifiedDevice.FindSpecifiedDevice; there are no device-change window messages under Mono, so
-// the window hooks do nothing and the events are raised only by CheckDevicePresent.
+// SpecifiedDevice.FindSpecifiedDevice and raises the arrival events from CheckDevicePresent. There
+// are no device-change window messages under Mono: when the link to a device drops, the removal
+// events are raised on the registered window's thread instead, as on an unplug.
 using System;
 using System.Windows.Forms;
 
@@ -37,12 +38,35 @@ namespace EDID_Designer
             return specified_device != null;
         }
 
+        private Control window;
+
         public void RegisterHandle(IntPtr hwnd)
         {
+            window = Control.FromHandle(hwnd);
+            USBService.Unplugged -= Unplugged;
+            USBService.Unplugged += Unplugged;
         }
 
         public void UnregisterHandle()
         {
+            USBService.Unplugged -= Unplugged;
+        }
+
+        /// <summary>
+        /// A link dropped (heard on the receive thread). As on an unplug: a device was removed, and
+        /// when it was the one held, it is let go and the specified device is removed too.
+        /// </summary>
+        private void Unplugged(object sender, EventArgs e)
+        {
+            window.BeginInvoke(new MethodInvoker(() =>
+            {
+                OnDeviceRemoved?.Invoke(this, EventArgs.Empty);
+                if (specified_device != null && !USBService.IsOpen(specified_device.m_ReadHandle))
+                {
+                    specified_device = null;
+                    OnSpecifiedDeviceRemoved?.Invoke(this, EventArgs.Empty);
+                }
+            }));
         }
 
         public void ParseMessages(ref Message m)

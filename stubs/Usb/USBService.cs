@@ -18,6 +18,26 @@ namespace EDID_Designer
         internal static readonly Dictionary<IntPtr, Socket> Handles = new Dictionary<IntPtr, Socket>();
         private static int lastHandle;
 
+        /// <summary>Raised, on the thread that found it, when the link to a device drops.</summary>
+        internal static event EventHandler Unplugged;
+
+        internal static bool IsOpen(IntPtr h)
+        {
+            lock (Handles)
+                return Handles.ContainsKey(h);
+        }
+
+        /// <summary>Forgets the handles of a link that dropped, closes it and tells of the unplug.</summary>
+        internal static void Unplug(Socket s)
+        {
+            lock (Handles)
+                foreach (var h in new List<IntPtr>(Handles.Keys))
+                    if (Handles[h] == s)
+                        Handles.Remove(h);
+            s.Close();
+            Unplugged?.Invoke(null, EventArgs.Empty);
+        }
+
         /// <summary>
         /// Returns a new instance of type with both handles open, or null when no device with these
         /// ids answers.

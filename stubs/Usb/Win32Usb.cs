@@ -21,8 +21,14 @@ namespace EDID_Designer
             try
             {
                 Socket s = Find(h);
-                if (s == null || !s.Poll(1000, SelectMode.SelectRead) || s.Available == 0)
+                if (s == null || !s.Poll(1000, SelectMode.SelectRead))
                     return false;
+                // Readable with nothing waiting: the device's end closed, as when it is unplugged.
+                if (s.Available == 0)
+                {
+                    USBService.Unplug(s);
+                    return false;
+                }
                 read = (uint)s.Receive(buf, 0, Math.Min((int)count, Math.Min(s.Available, buf.Length)), SocketFlags.None);
                 return true;
             }

@@ -167,6 +167,26 @@ namespace EDID.Tests {
             Assert.Equal(h.Get<byte[]>("EDID_Table"), D<byte[]>("store").Skip(512));
         }
 
+        [Fact]
+        public void EndingTheDeviceShowsItGone() {
+            string shared = Environment.GetEnvironmentVariable("VA2_DEVICE");
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            Environment.SetEnvironmentVariable("VA2_DEVICE", "127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port);
+            l.Stop();
+            var dev = Process.Start(new ProcessStartInfo("mono", $"\"{Dev.Assembly.Location}\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            try {
+                dev.StandardOutput.ReadLine();
+                Connect();
+                dev.Kill();
+                Until(() => Text("sbarEdit") == "Offline" && Text("lbDevice") == "Device was removed");
+                Assert.False(h.Get<ToolStripMenuItem>("commandToolStripMenuItem").Enabled);
+            } finally {
+                Environment.SetEnvironmentVariable("VA2_DEVICE", shared);
+                if (!dev.HasExited) dev.Kill();
+            }
+        }
+
         [Theory]
         [InlineData("outputToolStripMenuItem", 0, "Output Port")]
         [InlineData("defaultToolStripMenuItem", 1, "Default EDID")]

@@ -158,6 +158,35 @@ namespace EDID.Tests {
             Assert.Equal(sent, D<byte[]>("store").Skip(at).Take(256));
         }
 
+        [Fact]
+        public void DownloadOfMoreThanFourBlocksStopsAtTheEndOfTheSpace() {
+            Connect();
+            h.Get<NumericUpDown>("tbExtNum").Value = 4;
+            Click("userToolStripMenuItem2");
+            Until(() => Text("sbarEdit") == "Download Finished");
+            Assert.Equal(h.Get<byte[]>("EDID_Table"), D<byte[]>("store").Skip(512));
+        }
+
+        [Fact]
+        public void EndingTheDeviceShowsItGone() {
+            string shared = Environment.GetEnvironmentVariable("VA2_DEVICE");
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            Environment.SetEnvironmentVariable("VA2_DEVICE", "127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port);
+            l.Stop();
+            var dev = Process.Start(new ProcessStartInfo("mono", $"\"{Dev.Assembly.Location}\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            try {
+                dev.StandardOutput.ReadLine();
+                Connect();
+                dev.Kill();
+                Until(() => Text("sbarEdit") == "Offline" && Text("lbDevice") == "Device was removed");
+                Assert.False(h.Get<ToolStripMenuItem>("commandToolStripMenuItem").Enabled);
+            } finally {
+                Environment.SetEnvironmentVariable("VA2_DEVICE", shared);
+                if (!dev.HasExited) dev.Kill();
+            }
+        }
+
         [Theory]
         [InlineData("userToolStripMenuItem", 2, "User EDID")]
         public void OperationModeShowsAndComesBackInTheStatus(string item, byte mode, string source) {
@@ -225,6 +254,15 @@ namespace EDID.Tests {
         }
 
         [Fact]
+        public void DownloadReplyWithoutFDEndsTheDownload() {
+            Pending("DWLD_EDID");
+            h.Set("address", (byte)1);
+            h.Set("max_address", (byte)16);
+            Reply(0xEB, 0x90, 0xE1, 0x00, 0x71);
+            Assert.True(Idle() && h.Get<ToolStripMenuItem>("commandToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
         public void OutColourReplyIsShownDespiteAChecksumError() {
             Pending("OUT_CLR_STATUS_CMD");
             h.Set("OutSig", true);
@@ -233,13 +271,14 @@ namespace EDID.Tests {
         }
 
         [Theory]
-        [InlineData(1, 32, 256)]
-        [InlineData(3, 64, 512)]
-        [InlineData(5, 16, 128)]
-        public void ExtensionCountDecidesTheLastPacket(int ext, int packets, int length) {
-            var t = Table(0x5555, ext % 4);
+        [InlineData(0, 1, 32, 256)]
+        [InlineData(0, 3, 64, 512)]
+        [InlineData(0, 5, 64, 512)]
+        [InlineData(2, 3, 32, 256)]
+        public void ExtensionCountDecidesTheLastPacket(byte par, int ext, int packets, int length) {
+            var t = Table(0x5555, Math.Min(ext, 3));
             t[126] = (byte)ext;
-            h.Call("GetEDID_command", (byte)0);
+            h.Call("GetEDID_command", par);
             int n = 0;
             while (n < 64 && Text("sbarEdit") != "Finished reading EDID") {
                 var f = new List<int> { 0xEB, 0x90, 0xFD, 0x12, 3, n };

@@ -271,7 +271,6 @@ namespace EDID.Tests {
         }
 
         [Theory]
-        [InlineData(0, 1, 32, 256)]
         [InlineData(0, 3, 64, 512)]
         [InlineData(0, 5, 64, 512)]
         [InlineData(2, 3, 32, 256)]

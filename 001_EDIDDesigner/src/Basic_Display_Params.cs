@@ -163,9 +163,9 @@ namespace EDIDManager
             }
             public void SetGamma(string gamma)
             {
-                // Inverse of GetGamma; the float is truncated, so 2.2 may store 119 instead of
-                // 120.
-                data[3] = (byte)(float.Parse(gamma) * 100 - 100);
+                // Inverse of GetGamma, rounded (2.35 stores 135); empty text, shown for 0xFF,
+                // stores 0xFF.
+                data[3] = gamma.Length == 0 ? (byte)0xff : (byte)Math.Round(float.Parse(gamma) * 100 - 100);
             }
             public bool IsStandByMode()
             {
@@ -250,13 +250,12 @@ namespace EDIDManager
             }
             public void SetAspectRatioLandscape(string size)
             {
-                // Inverse of GetAspectRatioLandscape; the float product is truncated, so inputs
-                // can land one below the intended byte.
-                data[1] = (byte)(float.Parse(size) * 100 - 99);
+                // Inverse of GetAspectRatioLandscape, rounded to the nearest byte.
+                data[1] = (byte)Math.Round(float.Parse(size) * 100 - 99);
             }
             public void SetAspectRatioPortrait(string size)
             {
-                data[2] = (byte)(100 / float.Parse(size) - 99);
+                data[2] = (byte)Math.Round(100 / float.Parse(size) - 99);
             }
         }
     }

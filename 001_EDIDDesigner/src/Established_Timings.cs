@@ -191,8 +191,8 @@ namespace EDIDManager
 
             public void SetEstablishedTimings3rd(bool is1152x870_75HzApple)
             {
-                // Clears the whole byte, including the low seven bits which have no getters here.
-                data[2] = 0;
+                // Clears bit 7 only; bits 6-0 (the manufacturer's timings, no getters here) are kept.
+                data[2] &= 0x7f;
                 if (is1152x870_75HzApple)
                     data[2] |= (byte)0x80;
             }

@@ -354,9 +354,9 @@ namespace EDID_Designer
             System.Windows.Forms.TextBox tbHPix = (System.Windows.Forms.TextBox)sender;
             try
             {
-                // Accepts 60 to 124 inclusive, although the message says 123. Empty or non-numeric
-                // text resets the field to 60 through either the check or the catch.
-                if (tbHPix.Text.Length == 0 || int.Parse(tbHPix.Text) < 60 || int.Parse(tbHPix.Text) > 124)
+                // Accepts 60 to 123 inclusive. Empty or non-numeric text resets the field to 60
+                // through either the check or the catch.
+                if (tbHPix.Text.Length == 0 || int.Parse(tbHPix.Text) < 60 || int.Parse(tbHPix.Text) > 123)
                 {
                     MessageBox.Show("Refresh rate must be between 60 to 123 Hz");
                     tbHPix.Text = "60";

@@ -116,26 +116,11 @@ namespace EDID_Designer
                         break;
                 }
 
-                if (edid_editor.GetBasicDisplayParams().IsBlankToBlackSetup())
-                {
-                    cbsetup.Checked = true;
-                }
-                if (edid_editor.GetBasicDisplayParams().IsSeparateSyncSupported())
-                {
-                    cbSepSync.Checked = true;
-                }
-                if (edid_editor.GetBasicDisplayParams().IsCompositeSyncHorizontalSupported())
-                {
-                    cbcompSync.Checked = true;
-                }
-                if (edid_editor.GetBasicDisplayParams().IsCompositeSyncGreenSupported())
-                {
-                    cbgrnSync.Checked = true;
-                }
-                if (edid_editor.GetBasicDisplayParams().IsSerrationSupported())
-                {
-                    cbSer.Checked = true;
-                }
+                cbsetup.Checked = edid_editor.GetBasicDisplayParams().IsBlankToBlackSetup();
+                cbSepSync.Checked = edid_editor.GetBasicDisplayParams().IsSeparateSyncSupported();
+                cbcompSync.Checked = edid_editor.GetBasicDisplayParams().IsCompositeSyncHorizontalSupported();
+                cbgrnSync.Checked = edid_editor.GetBasicDisplayParams().IsCompositeSyncGreenSupported();
+                cbSer.Checked = edid_editor.GetBasicDisplayParams().IsSerrationSupported();
 
             }
             else
@@ -222,9 +207,10 @@ namespace EDID_Designer
                 tbHr.Text = "0";
             }
         
-            // Typed sizes are only stored when the axis is not driven by the aspect-ratio mode.
-            // Otherwise the text change is shown but not saved.
-            if (!edid_editor.GetBasicDisplayParams().IsAspectRatioLandscape())
+            // A typed whole size is stored here when the axis holds a size; an aspect ratio is
+            // stored on save (ReadTabBasic).
+            int size;
+            if (!edid_editor.GetBasicDisplayParams().IsAspectRatioLandscape() && int.TryParse(tbHr.Text, out size))
             {
                 // we are in mode where we want a set the number(value) by ourself
                 // we should not reset the values ..
@@ -247,7 +233,8 @@ namespace EDID_Designer
                 tbVer.Text = "0";
             }
          
-            if (!edid_editor.GetBasicDisplayParams().IsAspectRatioPortrait())  
+            int size;
+            if (!edid_editor.GetBasicDisplayParams().IsAspectRatioPortrait() && int.TryParse(tbVer.Text, out size))  
             {
                 edid_editor.GetBasicDisplayParams().SetVerticalScreenSize(tbVer.Text);
                 calc_inch();

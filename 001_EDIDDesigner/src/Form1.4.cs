@@ -618,8 +618,8 @@ namespace EDID_Designer {
         private void tbYear_Leave(object sender, EventArgs e) {
             try {
                 int ye = int.Parse(tbYear.Text);
-                // A year outside 1990-2015, or one that does not parse, is replaced by 1990.
-                if ((ye < 1990) || (ye > 2015))
+                // A year outside 1990-2245, or one that does not parse, is replaced by 1990.
+                if ((ye < 1990) || (ye > 2245))
                     throw new Exception();
             } catch (Exception) {
                 MessageBox.Show("Invalid year");

@@ -9,12 +9,13 @@ namespace EDID_Designer
 	{
         /// <summary>
         /// Each size box shows either a size in cm or an aspect ratio, depending on how the basic
-        /// display params encode it. The label text is only changed in the aspect-ratio branches.
+        /// display params encode it. Each branch sets its box's label.
         /// </summary>
         private void ARfields()
         {
             if (!edid_editor.GetBasicDisplayParams().IsAspectRatioLandscape())
             {
+                lbHr.Text = "H size (cm):";
                 tbHr.Text = edid_editor.GetBasicDisplayParams().GetHorizontalScreenSize();
                 toolTip1.SetToolTip(this.tbHr, "Range is 1 cm -> 255 cm\r\n 0 to AR");
             }
@@ -27,6 +28,7 @@ namespace EDID_Designer
 
             if (!edid_editor.GetBasicDisplayParams().IsAspectRatioPortrait())
             {
+                lbVer.Text = "V size (cm):";
                 tbVer.Text = edid_editor.GetBasicDisplayParams().GetVerticalScreenSize();
                 toolTip1.SetToolTip(this.tbVer, "Range is 1 cm -> 255 cm\r\n 0 to AR");
                 // The inch figure is recalculated only when the vertical value is a size, not a

@@ -53,6 +53,14 @@ namespace EDID.Tests {
             return t;
         }
 
+        // Table() with the made-up vendor "XYZ" and the given bytes from offset at.
+        static byte[] Xyz(int at = 0, params byte[] bytes) {
+            var t = Table();
+            t[8] = 0x63; t[9] = 0x3A;
+            bytes.CopyTo(t, at);
+            return t;
+        }
+
         [Fact]
         public void FirstStartAsksForTheDeviceAndSetsItsViewUp() {
             var settings = Telvilor.EDID_Designer.Properties.Settings.Default;
@@ -232,6 +240,11 @@ namespace EDID.Tests {
                 SaveAndReopen(h, "general2.bin");
                 Assert.Equal("Mdl Year:", h.Get<Label>("lbYear").Text);
                 Assert.Equal(255, SaveAndReopen(h, "general3.bin")[0x10]);
+                // A year after 2015 is kept when the box is left.
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbYear", "2020"); h.Call("tbYear_Leave", null, EventArgs.Empty);
+                Assert.Equal("2020", Text(h, "tbYear"));
+                Set(h, "tbYear", "1989"); h.Call("tbYear_Leave", null, EventArgs.Empty); // refused: its message takes the closer
             }
         }
 
@@ -254,6 +267,24 @@ namespace EDID.Tests {
                 Assert.Equal(0xA5, saved[0x14]);
                 Assert.Equal(2, h.Get<ListBox>("lbclr_bits").SelectedIndex);
                 Assert.Equal(5, h.Get<ListBox>("lbDInt").SelectedIndex);
+
+                // Analog with setup and every sync flag, landscape ratio 2.09 and gamma 2.35 are saved as read.
+                Open(h, Write("basic3.bin", Xyz(0x14, 0x1F, 110, 0, 135)));
+                Assert.Equal(new byte[] { 0x1F, 110, 0, 135 }, SaveAndReopen(h, "basic3.bin").Skip(0x14).Take(4));
+                // A new table shows none of those flags and a size caption, and takes a typed decimal without failing.
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                Assert.False(IsOn(h, "cbSepSync") || IsOn(h, "cbSer"));
+                Assert.Equal("H size (cm):", h.Get<Label>("lbHr").Text);
+                Set(h, "tbHr", "12.5");
+                // Portrait ratio 0.5618 and no gamma (0xFF) are saved as read, without a message.
+                Open(h, Write("basic4.bin", Xyz(0x15, 0, 79, 0xFF)));
+                string path = TempFile("basic4saved.bin");
+                FormHost.DialogSeen msg = null;
+                FormHost.AnswerFile(path, d => msg = FormHost.OnNextDialog(m => m.Close()));
+                h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Null(msg.Text);
+                MessageBox.Show(""); // takes the closer no message needed
+                Assert.Equal(new byte[] { 0, 79, 0xFF }, File.ReadAllBytes(path).Skip(0x15).Take(3));
             }
         }
 
@@ -283,6 +314,9 @@ namespace EDID.Tests {
                 Assert.Equal(new byte[] { 0x81, 0x08, 0x80 }, saved.Skip(0x23).Take(3));
                 Assert.True(IsOn(h, "cbtm13") && IsOn(h, "cbtm17"));
                 Assert.False(IsOn(h, "cbtm2"));
+                // The manufacturer's timings (byte 0x25 bits 6-0) are kept.
+                Open(h, Write("estab2.bin", Xyz(0x25, 0x85)));
+                Assert.Equal(0x85, SaveAndReopen(h, "estab2.bin")[0x25]);
             }
         }
 
@@ -298,6 +332,10 @@ namespace EDID.Tests {
                 Assert.Equal("1280", Text(h, "tbHPix2"));
                 Assert.True(IsOn(h, "rbAR24") && IsOn(h, "rbAR83"));
                 Assert.False(IsOn(h, "cbused1"));
+                // 124 Hz does not fit the six bits and is refused.
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbrf2", "124"); h.Call("tbrf2_Leave", h.Get<TextBox>("tbrf2"), EventArgs.Empty);
+                Assert.Equal("60", Text(h, "tbrf2"));
             }
         }
 

@@ -35,14 +35,15 @@ namespace EDIDManager
             }
 
             /// <summary>
-            /// Zeroing bytes 0-4 switches the block to descriptor form; the caller still sets the
-            /// tag.
+            /// Zeroing bytes 0-2 and 4 switches the block to descriptor form; the tag in byte 3 is
+            /// kept, so SetTagNumber can tell whether the kind changes.
             /// </summary>
             public void SetDisplay()
             {
                 for (int x = 0; x < 5; x++)
                 {
-                    data[x] = 0x00;
+                    if (x != 3)
+                        data[x] = 0x00;
                 }
             }
 
@@ -54,6 +55,12 @@ namespace EDIDManager
 
             public void SetTagNumber(byte tag)
             {
+                // Tags 0x00-0x0F are shown as one kind (manufacturer defined) and 0x10-0xF6 as
+                // another (unused): such a tag is kept. Another kind starts from zero bytes 5-17.
+                if ((tag == 0x00 && data[3] <= 0x0F) || (tag == 0x10 && data[3] >= 0x10 && data[3] <= 0xF6))
+                    return;
+                if (data[3] != tag)
+                    Array.Clear(data, 5, 13);
                 data[3] = tag; 
             }
 
@@ -224,14 +231,14 @@ namespace EDIDManager
             {
                 data[10] = flags;
 
-                // Flags 0 and 1 also write a line feed and space into bytes 11-12, and flag 3
-                // zeroes byte 11.
+                // Flags 0 and 1 also write a line feed and space into bytes 11-12, and flag 2
+                // (secondary GTF) zeroes byte 11.
                 if (flags == 0x00 || flags == 0x01)
                 {
                     data[11] = 0x0a;
                     data[12] = 0x20;
                 }
-                else if (flags == 0x03)
+                else if (flags == 0x02)
                     data[11] = 0x00;
             }
 
@@ -631,6 +638,8 @@ namespace EDIDManager
 	            ushort tester = 0;
                 int pow2 = 9;
                 float negativepow = -1;
+                // Half of the lowest bit is added, so the value rounds to the nearest 1/1024.
+                val += 1f / 2048;
 
                 while (negativepow >= -10)
                 {
@@ -694,7 +703,7 @@ namespace EDIDManager
                 else if (trange > 3.54)
                     trange = (float)3.54;
 
-                data[9] = (byte)((trange * 100) - 100);
+                data[9] = (byte)Math.Round((trange * 100) - 100);
 
 
 	            // second point
@@ -725,7 +734,7 @@ namespace EDIDManager
                 else if (trange > 3.54)
                     trange = (float)3.54;
 
-                data[14] = (byte)((trange * 100) - 100);
+                data[14] = (byte)Math.Round((trange * 100) - 100);
 
                 // Byte 15 is set to a line feed after the two points.
                 data[15] = 0x0a;
@@ -1290,8 +1299,8 @@ namespace EDIDManager
                 mu.w = (ushort)int.Parse(vertadd);
 
                 data[13] = mu.a;
-                // ORs the raw high byte into the low nibble of byte 14 without masking.
-                data[14] |= mu.b;
+                // ORs the high byte into the low nibble of byte 14, masked to that nibble.
+                data[14] |= (byte)(mu.b & 0x0f);
             }
 
             public string GetRightHorizontalBorder()

@@ -129,22 +129,22 @@ namespace EDID_Designer
 
         
             // Serration and V polarity share bit 2, and sync-on-RGB and H polarity share bit 1.
-            // Each pair only makes sense for one sync type, so both boxes of a pair write the same
-            // bit.
-            if (cbSerration.Checked)
+            // Each pair only makes sense for one sync type, so a bit is taken only from the box of
+            // the chosen type; the other box may keep a tick from an earlier timing.
+            if (cbSerration.Checked && !rbDigiSepa.Checked)
             {
                 sync |= 4;
             }
 
-            if (cbVpolarity.Checked)
+            if (cbVpolarity.Checked && rbDigiSepa.Checked)
             {
                 sync |= 4;
             }
-            if (cbsyncRGB.Checked)
+            if (cbsyncRGB.Checked && !rbDigiSync.Checked && !rbDigiSepa.Checked)
             {
                 sync |= 2;
             }
-            if (cbHpolarity.Checked)
+            if (cbHpolarity.Checked && (rbDigiSync.Checked || rbDigiSepa.Checked))
             {
                 sync |= 2;
             }
@@ -164,7 +164,10 @@ namespace EDID_Designer
             else if (rbMfgD.Checked)
             {
                 detailed_timing.SetTagNumber(0x00);
-                detailed_timing.SetASCIIString(tbstring.Text);
+                // The block keeps its own bytes unless the text was changed. The box shows the
+                // bytes up to the first 0x00, and bytes above 0x7F as '?'.
+                if (tbstring.Text != detailed_timing.GetASCIIString().Split('\0')[0])
+                    detailed_timing.SetASCIIString(tbstring.Text);
             }
             else if (rbMN.Checked)
             {

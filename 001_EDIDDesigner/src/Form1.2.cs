@@ -499,9 +499,7 @@ namespace EDID_Designer
         {
             try
             {
-                // Only the upper limit is checked here. A negative number passes this handler
-                // unchanged.
-                if (int.Parse(tbHactPix.Text) > 4095)
+                if (int.Parse(tbHactPix.Text) < 0 || int.Parse(tbHactPix.Text) > 4095)
                 {
                     MessageBox.Show("Horizontal Active Pixels must be between 0 to 4095");
                     tbHactPix.Text = "0";
@@ -519,7 +517,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbblnk.Text) > 4095)
+                if (int.Parse(tbblnk.Text) < 0 || int.Parse(tbblnk.Text) > 4095)
                 {
                     MessageBox.Show("Horizontal Blanking Pixels must be between 0 to 4095");
                     tbblnk.Text = "0";
@@ -537,7 +535,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbVActiveLines.Text) > 4095)
+                if (int.Parse(tbVActiveLines.Text) < 0 || int.Parse(tbVActiveLines.Text) > 4095)
                 {
                     MessageBox.Show("Vertical lines must be between 0 to 4095");
                     tbVActiveLines.Text = "0";
@@ -555,7 +553,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbVBlank.Text) > 4095)
+                if (int.Parse(tbVBlank.Text) < 0 || int.Parse(tbVBlank.Text) > 4095)
                 {
                     MessageBox.Show("Vertical Blanked lines must be between 0 to 4095");
                     tbVBlank.Text = "0";
@@ -574,7 +572,7 @@ namespace EDID_Designer
             try
             {
                 // Porch and sync pulse widths are limited to 1023 pixels.
-                if (int.Parse(tbHPorch.Text) > 1023)
+                if (int.Parse(tbHPorch.Text) < 0 || int.Parse(tbHPorch.Text) > 1023)
                 {
                     MessageBox.Show("Horizontal Front Porch must be between 0 to 1023 pixels");
                     tbHPorch.Text = "0";
@@ -592,7 +590,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbHSync.Text) > 1023)
+                if (int.Parse(tbHSync.Text) < 0 || int.Parse(tbHSync.Text) > 1023)
                 {
                     MessageBox.Show("Horizontal Sync pulse must be between 0 to 1023 pixels");
                     tbHSync.Text = "0";
@@ -611,7 +609,7 @@ namespace EDID_Designer
             try
             {
                 // Vertical porch and sync are limited to 63 lines.
-                if (int.Parse(tbVPorch.Text) > 63)
+                if (int.Parse(tbVPorch.Text) < 0 || int.Parse(tbVPorch.Text) > 63)
                 {
                     MessageBox.Show("Vertical Front Porch must be between 0 to 63 lines");
                     tbVPorch.Text = "0";
@@ -629,7 +627,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbVSync.Text) > 63)
+                if (int.Parse(tbVSync.Text) < 0 || int.Parse(tbVSync.Text) > 63)
                 {
                     MessageBox.Show("Vertical Sync must be between 0 to 63 lines");
                     tbVSync.Text = "0";
@@ -647,7 +645,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbHImage.Text) > 4095)
+                if (int.Parse(tbHImage.Text) < 0 || int.Parse(tbHImage.Text) > 4095)
                 {
                     MessageBox.Show("Horizontal Video Image must be between 0 to 4095");
                     tbHImage.Text = "0";
@@ -665,7 +663,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbVImage.Text) > 4095)
+                if (int.Parse(tbVImage.Text) < 0 || int.Parse(tbVImage.Text) > 4095)
                 {
                     MessageBox.Show("Vertical Video Image must be between 0 to 4095");
                     tbVImage.Text = "0";
@@ -683,7 +681,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbHBorder.Text) > 255)
+                if (int.Parse(tbHBorder.Text) < 0 || int.Parse(tbHBorder.Text) > 255)
                 {
                     MessageBox.Show("Horizontal Border must be between 0 to 255");
                     tbHBorder.Text = "0";
@@ -701,7 +699,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbVBorder.Text) > 255)
+                if (int.Parse(tbVBorder.Text) < 0 || int.Parse(tbVBorder.Text) > 255)
                 {
                     MessageBox.Show("Vertical Border must be between 0 to 255");
                     tbVBorder.Text = "0";
@@ -721,7 +719,7 @@ namespace EDID_Designer
             {
                 // The red, green and blue fields all show the "Red a3" message, whichever field
                 // failed.
-                if (int.Parse(tbred3.Text) > 65535)
+                if (int.Parse(tbred3.Text) < 0 || int.Parse(tbred3.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbred3.Text = "0";
@@ -739,7 +737,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbred2.Text) > 65535)
+                if (int.Parse(tbred2.Text) < 0 || int.Parse(tbred2.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbred2.Text = "0";
@@ -757,7 +755,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbgreen3.Text) > 65535)
+                if (int.Parse(tbgreen3.Text) < 0 || int.Parse(tbgreen3.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbgreen3.Text = "0";
@@ -775,7 +773,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbgreen2.Text) > 65535)
+                if (int.Parse(tbgreen2.Text) < 0 || int.Parse(tbgreen2.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbgreen2.Text = "0";
@@ -793,7 +791,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbblue3.Text) > 65535)
+                if (int.Parse(tbblue3.Text) < 0 || int.Parse(tbblue3.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbblue3.Text = "0";
@@ -811,7 +809,7 @@ namespace EDID_Designer
         {
             try
             {
-                if (int.Parse(tbblue2.Text) > 65535)
+                if (int.Parse(tbblue2.Text) < 0 || int.Parse(tbblue2.Text) > 65535)
                 {
                     MessageBox.Show("Red a3 must be between 0 to 65535");
                     tbblue2.Text = "0";

@@ -530,8 +530,8 @@ namespace EDID_Designer {
 
             // This packs the same layout that CEATimingDisplay unpacks: type in bits 3-4, bit 2
             // shared by serration and vertical polarity, bit 1 shared by sync-on-RGB and
-            // horizontal polarity. For example, digital separate sync with both polarities checked
-            // gives 0x18 | 0x04 | 0x02 = 0x1E.
+            // horizontal polarity, each bit taken from the box of the chosen type. For example,
+            // digital separate sync with both polarities checked gives 0x18 | 0x04 | 0x02 = 0x1E.
             byte sync_signal_definitions = 0;
             if (rbAnalogSyncCEA.Checked) {
                 sync_signal_definitions |= 0x00;
@@ -542,16 +542,16 @@ namespace EDID_Designer {
             } else if (rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x18;
             }
-            if (cbSerrationCEA.Checked) {
+            if (cbSerrationCEA.Checked && !rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x04;
             }
-            if (cbVpolarityCEA.Checked) {
+            if (cbVpolarityCEA.Checked && rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x04;
             }
-            if (cbsyncRGBCEA.Checked) {
+            if (cbsyncRGBCEA.Checked && !rbDigiSyncCEA.Checked && !rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x02;
             }
-            if (cbHpolarityCEA.Checked) {
+            if (cbHpolarityCEA.Checked && (rbDigiSyncCEA.Checked || rbDigiSepaCEA.Checked)) {
                 sync_signal_definitions |= 0x02;
             }
             detailed_timing.SetSyncSignalDefinitions(sync_signal_definitions);

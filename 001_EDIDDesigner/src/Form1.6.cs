@@ -308,7 +308,7 @@ namespace EDID_Designer
                     tbMaxPxlClk.Text = detailed_timing.GetMaxPixelClock();
                     // The range-limit fields are always filled, but the GTF and CVT panels appear
                     // only when cbGTF is already checked. With any support-flag value other than
-                    // 0, 2 or 4, only the range-limit panel is shown.
+                    // 0, 2 or 4, only the range-limit panel is shown and no flag radio is checked.
                     if (detailed_timing.GetSupportFlags() == 0 && cbGTF.Checked)
                     {
                         rbdefGTF.Checked = true;
@@ -327,6 +327,7 @@ namespace EDID_Designer
                     else if (detailed_timing.GetSupportFlags() == 4 && cbGTF.Checked)
                     {
                         rbCVT.Checked = true;
+                        tbCVTVer.Text = detailed_timing.GetCVTVersion();
                         tbClkPrecision.Text = detailed_timing.GetPixelClockPrecision();
                         tbMaxPixLine.Text = detailed_timing.GetMaxActivePixels();
                         tbVRefresh.Text = detailed_timing.GetPreferredVerticalRefreshRate();
@@ -365,6 +366,13 @@ namespace EDID_Designer
                         gbCVTsupport.Show();
 
                     }
+                    else
+                    {
+                        // A radio left from an earlier block would be saved as this block's flag.
+                        rbdefGTF.Checked = false;
+                        rbSGTF.Checked = false;
+                        rbCVT.Checked = false;
+                    }
                     // The range-limit panel is added after any GTF or CVT panel, so it appears
                     // whether or not one of those was shown.
                     gbBlock.Controls.Add(gbDRangLimit);
@@ -372,24 +380,18 @@ namespace EDID_Designer
                     break;
                 case 251:
                     rbCPD.Checked = true;
-                    // Each white-point field is written only when its index is in use, so an
-                    // unused index keeps its checkbox state and text from the last block shown.
-                    if (detailed_timing.IsWhitePointIndex1Used())
-                    {
-                        cbUsedPD1.Checked = true;
-                        tbPD1Index.Text = detailed_timing.GetWhitePointIndexNumber1();
-                        tbPD1Wx.Text = detailed_timing.GetWhiteX1();
-                        tbPD1Wy.Text = detailed_timing.GetWhiteY1();
-                        tbPD1Gamma.Text = detailed_timing.GetGamma1();
-                    }
-                    if (detailed_timing.IsWhitePointIndex2Used())
-                    {
-                        cbUsedPD2.Checked = true;
-                        tbPD2Index.Text = detailed_timing.GetWhitePointIndexNumber2();
-                        tbPD2Wx.Text = detailed_timing.GetWhiteX2();
-                        tbPD2Wy.Text = detailed_timing.GetWhiteY2();
-                        tbPD2Gamma.Text = detailed_timing.GetGamma2();
-                    }
+                    // Each box is ticked from its index; the fields are filled either way, so an
+                    // unused point saves back the bytes it was read with.
+                    cbUsedPD1.Checked = detailed_timing.IsWhitePointIndex1Used();
+                    tbPD1Index.Text = detailed_timing.GetWhitePointIndexNumber1();
+                    tbPD1Wx.Text = detailed_timing.GetWhiteX1();
+                    tbPD1Wy.Text = detailed_timing.GetWhiteY1();
+                    tbPD1Gamma.Text = detailed_timing.GetGamma1();
+                    cbUsedPD2.Checked = detailed_timing.IsWhitePointIndex2Used();
+                    tbPD2Index.Text = detailed_timing.GetWhitePointIndexNumber2();
+                    tbPD2Wx.Text = detailed_timing.GetWhiteX2();
+                    tbPD2Wy.Text = detailed_timing.GetWhiteY2();
+                    tbPD2Gamma.Text = detailed_timing.GetGamma2();
 
                     gbBlock.Controls.Add(gbColorPoint);
                     gbColorPoint.Show();
@@ -541,15 +543,8 @@ namespace EDID_Designer
             cvt3_timing = detailed_timing;
             cvt3_desc = desc_num;
 
-            // The defined checkbox is only ever set here, never cleared, so an unused descriptor
-            // can still show it checked from before. The fields below are read whether or not the
-            // descriptor is used.
-            if (detailed_timing.IsCVT3DescriptorUsed(desc_num))
-            {
-                cbCVT3define.Checked = true;
-
-
-            }
+            // The fields below are read whether or not the descriptor is used.
+            cbCVT3define.Checked = detailed_timing.IsCVT3DescriptorUsed(desc_num);
             tbALF.Text = detailed_timing.GetAddressableLines(desc_num);
             switch (detailed_timing.GetCVTAspectRatio(desc_num))
             {

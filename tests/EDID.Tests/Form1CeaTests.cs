@@ -144,12 +144,15 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 Open(h, Table(Ext(0, Blocks, Dtd720p)));
                 h.Get<TextBox>("tbHImageCEA").Text = "700";
+                // Digital composite without H polarity: the separate type's V polarity tick is not taken.
+                h.Get<RadioButton>("rbDigiSyncCEA").Checked = true; h.Get<CheckBox>("cbHpolarityCEA").Checked = false;
                 h.Call("btnAddCEADT_Click", null, EventArgs.Empty);
                 Assert.Equal(4, h.Get<NumericUpDown>("nudDetailedTimingBlock").Value);
                 h.Get<TextBox>("tbVPorchCEA").Text = "11";
                 var f = SaveAndReopen(h);
                 Assert.Equal(4 + Blocks.Length, f[130]);
                 Assert.Equal(700 & 255, f[128 + 22 + 12]);
+                Assert.Equal(0x10, f[128 + 22 + 17]);
                 Assert.Equal(0xB2, f[128 + 22 + 18 + 10]);
                 Assert.Equal("700", h.Get<TextBox>("tbHImageCEA").Text);
                 h.Get<NumericUpDown>("nudDetailedTimingBlock").Value = 4;

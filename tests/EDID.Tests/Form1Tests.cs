@@ -358,8 +358,51 @@ namespace EDID.Tests {
                     Assert.True(IsOn(h, "rbDigiSepa"));
                     Assert.Equal(b % 2 == 0, IsOn(h, "cbHpolarity"));
                 }
+
+                // Each block of a table is viewed, edited where said, saved and decoded. Byte 0x18 = 1
+                // (continuous frequency) shows the range-limit kinds. 1: digital separate timing.
+                // 2: range limits, CVT 1.1. 3: manufacturer descriptor tag 0x05. 4: two colour points.
+                var t = Xyz(0x36, new byte[][] {
+                    new byte[] { 0x01, 0x1D, 0x00, 0x72, 0x51, 0xD0, 0x1E, 0x20, 0x6E, 0x28, 0x55, 0x00, 0x10, 0x09, 0x00, 0x00, 0x00, 0x1E },
+                    new byte[] { 0, 0, 0, 0xFD, 0, 50, 75, 30, 80, 17, 0x04, 0x11, 0x00, 0xF0, 0x40, 0x28, 0x00, 60 },
+                    new byte[] { 0, 0, 0, 0x05, 0, 0x80, 0xFF, 0x41, 0x00, 0x42, 0x0A, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xFB, 0, 1, 0x00, 0x50, 0x54, 120, 2, 0x09, 0x54, 0x56, 135, 0x0A, 0x20, 0x20 } }.SelectMany(x => x).ToArray());
+                t[0x18] = 1;
+                Open(h, Write("blocks.bin", t));
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbHactPix", "-1"); h.Call("tbHactPix_Leave", null, EventArgs.Empty);
+                Assert.Equal("0", Text(h, "tbHactPix"));
+                // Digital composite without H polarity; V image -1 (box not left).
+                On(h, "rbDigiSync"); h.Get<CheckBox>("cbHpolarity").Checked = false; Set(h, "tbVImage", "-1");
+                On(h, "rbBlk2"); On(h, "rbBlk3"); On(h, "rbBlk4");
+                saved = SaveAndReopen(h, "blocks.bin");
+                Assert.Equal(0x10, saved[0x36 + 17]);
+                Assert.Equal(new byte[] { 0x10, 0xFF, 0x0F }, saved.Skip(0x36 + 12).Take(3));
+                Assert.Equal(Block(t, 2), Block(saved, 2));
+                Assert.Equal(Block(t, 3), Block(saved, 3));
+                Assert.Equal(Block(t, 4), Block(saved, 4));
+
+                // 2: range limits only (flag 1). 3: one colour point. 4: CVT codes, entry 2 unused, made unused.
+                t = Xyz(0x48, new byte[][] {
+                    new byte[] { 0, 0, 0, 0xFD, 0, 50, 75, 30, 80, 17, 0x01, 0x0A, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xFB, 0, 1, 0x00, 0x50, 0x54, 120, 0, 0, 0, 0, 0, 0x0A, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xF8, 0, 1, 0x1B, 0x24, 0x28, 0, 0, 0, 0, 0, 0, 0, 0, 0 } }.SelectMany(x => x).ToArray());
+                t[0x18] = 1;
+                Open(h, Write("blocks2.bin", t));
+                On(h, "rbBlk2"); On(h, "rbBlk3"); On(h, "rbBlk4"); On(h, "rbSecPrio");
+                Assert.False(IsOn(h, "cbCVT3define"));
+                On(h, "rbUnused");
+                saved = SaveAndReopen(h, "blocks2.bin");
+                Assert.Equal(Block(t, 2), Block(saved, 2));
+                Assert.Equal(Block(t, 3), Block(saved, 3));
+                Assert.Equal(new byte[13], Block(saved, 4).Skip(5));
+                // Secondary GTF zeroes byte 11.
+                On(h, "rbBlk2"); On(h, "rbSGTF");
+                Assert.Equal(0, Block(SaveAndReopen(h, "blocks3.bin"), 2)[11]);
             }
         }
+
+        static byte[] Block(byte[] table, int block) { return table.Skip(0x36 + 18 * (block - 1)).Take(18).ToArray(); }
 
         // Block 2 (then 3, 4) turned into the descriptor kind, filled by fill, saved, reopened and shown again.
         static byte[] Descriptor(FormHost h, string kind, Action fill, int block = 2) {

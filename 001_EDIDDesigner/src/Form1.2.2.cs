@@ -469,8 +469,8 @@ namespace EDID_Designer
 
                     detailed_timing.SetPreferredAspectRatio(pref);
 
-                    // Blanking support is only ever set here, never cleared. Unticking a box does
-                    // not remove support that was already set.
+                    // SetPreferredAspectRatio has rewritten byte 15, so an unticked box leaves its
+                    // blanking bit clear.
                     if (cbStdBlnk.Checked)
                     {
                         detailed_timing.SetStandardCVTBlankingSupported();
@@ -587,8 +587,9 @@ namespace EDID_Designer
             {
                 detailed_timing.SetPrefferedVerticalRate(order_number, 0);
             }
-            // Rate and blanking flags are only added per tick, with 60 Hz reduced blanking at 0x01
-            // and 50 Hz standard at 0x10. Unticked rates are not cleared here.
+            // Rate and blanking flags are added per tick, with 60 Hz reduced blanking at 0x01 and
+            // 50 Hz standard at 0x10. SetPrefferedVerticalRate has rewritten the byte, so unticked
+            // rates are clear.
             if (cbCVT350Std.Checked)
             {
                 detailed_timing.SetSupportedVRateAndBlankingStyle(order_number, 0x10);

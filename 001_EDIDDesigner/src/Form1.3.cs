@@ -336,8 +336,8 @@ namespace EDID_Designer
             OpenedFileStr = string.Empty;
 
             byte[] header = new byte[7] { 0x00, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
-            // A new table is sized for the base block plus three extensions, so extension offsets
-            // up to 384 can be written without growing the array.
+            // The array holds four blocks although the extension count is 0; Add CEA Ext. resizes
+            // the table itself.
             EDID_len = 512; // to be sure
             EDID_Table = new byte[EDID_len];
             Array.Clear(EDID_Table, 0, EDID_len);

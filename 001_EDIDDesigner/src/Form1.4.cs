@@ -513,8 +513,8 @@ namespace EDID_Designer {
 
             detailed_timing.SetInterlaced(cbInterlaceCEA.Checked);
 
-            // With the "none" option selected, none of these branches runs and the stereo value
-            // already stored in the timing stays as it was.
+            // SetInterlaced has cleared the stereo bits, so with the "none" option selected none of
+            // these branches runs and the timing is saved without stereo.
             if (rbFSrCEA.Checked)
                 detailed_timing.SetStereoViewingSupport(1);
             else if (rb2WRCEA.Checked)
@@ -722,8 +722,8 @@ namespace EDID_Designer {
 
             if (rbAnalog.Checked) {
                 edid_editor.GetBasicDisplayParams().SetIsAnalog(true);
-                // The signal level is written only when the second, third or fourth option is
-                // chosen. Otherwise nothing is written and the stored level stays as it was.
+                // SetIsAnalog has cleared the byte, so the first option leaves level 0 and the
+                // second, third or fourth option writes 1, 2 or 3.
                 if (rbsl2.Checked)
                     edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)1);
                 else if (rbsl3.Checked) {
@@ -731,8 +731,7 @@ namespace EDID_Designer {
                 } else if (rbsl4.Checked) {
                     edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)3);
                 }
-                // These flags are only ever set from checkboxes here. Unchecking a box does not
-                // clear a flag that was already set.
+                // The byte was cleared above, so each flag is set only when its box is ticked.
                 if (cbsetup.Checked)
                     edid_editor.GetBasicDisplayParams().SetBlankToBlackSetup();
                 if (cbSepSync.Checked)

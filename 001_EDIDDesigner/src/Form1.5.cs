@@ -21,8 +21,8 @@ namespace EDID_Designer
                 edid_editor.GetStandardTimings().SetRefreshRate(index,tbref.Text);
 
                 // Only one ratio button is honoured, the first checked in this order. Ratio codes
-                // are 1, 2 and 3 for the three buttons. If none is checked, no ratio is written
-                // and the slot keeps its previous value.
+                // are 1, 2 and 3 for the three buttons. If none is checked, no ratio is written:
+                // SetRefreshRate has cleared the bits, so the slot gets code 0.
                 if (rbAR2.Checked)
                 {
                     edid_editor.GetStandardTimings().SetAspectRatio(index, 1);

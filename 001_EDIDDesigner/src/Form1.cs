@@ -635,9 +635,9 @@ namespace EDID_Designer
         {
             try
             {
-                // Byte 126 is the extension count. 0 gives 128 bytes and 3 gives 512. def_input
-                // must hold at least this many bytes, or Array.Copy throws and the message box is
-                // shown.
+                // Byte 126 is the extension count. 0 gives 128 bytes and 3 gives 512, copied from
+                // def_input (2048 bytes) whether or not the read filled that many; a count over 15
+                // makes Array.Copy throw and the message box is shown.
                 int ext_nun = def_input[126];
                 int EDID_len = 128 + ext_nun * 128;
 

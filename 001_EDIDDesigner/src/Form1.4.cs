@@ -513,8 +513,8 @@ namespace EDID_Designer {
 
             detailed_timing.SetInterlaced(cbInterlaceCEA.Checked);
 
-            // With the "none" option selected, none of these branches runs and the stereo value
-            // already stored in the timing stays as it was.
+            // SetInterlaced has cleared the stereo bits, so with the "none" option selected none of
+            // these branches runs and the timing is saved without stereo.
             if (rbFSrCEA.Checked)
                 detailed_timing.SetStereoViewingSupport(1);
             else if (rb2WRCEA.Checked)
@@ -530,8 +530,8 @@ namespace EDID_Designer {
 
             // This packs the same layout that CEATimingDisplay unpacks: type in bits 3-4, bit 2
             // shared by serration and vertical polarity, bit 1 shared by sync-on-RGB and
-            // horizontal polarity. For example, digital separate sync with both polarities checked
-            // gives 0x18 | 0x04 | 0x02 = 0x1E.
+            // horizontal polarity, each bit taken from the box of the chosen type. For example,
+            // digital separate sync with both polarities checked gives 0x18 | 0x04 | 0x02 = 0x1E.
             byte sync_signal_definitions = 0;
             if (rbAnalogSyncCEA.Checked) {
                 sync_signal_definitions |= 0x00;
@@ -542,16 +542,16 @@ namespace EDID_Designer {
             } else if (rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x18;
             }
-            if (cbSerrationCEA.Checked) {
+            if (cbSerrationCEA.Checked && !rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x04;
             }
-            if (cbVpolarityCEA.Checked) {
+            if (cbVpolarityCEA.Checked && rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x04;
             }
-            if (cbsyncRGBCEA.Checked) {
+            if (cbsyncRGBCEA.Checked && !rbDigiSyncCEA.Checked && !rbDigiSepaCEA.Checked) {
                 sync_signal_definitions |= 0x02;
             }
-            if (cbHpolarityCEA.Checked) {
+            if (cbHpolarityCEA.Checked && (rbDigiSyncCEA.Checked || rbDigiSepaCEA.Checked)) {
                 sync_signal_definitions |= 0x02;
             }
             detailed_timing.SetSyncSignalDefinitions(sync_signal_definitions);
@@ -618,8 +618,8 @@ namespace EDID_Designer {
         private void tbYear_Leave(object sender, EventArgs e) {
             try {
                 int ye = int.Parse(tbYear.Text);
-                // A year outside 1990-2015, or one that does not parse, is replaced by 1990.
-                if ((ye < 1990) || (ye > 2015))
+                // A year outside 1990-2245, or one that does not parse, is replaced by 1990.
+                if ((ye < 1990) || (ye > 2245))
                     throw new Exception();
             } catch (Exception) {
                 MessageBox.Show("Invalid year");
@@ -724,8 +724,8 @@ namespace EDID_Designer {
 
             if (rbAnalog.Checked) {
                 edid_editor.GetBasicDisplayParams().SetIsAnalog(true);
-                // The signal level is written only when the second, third or fourth option is
-                // chosen. Otherwise nothing is written and the stored level stays as it was.
+                // SetIsAnalog has cleared the byte, so the first option leaves level 0 and the
+                // second, third or fourth option writes 1, 2 or 3.
                 if (rbsl2.Checked)
                     edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)1);
                 else if (rbsl3.Checked) {
@@ -733,8 +733,7 @@ namespace EDID_Designer {
                 } else if (rbsl4.Checked) {
                     edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)3);
                 }
-                // These flags are only ever set from checkboxes here. Unchecking a box does not
-                // clear a flag that was already set.
+                // The byte was cleared above, so each flag is set only when its box is ticked.
                 if (cbsetup.Checked)
                     edid_editor.GetBasicDisplayParams().SetBlankToBlackSetup();
                 if (cbSepSync.Checked)

@@ -46,6 +46,14 @@ namespace EDID.Tests {
             return t;
         }
 
+        // Table() with the made-up vendor "XYZ" and the given bytes from offset at.
+        static byte[] Xyz(int at = 0, params byte[] bytes) {
+            var t = Table();
+            t[8] = 0x63; t[9] = 0x3A;
+            bytes.CopyTo(t, at);
+            return t;
+        }
+
         [Fact]
         public void FirstStartAsksForTheDeviceAndSetsItsViewUp() {
             var settings = Telvilor.EDID_Designer.Properties.Settings.Default;
@@ -239,6 +247,11 @@ namespace EDID.Tests {
                 SaveAndReopen(h, "general2.bin");
                 Assert.Equal("Mdl Year:", h.Get<Label>("lbYear").Text);
                 Assert.Equal(255, SaveAndReopen(h, "general3.bin")[0x10]);
+                // A year after 2015 is kept when the box is left.
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbYear", "2020"); h.Call("tbYear_Leave", null, EventArgs.Empty);
+                Assert.Equal("2020", Text(h, "tbYear"));
+                Set(h, "tbYear", "1989"); h.Call("tbYear_Leave", null, EventArgs.Empty); // refused: its message takes the closer
             }
         }
 
@@ -261,6 +274,24 @@ namespace EDID.Tests {
                 Assert.Equal(0xA5, saved[0x14]);
                 Assert.Equal(2, h.Get<ListBox>("lbclr_bits").SelectedIndex);
                 Assert.Equal(5, h.Get<ListBox>("lbDInt").SelectedIndex);
+
+                // Analog with setup and every sync flag, landscape ratio 2.09 and gamma 2.35 are saved as read.
+                Open(h, Write("basic3.bin", Xyz(0x14, 0x1F, 110, 0, 135)));
+                Assert.Equal(new byte[] { 0x1F, 110, 0, 135 }, SaveAndReopen(h, "basic3.bin").Skip(0x14).Take(4));
+                // A new table shows none of those flags and a size caption, and takes a typed decimal without failing.
+                h.Call("tbNew_Click", null, EventArgs.Empty);
+                Assert.False(IsOn(h, "cbSepSync") || IsOn(h, "cbSer"));
+                Assert.Equal("H size (cm):", h.Get<Label>("lbHr").Text);
+                Set(h, "tbHr", "12.5");
+                // Portrait ratio 0.5618 and no gamma (0xFF) are saved as read, without a message.
+                Open(h, Write("basic4.bin", Xyz(0x15, 0, 79, 0xFF)));
+                string path = TempFile("basic4saved.bin");
+                FormHost.DialogSeen msg = null;
+                FormHost.AnswerFile(path, d => msg = FormHost.OnNextDialog(m => m.Close()));
+                h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Null(msg.Text);
+                MessageBox.Show(""); // takes the closer no message needed
+                Assert.Equal(new byte[] { 0, 79, 0xFF }, File.ReadAllBytes(path).Skip(0x15).Take(3));
             }
         }
 
@@ -290,6 +321,9 @@ namespace EDID.Tests {
                 Assert.Equal(new byte[] { 0x81, 0x08, 0x80 }, saved.Skip(0x23).Take(3));
                 Assert.True(IsOn(h, "cbtm13") && IsOn(h, "cbtm17"));
                 Assert.False(IsOn(h, "cbtm2"));
+                // The manufacturer's timings (byte 0x25 bits 6-0) are kept.
+                Open(h, Write("estab2.bin", Xyz(0x25, 0x85)));
+                Assert.Equal(0x85, SaveAndReopen(h, "estab2.bin")[0x25]);
             }
         }
 
@@ -305,6 +339,10 @@ namespace EDID.Tests {
                 Assert.Equal("1280", Text(h, "tbHPix2"));
                 Assert.True(IsOn(h, "rbAR24") && IsOn(h, "rbAR83"));
                 Assert.False(IsOn(h, "cbused1"));
+                // 124 Hz does not fit the six bits and is refused.
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbrf2", "124"); h.Call("tbrf2_Leave", h.Get<TextBox>("tbrf2"), EventArgs.Empty);
+                Assert.Equal("60", Text(h, "tbrf2"));
             }
         }
 
@@ -327,8 +365,51 @@ namespace EDID.Tests {
                     Assert.True(IsOn(h, "rbDigiSepa"));
                     Assert.Equal(b % 2 == 0, IsOn(h, "cbHpolarity"));
                 }
+
+                // Each block of a table is viewed, edited where said, saved and decoded. Byte 0x18 = 1
+                // (continuous frequency) shows the range-limit kinds. 1: digital separate timing.
+                // 2: range limits, CVT 1.1. 3: manufacturer descriptor tag 0x05. 4: two colour points.
+                var t = Xyz(0x36, new byte[][] {
+                    new byte[] { 0x01, 0x1D, 0x00, 0x72, 0x51, 0xD0, 0x1E, 0x20, 0x6E, 0x28, 0x55, 0x00, 0x10, 0x09, 0x00, 0x00, 0x00, 0x1E },
+                    new byte[] { 0, 0, 0, 0xFD, 0, 50, 75, 30, 80, 17, 0x04, 0x11, 0x00, 0xF0, 0x40, 0x28, 0x00, 60 },
+                    new byte[] { 0, 0, 0, 0x05, 0, 0x80, 0xFF, 0x41, 0x00, 0x42, 0x0A, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xFB, 0, 1, 0x00, 0x50, 0x54, 120, 2, 0x09, 0x54, 0x56, 135, 0x0A, 0x20, 0x20 } }.SelectMany(x => x).ToArray());
+                t[0x18] = 1;
+                Open(h, Write("blocks.bin", t));
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbHactPix", "-1"); h.Call("tbHactPix_Leave", null, EventArgs.Empty);
+                Assert.Equal("0", Text(h, "tbHactPix"));
+                // Digital composite without H polarity; V image -1 (box not left).
+                On(h, "rbDigiSync"); h.Get<CheckBox>("cbHpolarity").Checked = false; Set(h, "tbVImage", "-1");
+                On(h, "rbBlk2"); On(h, "rbBlk3"); On(h, "rbBlk4");
+                saved = SaveAndReopen(h, "blocks.bin");
+                Assert.Equal(0x10, saved[0x36 + 17]);
+                Assert.Equal(new byte[] { 0x10, 0xFF, 0x0F }, saved.Skip(0x36 + 12).Take(3));
+                Assert.Equal(Block(t, 2), Block(saved, 2));
+                Assert.Equal(Block(t, 3), Block(saved, 3));
+                Assert.Equal(Block(t, 4), Block(saved, 4));
+
+                // 2: range limits only (flag 1). 3: one colour point. 4: CVT codes, entry 2 unused, made unused.
+                t = Xyz(0x48, new byte[][] {
+                    new byte[] { 0, 0, 0, 0xFD, 0, 50, 75, 30, 80, 17, 0x01, 0x0A, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xFB, 0, 1, 0x00, 0x50, 0x54, 120, 0, 0, 0, 0, 0, 0x0A, 0x20, 0x20 },
+                    new byte[] { 0, 0, 0, 0xF8, 0, 1, 0x1B, 0x24, 0x28, 0, 0, 0, 0, 0, 0, 0, 0, 0 } }.SelectMany(x => x).ToArray());
+                t[0x18] = 1;
+                Open(h, Write("blocks2.bin", t));
+                On(h, "rbBlk2"); On(h, "rbBlk3"); On(h, "rbBlk4"); On(h, "rbSecPrio");
+                Assert.False(IsOn(h, "cbCVT3define"));
+                On(h, "rbUnused");
+                saved = SaveAndReopen(h, "blocks2.bin");
+                Assert.Equal(Block(t, 2), Block(saved, 2));
+                Assert.Equal(Block(t, 3), Block(saved, 3));
+                Assert.Equal(new byte[13], Block(saved, 4).Skip(5));
+                // Secondary GTF zeroes byte 11.
+                On(h, "rbBlk2"); On(h, "rbSGTF");
+                Assert.Equal(0, Block(SaveAndReopen(h, "blocks3.bin"), 2)[11]);
             }
         }
+
+        static byte[] Block(byte[] table, int block) { return table.Skip(0x36 + 18 * (block - 1)).Take(18).ToArray(); }
 
         // Block 2 (then 3, 4) turned into the descriptor kind, filled by fill, saved, reopened and shown again.
         static byte[] Descriptor(FormHost h, string kind, Action fill, int block = 2) {

@@ -46,10 +46,9 @@ namespace EDID.Tests {
             return t;
         }
 
-        // Table() with the made-up vendor "XYZ" and the given bytes from offset at.
+        // Table() with the given bytes from offset at.
         static byte[] Xyz(int at = 0, params byte[] bytes) {
             var t = Table();
-            t[8] = 0x63; t[9] = 0x3A;
             bytes.CopyTo(t, at);
             return t;
         }

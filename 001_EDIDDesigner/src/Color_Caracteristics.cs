@@ -34,7 +34,7 @@ namespace EDIDManager
                 m_red_x |= (ushort)(data[0] >> 6);
 
                 float fred_x = calcval(m_red_x);
-                return string.Format("{0:F3}", fred_x);
+                return string.Format("{0:F4}", fred_x);
             }
 
             /// <summary>
@@ -101,7 +101,7 @@ namespace EDIDManager
                 m_red_y |= (ushort)((data[0] >> 4) & 0x03);
 
                 float fred_y = calcval(m_red_y);
-                return string.Format("{0:F3}", fred_y);
+                return string.Format("{0:F4}", fred_y);
             }
 
             public string GetGreenX()
@@ -111,7 +111,7 @@ namespace EDIDManager
 
                 float fgreen_x = calcval(m_green_x);
 
-                return string.Format("{0:F3}", fgreen_x);
+                return string.Format("{0:F4}", fgreen_x);
             }
 
             public string GetGreenY()
@@ -121,7 +121,7 @@ namespace EDIDManager
 
                 float fgreen_y = calcval(m_green_y);
 
-                return string.Format("{0:F3}", fgreen_y);
+                return string.Format("{0:F4}", fgreen_y);
             }
 
             public string GetBlueX()
@@ -131,7 +131,7 @@ namespace EDIDManager
 
                 float fblue_x = calcval(m_blue_x);
 
-                return string.Format("{0:F3}", fblue_x);
+                return string.Format("{0:F4}", fblue_x);
             }
 
             public string GetBlueY()
@@ -141,7 +141,7 @@ namespace EDIDManager
 
                 float fblue_y = calcval(m_blue_y);
 
-                return string.Format("{0:F3}", fblue_y);
+                return string.Format("{0:F4}", fblue_y);
             }
 
             public string GetWhiteX()
@@ -151,7 +151,7 @@ namespace EDIDManager
 
                 float fwhite_x = calcval(m_white_x);
 
-                return string.Format("{0:F3}", fwhite_x);
+                return string.Format("{0:F4}", fwhite_x);
             }
 
             public string GetWhiteY()
@@ -161,7 +161,7 @@ namespace EDIDManager
 
                 float fwhite_y = calcval(m_white_y);
 
-                return string.Format("{0:F3}", fwhite_y);
+                return string.Format("{0:F4}", fwhite_y);
             }
 
             /// <summary>
@@ -203,7 +203,7 @@ namespace EDIDManager
                 int y = -1;
 
                 // Input at or above 1.0 sets no bits for the excess, and for values just under 1.0
-                // the rounding add can reach 1024, which is 11 bits.
+                // the rounding add stops at 1023, the largest 10-bit value.
                 while (fx > Math.Pow(2, -(double)10))
                 {
                     accuate_test = Math.Pow(2, y);
@@ -218,7 +218,7 @@ namespace EDIDManager
                 }
 
                 // rounding: if the remainder is over 2^-11, add 1
-                if (fx > Math.Pow(2, -(double)11))
+                if (fx > Math.Pow(2, -(double)11) && tester < 1023)
                 {
                     tester += (ushort)1;
                 }

@@ -267,9 +267,10 @@ namespace EDID.Tests {
                 Assert.Equal("Red x must be between 0.0 to 0.999", seen.Text);
                 Assert.Equal("0.640", Text(h, "tbredx"));
                 Set(h, "tbwhy", "0.329");
-                SaveAndReopen(h, "color.bin");
-                Assert.Equal("0.640", Text(h, "tbredx").Substring(0, 5));
-                Assert.Equal("0.329", Text(h, "tbwhy").Substring(0, 5));
+                Set(h, "tbgrnx", "0.9997");
+                Assert.Equal(0xFF, SaveAndReopen(h, "color.bin")[0x1D]);
+                // Four decimals show each 10-bit value as stored: within 1/1024 of what was typed.
+                Assert.Equal(new[] { 0.640, 0.329 }, new[] { "tbredx", "tbwhy" }.Select(n => double.Parse(Text(h, n))), new Tol());
             }
         }
 

@@ -336,9 +336,8 @@ namespace EDID_Designer
             OpenedFileStr = string.Empty;
 
             byte[] header = new byte[7] { 0x00, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
-            // A new table is sized for the base block plus three extensions, so extension offsets
-            // up to 384 can be written without growing the array.
-            EDID_len = 512; // to be sure
+            // A new table is the base block alone; Add CEA Ext. grows it.
+            EDID_len = 128;
             EDID_Table = new byte[EDID_len];
             Array.Clear(EDID_Table, 0, EDID_len);
             // manufactor name
@@ -404,6 +403,11 @@ namespace EDID_Designer
             saveFileDialog1.RestoreDirectory = true;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                // Display values are written back into EDID_Table before it is written out,
+                // otherwise unsaved edits on the tabs would be lost.
+                if (!this.display2EDID())
+                    return;
+
                 // File.Create truncates an existing file, so a shorter table leaves no stale
                 // trailing bytes.
                 FileStream fileStream = File.Create(saveFileDialog1.FileName);
@@ -411,12 +415,9 @@ namespace EDID_Designer
                 // Creates a BinaryWriter for writing to the file.
                 BinaryWriter wr = new BinaryWriter(fileStream);
 
-                // Display values are written back into EDID_Table before it is written out,
-                // otherwise unsaved edits on the tabs would be lost.
-                this.display2EDID();
-
                 wr.Write(EDID_Table);
                 wr.Close();
+                OpenedFileStr = saveFileDialog1.FileName;
             }
 
         }
@@ -437,7 +438,8 @@ namespace EDID_Designer
                 return;
             }
 
-            this.display2EDID();
+            if (!this.display2EDID())
+                return;
 
             // File.Create truncates, so a table that lost an extension leaves no stale tail.
             FileStream fileStream = File.Create(OpenedFileStr);

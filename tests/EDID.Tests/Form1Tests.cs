@@ -115,14 +115,34 @@ namespace EDID.Tests {
                 Assert.Equal(256, saved.Length);
                 Assert.Equal(0, saved.Take(128).Sum(b => b) % 256);
 
-                // Removing the extension and saving leaves no stale block at the end.
+                // Opening and saving with no edit keeps every byte (white x 0.3125 included).
+                saved[0x21] = 0x50; saved[127] -= 0x50;
+                File.WriteAllBytes(path, saved);
+                Open(h, path);
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(saved, File.ReadAllBytes(path));
+
+                // Removing the extension and saving leaves no stale block at the end; while a
+                // field does not convert, neither Save nor Save As writes anything.
                 UI.Click(h.Get<Button>("btnAddExt"));
+                Set(h, "tbpixclk", "");
+                FormHost.OnNextDialog(d => d.Close());
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(256, new FileInfo(path).Length);
+                string other = TempFile("saveas.bin");
+                FormHost.AnswerFile(other, d => FormHost.OnNextDialog(m => m.Close()));
+                h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(File.Exists(other));
+                Set(h, "tbpixclk", "0");
                 h.Call("tbSave_Click", null, EventArgs.Empty);
                 Assert.Equal(128, new FileInfo(path).Length);
 
-                string other = TempFile("saveas.bin");
                 SaveAs(h, other);
                 Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(other));
+                // Save then writes the file saved as.
+                Set(h, "tbsr", "99");
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(99, File.ReadAllBytes(other)[12]);
 
                 // A new table has no file yet: Save asks for one.
                 h.Call("tbNew_Click", null, EventArgs.Empty);
@@ -130,6 +150,7 @@ namespace EDID.Tests {
                 FormHost.AnswerFile(fresh);
                 h.Call("saveEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(new byte[] { 0x04, 0x21 }, File.ReadAllBytes(fresh).Skip(8).Take(2));
+                Assert.Equal(128, File.ReadAllBytes(fresh).Length);
             }
         }
 

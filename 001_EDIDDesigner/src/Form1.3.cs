@@ -849,16 +849,17 @@ namespace EDID_Designer
                 List<string> DisplayNames = new List<string>();
                 MonitorEDID.GetActiveMonitors(ref Monitors, ref DisplayNames);
 
-                // With a single monitor, or when the selection dialog is cancelled, index 0 is
-                // used.
+                // With a single monitor index 0 is used; cancelling the selection dialog opens
+                // nothing.
                 int selInd = 0;
                 if (Monitors.Count > 1)
                 {
                     ZalroNo.IxleNex.KListDlg dlgSelect = new ZalroNo.IxleNex.KListDlg(Monitors, "Active Displays", "Please select Display EDID to open:");
                     dlgSelect.SetNumColumns(1);
 
-                    if (dlgSelect.ShowDialog() == DialogResult.OK)
-                        selInd = dlgSelect.GetSelectedIndex();
+                    if (dlgSelect.ShowDialog() != DialogResult.OK)
+                        return;
+                    selInd = dlgSelect.GetSelectedIndex();
                 }
 
                 // Guards against an empty monitor list and against a dialog returning -1 for no
@@ -869,6 +870,8 @@ namespace EDID_Designer
                     this.EDID_len = buff.Length;
                     this.EDID_Table = new byte[this.EDID_len];
                     Array.Copy(buff, this.EDID_Table, this.EDID_len);
+                    // The table has no file yet, so Save asks for one.
+                    OpenedFileStr = string.Empty;
 
                     // decode page 1
                     Array.Copy(EDID_Table, block, 128);

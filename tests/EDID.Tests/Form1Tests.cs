@@ -160,11 +160,33 @@ namespace EDID.Tests {
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", TempFile("registry"));
             const string key = @"SYSTEM\CurrentControlSet\Enum\DISPLAY\EDTFORM1";
             try {
-                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Device Parameters").SetValue("EDID", Table(256), RegistryValueKind.Binary);
-                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Control");
+                var t = Table(256);
+                t[8] = 0x63; t[9] = 0x3A;
+                foreach (var uid in new[] { "UID0", "UID1" }) {
+                    Registry.LocalMachine.CreateSubKey(key + @"\1&2&" + uid + @"\Device Parameters").SetValue("EDID", t, RegistryValueKind.Binary);
+                    Registry.LocalMachine.CreateSubKey(key + @"\1&2&" + uid + @"\Control");
+                }
                 using (var h = new FormHost()) {
-                    h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Assert.Equal("DEL", Text(h, "tbVendor"));
+                    void Pick(string button) {
+                        FormHost.OnNextDialog(d => {
+                            UI.Field<ListBox>(d, "lbItems").SelectedIndex = 0;
+                            UI.Click(d.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == button));
+                        });
+                        h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                    }
+                    byte[] f = Table();
+                    f[8] = 0x04; f[9] = 0x21;
+                    string path = Write("monitor-before.bin", f);
+                    Open(h, path);
+                    // Cancel in the picker keeps the table shown.
+                    Pick("Cancel");
+                    Assert.Equal("AAA", Text(h, "tbVendor"));
+                    Pick("OK");
+                    Assert.Equal("XYZ", Text(h, "tbVendor"));
+                    // Save asks for a file rather than writing over the one opened before.
+                    FormHost.AnswerFile(TempFile("monitor.bin"));
+                    h.Call("tbSave_Click", null, EventArgs.Empty);
+                    Assert.Equal(f, File.ReadAllBytes(path));
                 }
             } finally {
                 Registry.LocalMachine.DeleteSubKeyTree(key, false);

@@ -35,6 +35,8 @@ namespace EDID_Designer
         /// </summary>
         private void update_block(int blk)
         {
+            if (decoding)
+                return;
             EDID_Editor.Detailed_Timing blk1=null;
 
             switch (blk)

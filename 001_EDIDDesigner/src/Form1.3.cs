@@ -40,6 +40,7 @@ namespace EDID_Designer
         int last_audio_format = -1;
 
         bool initializing = true;
+        bool decoding; // set while a new table resets the block selection
         
         public Form1()
         {
@@ -234,7 +235,10 @@ namespace EDID_Designer
         
             tabCntrl.Show();
 
+            // The block left belongs to the table being replaced, so it is not stored.
+            decoding = true;
             rbBlk1.Checked = true;
+            decoding = false;
             last_block = 1;
 
             //display pages

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -72,11 +73,17 @@ namespace EDID.Tests {
         [Fact]
         public void NewBringsBackAFreshTable() {
             using (var h = new FormHost()) {
-                Open(h, Write("new.bin", Table()));
+                var t = Table();
+                t[0x5D] = 0xFC; Encoding.ASCII.GetBytes("OLD\n").CopyTo(t, 0x5F);
+                Open(h, Write("new.bin", t));
                 Assert.Equal("DEL", Text(h, "tbVendor"));
+                On(h, "rbBlk3");
                 h.Call("newEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal("AAA", Text(h, "tbVendor"));
                 Assert.True(h.Get<TextBox>("tbVendor").Enabled);
+                // Block 3 of the new table is its own, not the one shown before.
+                On(h, "rbBlk3");
+                Assert.True(IsOn(h, "rbMfgD"));
             }
         }
 

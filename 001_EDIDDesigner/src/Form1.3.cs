@@ -471,14 +471,11 @@ namespace EDID_Designer
                         nestedControl.Enabled = true;
                 }
 
-                if (tabCntrl.TabPages.Contains(tabCEAext))
+                tabCEAGroup.Enabled = true;
+                for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
                 {
-                    tabCEAGroup.Enabled = true;
-                    for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
-                    {
-                        foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
-                            nestedControl.Enabled = true;
-                    }
+                    foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
+                        nestedControl.Enabled = true;
                 }
 
                 // Checksums, version fields and the extension count are derived values, so they
@@ -759,17 +756,13 @@ namespace EDID_Designer
                     nestedControl.Enabled = false;
             }
 
-            if (tabCntrl.TabPages.Contains(tabCEAext))
+            // The CEA tab container stays enabled so its pages can still be browsed while
+            // their inner controls are locked, even while the tab is not shown.
+            tabCEAGroup.Enabled = true;
+            for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
             {
-                
-                // The CEA tab container stays enabled so its pages can still be browsed while
-                // their inner controls are locked.
-                tabCEAGroup.Enabled = true;
-                for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
-                {
-                    foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
-                        nestedControl.Enabled = false;
-                }
+                foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
+                    nestedControl.Enabled = false;
             }
 
 

@@ -258,9 +258,10 @@ namespace EDID_Designer
 
             // The block group box is emptied before the descriptor's own group is added, so only
             // one panel shows at a time; the data-type selector is put back on the tab because
-            // TimingDisplay takes it away.
+            // TimingDisplay takes it away, locked or not as editing is.
             gbBlock.Controls.Clear();
             TabDetailTm.Controls.Add(gbDataType);
+            gbDataType.Enabled = EDID_enable;
             // Tags 0 through 15 are folded into 0 so that every one of them is shown through the
             // single "Manufacturer Defined" case below.
             if (tagnumber >= 0 && tagnumber <= 15)

@@ -236,10 +236,24 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 var item = h.Get<ToolStripMenuItem>("readOnlyToolStripMenuItem");
                 Assert.False(h.Get<TextBox>("tbVendor").Enabled);
+                var t = Table(256);
+                t[8] = 0x63; t[9] = 0x3A;
+                string plain = Write("ro-plain.bin", t.Take(128).ToArray());
+                t[126] = 1; t[128] = 0x02; t[0x4B] = 0xFC;
+                string cea = Write("ro-cea.bin", t);
+                Open(h, cea);
                 item.PerformClick();
                 Assert.True(item.Checked && h.Get<TextBox>("tbVendor").Enabled);
                 item.PerformClick();
                 Assert.False(item.Checked || h.Get<TextBox>("tbVendor").Enabled);
+
+                // The state reaches the CEA tab even when it was set while the tab was not shown,
+                // and the descriptor type of blocks 2-4.
+                var video = h.Get<GroupBox>("gbVideoBlock");
+                Open(h, plain); item.PerformClick(); Open(h, cea);
+                Assert.True(video.Enabled);
+                Open(h, plain); item.PerformClick(); Open(h, cea); On(h, "rbBlk2");
+                Assert.False(video.Enabled || h.Get<GroupBox>("gbDataType").Enabled);
             }
         }
 

@@ -40,6 +40,7 @@ namespace EDID_Designer
         int last_audio_format = -1;
 
         bool initializing = true;
+        bool decoding; // set while a new table resets the block selection
         
         public Form1()
         {
@@ -234,7 +235,10 @@ namespace EDID_Designer
         
             tabCntrl.Show();
 
+            // The block left belongs to the table being replaced, so it is not stored.
+            decoding = true;
             rbBlk1.Checked = true;
+            decoding = false;
             last_block = 1;
 
             //display pages
@@ -336,9 +340,8 @@ namespace EDID_Designer
             OpenedFileStr = string.Empty;
 
             byte[] header = new byte[7] { 0x00, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
-            // The array holds four blocks although the extension count is 0; Add CEA Ext. resizes
-            // the table itself.
-            EDID_len = 512; // to be sure
+            // A new table is the base block alone; Add CEA Ext. grows it.
+            EDID_len = 128;
             EDID_Table = new byte[EDID_len];
             Array.Clear(EDID_Table, 0, EDID_len);
             // manufactor name
@@ -404,6 +407,11 @@ namespace EDID_Designer
             saveFileDialog1.RestoreDirectory = true;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                // Display values are written back into EDID_Table before it is written out,
+                // otherwise unsaved edits on the tabs would be lost.
+                if (!this.display2EDID())
+                    return;
+
                 // File.Create truncates an existing file, so a shorter table leaves no stale
                 // trailing bytes.
                 FileStream fileStream = File.Create(saveFileDialog1.FileName);
@@ -411,12 +419,9 @@ namespace EDID_Designer
                 // Creates a BinaryWriter for writing to the file.
                 BinaryWriter wr = new BinaryWriter(fileStream);
 
-                // Display values are written back into EDID_Table before it is written out,
-                // otherwise unsaved edits on the tabs would be lost.
-                this.display2EDID();
-
                 wr.Write(EDID_Table);
                 wr.Close();
+                OpenedFileStr = saveFileDialog1.FileName;
             }
 
         }
@@ -437,7 +442,8 @@ namespace EDID_Designer
                 return;
             }
 
-            this.display2EDID();
+            if (!this.display2EDID())
+                return;
 
             // File.Create truncates, so a table that lost an extension leaves no stale tail.
             FileStream fileStream = File.Create(OpenedFileStr);
@@ -465,14 +471,11 @@ namespace EDID_Designer
                         nestedControl.Enabled = true;
                 }
 
-                if (tabCntrl.TabPages.Contains(tabCEAext))
+                tabCEAGroup.Enabled = true;
+                for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
                 {
-                    tabCEAGroup.Enabled = true;
-                    for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
-                    {
-                        foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
-                            nestedControl.Enabled = true;
-                    }
+                    foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
+                        nestedControl.Enabled = true;
                 }
 
                 // Checksums, version fields and the extension count are derived values, so they
@@ -753,17 +756,13 @@ namespace EDID_Designer
                     nestedControl.Enabled = false;
             }
 
-            if (tabCntrl.TabPages.Contains(tabCEAext))
+            // The CEA tab container stays enabled so its pages can still be browsed while
+            // their inner controls are locked, even while the tab is not shown.
+            tabCEAGroup.Enabled = true;
+            for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
             {
-                
-                // The CEA tab container stays enabled so its pages can still be browsed while
-                // their inner controls are locked.
-                tabCEAGroup.Enabled = true;
-                for (int i = 0; i < tabCEAGroup.TabPages.Count; i++)
-                {
-                    foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
-                        nestedControl.Enabled = false;
-                }
+                foreach (Control nestedControl in tabCEAGroup.TabPages[i].Controls)
+                    nestedControl.Enabled = false;
             }
 
 
@@ -847,16 +846,17 @@ namespace EDID_Designer
                 List<string> DisplayNames = new List<string>();
                 MonitorEDID.GetActiveMonitors(ref Monitors, ref DisplayNames);
 
-                // With a single monitor, or when the selection dialog is cancelled, index 0 is
-                // used.
+                // With a single monitor index 0 is used; cancelling the selection dialog opens
+                // nothing.
                 int selInd = 0;
                 if (Monitors.Count > 1)
                 {
                     ZalroNo.IxleNex.KListDlg dlgSelect = new ZalroNo.IxleNex.KListDlg(Monitors, "Active Displays", "Please select Display EDID to open:");
                     dlgSelect.SetNumColumns(1);
 
-                    if (dlgSelect.ShowDialog() == DialogResult.OK)
-                        selInd = dlgSelect.GetSelectedIndex();
+                    if (dlgSelect.ShowDialog() != DialogResult.OK)
+                        return;
+                    selInd = dlgSelect.GetSelectedIndex();
                 }
 
                 // Guards against an empty monitor list and against a dialog returning -1 for no
@@ -867,6 +867,8 @@ namespace EDID_Designer
                     this.EDID_len = buff.Length;
                     this.EDID_Table = new byte[this.EDID_len];
                     Array.Copy(buff, this.EDID_Table, this.EDID_len);
+                    // The table has no file yet, so Save asks for one.
+                    OpenedFileStr = string.Empty;
 
                     // decode page 1
                     Array.Copy(EDID_Table, block, 128);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -72,11 +73,17 @@ namespace EDID.Tests {
         [Fact]
         public void NewBringsBackAFreshTable() {
             using (var h = new FormHost()) {
-                Open(h, Write("new.bin", Table()));
+                var t = Table();
+                t[0x5D] = 0xFC; Encoding.ASCII.GetBytes("OLD\n").CopyTo(t, 0x5F);
+                Open(h, Write("new.bin", t));
                 Assert.Equal("XYZ", Text(h, "tbVendor"));
+                On(h, "rbBlk3");
                 h.Call("newEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal("AAA", Text(h, "tbVendor"));
                 Assert.True(h.Get<TextBox>("tbVendor").Enabled);
+                // Block 3 of the new table is its own, not the one shown before.
+                On(h, "rbBlk3");
+                Assert.True(IsOn(h, "rbMfgD"));
             }
         }
 
@@ -112,7 +119,7 @@ namespace EDID.Tests {
         }
 
         [Fact]
-        public void SaveWritesTheOpenedFileAndSaveAsANewOne() {
+        public void SaveWritesTheOpenedFile() {
             using (var h = new FormHost()) {
                 var t = Table(256);
                 t[126] = 1; t[128] = 0x02;
@@ -124,14 +131,23 @@ namespace EDID.Tests {
                 Assert.Equal(256, saved.Length);
                 Assert.Equal(0, saved.Take(128).Sum(b => b) % 256);
 
-                // Removing the extension and saving leaves no stale block at the end.
+                // Opening and saving with no edit keeps every byte (white x 0.3125 included).
+                saved[0x21] = 0x50; saved[127] -= 0x50;
+                File.WriteAllBytes(path, saved);
+                Open(h, path);
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(saved, File.ReadAllBytes(path));
+
+                // While a field does not convert, Save writes nothing; then the rewritten file
+                // has no stale block behind the table, which the extension removal made shorter.
                 UI.Click(h.Get<Button>("btnAddExt"));
+                Set(h, "tbpixclk", "");
+                FormHost.OnNextDialog(d => d.Close());
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(256, new FileInfo(path).Length);
+                Set(h, "tbpixclk", "0");
                 h.Call("tbSave_Click", null, EventArgs.Empty);
                 Assert.Equal(128, new FileInfo(path).Length);
-
-                string other = TempFile("saveas.bin");
-                SaveAs(h, other);
-                Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(other));
 
                 // A new table has no file yet: Save asks for one.
                 h.Call("tbNew_Click", null, EventArgs.Empty);
@@ -139,6 +155,29 @@ namespace EDID.Tests {
                 FormHost.AnswerFile(fresh);
                 h.Call("saveEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(new byte[] { 0x04, 0x21 }, File.ReadAllBytes(fresh).Skip(8).Take(2));
+                Assert.Equal(128, File.ReadAllBytes(fresh).Length);
+            }
+        }
+
+        [Fact]
+        public void SaveAsWritesANewFileThatSaveThenKeeps() {
+            using (var h = new FormHost()) {
+                string path = Write("saveas-from.bin", Table());
+                Open(h, path);
+                // While a field does not convert, Save As writes nothing.
+                Set(h, "tbpixclk", "");
+                string other = TempFile("saveas.bin");
+                FormHost.AnswerFile(other, d => FormHost.OnNextDialog(m => m.Close()));
+                h.Call("saveEDIDAsToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(File.Exists(other));
+                Set(h, "tbpixclk", "0");
+                SaveAs(h, other);
+                Assert.Equal(File.ReadAllBytes(path).Take(18), File.ReadAllBytes(other).Take(18));
+                // Save then writes the file saved as.
+                Set(h, "tbsr", "99");
+                h.Call("tbSave_Click", null, EventArgs.Empty);
+                Assert.Equal(99, File.ReadAllBytes(other)[12]);
+                Assert.Equal(Table(), File.ReadAllBytes(path));
             }
         }
 
@@ -148,11 +187,32 @@ namespace EDID.Tests {
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", TempFile("registry"));
             const string key = @"SYSTEM\CurrentControlSet\Enum\DISPLAY\EDTFORM1";
             try {
-                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Device Parameters").SetValue("EDID", Table(256), RegistryValueKind.Binary);
-                Registry.LocalMachine.CreateSubKey(key + @"\1&2&UID0\Control");
+                var t = Table(256);
+                foreach (var uid in new[] { "UID0", "UID1" }) {
+                    Registry.LocalMachine.CreateSubKey(key + @"\1&2&" + uid + @"\Device Parameters").SetValue("EDID", t, RegistryValueKind.Binary);
+                    Registry.LocalMachine.CreateSubKey(key + @"\1&2&" + uid + @"\Control");
+                }
                 using (var h = new FormHost()) {
-                    h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                    void Pick(string button) {
+                        FormHost.OnNextDialog(d => {
+                            UI.Field<ListBox>(d, "lbItems").SelectedIndex = 0;
+                            UI.Click(d.Controls.OfType<ZalroNo.IxleNex.KButton>().Single(b => b.ButtonText == button));
+                        });
+                        h.Call("openMonitorEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
+                    }
+                    byte[] f = Table();
+                    f[8] = 0x04; f[9] = 0x21;
+                    string path = Write("monitor-before.bin", f);
+                    Open(h, path);
+                    // Cancel in the picker keeps the table shown.
+                    Pick("Cancel");
+                    Assert.Equal("AAA", Text(h, "tbVendor"));
+                    Pick("OK");
                     Assert.Equal("XYZ", Text(h, "tbVendor"));
+                    // Save asks for a file rather than writing over the one opened before.
+                    FormHost.AnswerFile(TempFile("monitor.bin"));
+                    h.Call("tbSave_Click", null, EventArgs.Empty);
+                    Assert.Equal(f, File.ReadAllBytes(path));
                 }
             } finally {
                 Registry.LocalMachine.DeleteSubKeyTree(key, false);
@@ -195,10 +255,23 @@ namespace EDID.Tests {
             using (var h = new FormHost()) {
                 var item = h.Get<ToolStripMenuItem>("readOnlyToolStripMenuItem");
                 Assert.False(h.Get<TextBox>("tbVendor").Enabled);
+                var t = Table(256);
+                string plain = Write("ro-plain.bin", t.Take(128).ToArray());
+                t[126] = 1; t[128] = 0x02; t[0x4B] = 0xFC;
+                string cea = Write("ro-cea.bin", t);
+                Open(h, cea);
                 item.PerformClick();
                 Assert.True(item.Checked && h.Get<TextBox>("tbVendor").Enabled);
                 item.PerformClick();
                 Assert.False(item.Checked || h.Get<TextBox>("tbVendor").Enabled);
+
+                // The state reaches the CEA tab even when it was set while the tab was not shown,
+                // and the descriptor type of blocks 2-4.
+                var video = h.Get<GroupBox>("gbVideoBlock");
+                Open(h, plain); item.PerformClick(); Open(h, cea);
+                Assert.True(video.Enabled);
+                Open(h, plain); item.PerformClick(); Open(h, cea); On(h, "rbBlk2");
+                Assert.False(video.Enabled || h.Get<GroupBox>("gbDataType").Enabled);
             }
         }
 
@@ -304,9 +377,10 @@ namespace EDID.Tests {
                 Assert.Equal("Red x must be between 0.0 to 0.999", seen.Text);
                 Assert.Equal("0.640", Text(h, "tbredx"));
                 Set(h, "tbwhy", "0.329");
-                SaveAndReopen(h, "color.bin");
-                Assert.Equal("0.640", Text(h, "tbredx").Substring(0, 5));
-                Assert.Equal("0.329", Text(h, "tbwhy").Substring(0, 5));
+                Set(h, "tbgrnx", "0.9997");
+                Assert.Equal(0xFF, SaveAndReopen(h, "color.bin")[0x1D]);
+                // Four decimals show each 10-bit value as stored: within 1/1024 of what was typed.
+                Assert.Equal(new[] { 0.640, 0.329 }, new[] { "tbredx", "tbwhy" }.Select(n => double.Parse(Text(h, n))), new Tol());
             }
         }
 

@@ -160,7 +160,10 @@ namespace EDID.Tests {
 
         [Fact]
         public void DownloadOfMoreThanFourBlocksStopsAtTheEndOfTheSpace() {
+            Table(0x1111, 3).CopyTo(D<byte[]>("output"), 0);
             Connect();
+            Click("outputToolStripMenuItem1");
+            Until(() => Text("sbarEdit") == "Finished reading EDID" && Idle());
             h.Get<NumericUpDown>("tbExtNum").Value = 4;
             Click("userToolStripMenuItem2");
             Until(() => Text("sbarEdit") == "Download Finished");

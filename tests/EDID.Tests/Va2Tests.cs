@@ -160,14 +160,15 @@ namespace EDID.Tests {
 
         [Fact]
         public void DownloadOfMoreThanFourBlocksStopsAtTheEndOfTheSpace() {
-            Table(0x1111, 3).CopyTo(D<byte[]>("output"), 0);
+            string path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(path, Table(0x1111, 4));
+            FormHost.AnswerFile(path);
+            h.Call("openEDIDToolStripMenuItem_Click", null, EventArgs.Empty);
             Connect();
-            Click("outputToolStripMenuItem1");
-            Until(() => Text("sbarEdit") == "Finished reading EDID" && Idle());
-            h.Get<NumericUpDown>("tbExtNum").Value = 4;
             Click("userToolStripMenuItem2");
             Until(() => Text("sbarEdit") == "Download Finished");
-            Assert.Equal(h.Get<byte[]>("EDID_Table"), D<byte[]>("store").Skip(512));
+            Assert.Equal(h.Get<byte[]>("EDID_Table").Take(512), D<byte[]>("store").Skip(512));
+            Assert.Equal(Table(0x4444, 1), D<byte[]>("store").Take(256));
         }
 
         [Fact]

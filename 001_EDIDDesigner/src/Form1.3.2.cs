@@ -27,6 +27,7 @@ namespace EDID_Designer
             }
             else
             {
+                lbYear.Text = "Year:";
                 tbWeek.Text = last_legal_week  = edid_editor.GetVendorProductIdentification().GetWeek();
             }
 

@@ -1141,7 +1141,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Red x must be between 0.0 to 0.999");
-                tbredx.Text = string.Format("{0:F3}", last_redx);
+                tbredx.Text = string.Format("{0:F4}", last_redx);
                 return;
             }
             last_redx = value;
@@ -1154,7 +1154,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Red y must be between 0.0 to 0.999");
-                tbredy.Text = string.Format("{0:F3}", last_redy);
+                tbredy.Text = string.Format("{0:F4}", last_redy);
                 return;
             }
             last_redy = value;
@@ -1167,7 +1167,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Green x must be between 0.0 to 0.999");
-                tbgrnx.Text = string.Format("{0:F3}", last_grnx);
+                tbgrnx.Text = string.Format("{0:F4}", last_grnx);
                 return;
             }
             last_grnx = value;
@@ -1180,7 +1180,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Green y must be between 0.0 to 0.999");
-                tbgrny.Text = string.Format("{0:F3}", last_grny);
+                tbgrny.Text = string.Format("{0:F4}", last_grny);
                 return;
             }
             last_grny = value;
@@ -1193,7 +1193,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Blue x must be between 0.0 to 0.999");
-                tbblux.Text = string.Format("{0:F3}", last_blux);
+                tbblux.Text = string.Format("{0:F4}", last_blux);
                 return;
             }
             last_blux = value;
@@ -1206,7 +1206,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("Blue y must be between 0.0 to 0.999");
-                tbbluy.Text = string.Format("{0:F3}", last_bluy);
+                tbbluy.Text = string.Format("{0:F4}", last_bluy);
                 return;
             }
             last_bluy = value;
@@ -1219,7 +1219,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("White x must be between 0.0 to 0.999");
-                tbwhx.Text = string.Format("{0:F3}", last_whtx);
+                tbwhx.Text = string.Format("{0:F4}", last_whtx);
                 return;
             }
             last_whtx = value;
@@ -1232,7 +1232,7 @@ namespace EDID_Designer
             if (value >= 1.0f)
             {
                 MessageBox.Show("White y must be between 0.0 to 0.999");
-                tbwhy.Text = string.Format("{0:F3}", last_whty);
+                tbwhy.Text = string.Format("{0:F4}", last_whty);
                 return;
             }
             last_whty = value;

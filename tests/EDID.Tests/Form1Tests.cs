@@ -319,6 +319,9 @@ namespace EDID.Tests {
                 SaveAndReopen(h, "general2.bin");
                 Assert.Equal("Mdl Year:", h.Get<Label>("lbYear").Text);
                 Assert.Equal(255, SaveAndReopen(h, "general3.bin")[0x10]);
+                // A table with a week shows its year of manufacture under the designer's caption again.
+                Open(h, Write("general4.bin", Xyz(0x10, 10, 22)));
+                Assert.Equal("Year:", h.Get<Label>("lbYear").Text);
                 // A year after 2015 is kept when the box is left.
                 FormHost.OnNextDialog(d => d.Close());
                 Set(h, "tbYear", "2020"); h.Call("tbYear_Leave", null, EventArgs.Empty);
@@ -375,10 +378,16 @@ namespace EDID.Tests {
                 var seen = FormHost.OnNextDialog(d => d.Close());
                 Set(h, "tbredx", "1.5");
                 Assert.Equal("Red x must be between 0.0 to 0.999", seen.Text);
-                Assert.Equal("0.640", Text(h, "tbredx"));
+                Assert.Equal("0.6400", Text(h, "tbredx"));
                 Set(h, "tbwhy", "0.329");
                 Set(h, "tbgrnx", "0.9997");
-                Assert.Equal(0xFF, SaveAndReopen(h, "color.bin")[0x1D]);
+                // White x 0.3125 (320) put back after a refused entry is saved as 320.
+                Set(h, "tbwhx", "0.3125");
+                FormHost.OnNextDialog(d => d.Close());
+                Set(h, "tbwhx", "1");
+                byte[] saved = SaveAndReopen(h, "color.bin");
+                Assert.Equal(0xFF, saved[0x1D]);
+                Assert.Equal(320, saved[0x21] << 2 | saved[0x1A] >> 2 & 3);
                 // Four decimals show each 10-bit value as stored: within 1/1024 of what was typed.
                 Assert.Equal(new[] { 0.640, 0.329 }, new[] { "tbredx", "tbwhy" }.Select(n => double.Parse(Text(h, n))), new Tol());
             }

@@ -361,7 +361,7 @@ namespace EDID_Designer
                 if (checkedListVideo.GetItemChecked(i))
                 {
                     (((CEA_block)nCurrent).indices[j + 1]) = (byte)((int)i + 1);
-                    if ((checkedListVideo.GetItemChecked(i)) & (true == cbNative.Checked))
+                    if ((i == checkedListVideo.SelectedIndex) & (true == cbNative.Checked))
                     {
                         (((CEA_block)nCurrent).indices[j + 1]) |= (byte)0x80;
                     }
@@ -641,10 +641,10 @@ namespace EDID_Designer
                                         ref System.Windows.Forms.DataGridView dgv_raw_vendor, ref System.Windows.Forms.NumericUpDown nud_vendor)
         {
             byte len = (byte)nud_vendor.Value;
-            update_vendor_grid(clbSupport, regnum, phisiclAdd, TMDclock, dgv_raw_vendor, len);
+            update_vendor_grid(clbSupport, regnum, phisiclAdd, TMDclock, dgv_raw_vendor, (byte)(len + 1));
 
             ((CEA_block)nCurrent).indices[0] = (byte)(0x60 | (len + 1));
-            for (int i = 0; i < len; ++i)
+            for (int i = 0; i <= len; ++i)
             {
                 object temp = dgv_raw_vendor.Rows[0].Cells[i].Value;
                 ((CEA_block)nCurrent).indices[i + 1] = (byte)int.Parse(temp.ToString(), System.Globalization.NumberStyles.HexNumber);

@@ -202,9 +202,9 @@ namespace EDIDManager
 
                 int y = -1;
 
-                // Input at or above 1.0 sets no bits for the excess, and for values just under 1.0
-                // the rounding add stops at 1023, the largest 10-bit value.
-                while (fx > Math.Pow(2, -(double)10))
+                // Input at or above 1.0 sets all ten bits and no more, and for values just under
+                // 1.0 the rounding add stops at 1023, the largest 10-bit value.
+                while (x_tester != 0 && fx > Math.Pow(2, -(double)10))
                 {
                     accuate_test = Math.Pow(2, y);
                     if (fx >= accuate_test)

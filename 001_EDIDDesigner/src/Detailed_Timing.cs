@@ -927,9 +927,8 @@ namespace EDIDManager
 
                 pix_loc = int.Parse(alines) / 2 - 1;
                 data[6 + cvt3ind] = (byte)(pix_loc);
-                // Overwrites byte 7 of the entry, clearing the aspect ratio bits; set lines before
-                // aspect ratio.
-                data[7 + cvt3ind] = (byte)((pix_loc >> 4) & 0xf0);
+                // Keeps the aspect ratio bits written by SetCVTAspectRatio.
+                data[7 + cvt3ind] = (byte)((data[7 + cvt3ind] & 0x0f) | ((pix_loc >> 4) & 0xf0));
             }
 
             public int GetCVTAspectRatio(int descriptorIndex)

@@ -886,6 +886,7 @@ namespace EDID_Designer
             dlg.connect = currentConnection;
             dlg.ShowDialog();
             currentConnection = dlg.connect;
+            dlg.Dispose();
             if (currentConnection != null && currentConnection.isConnected())
             {
                 lbDevice.Text = "Device was found";

@@ -143,6 +143,10 @@ namespace EDID_Designer
 
             if (rbAnalog.Checked)
             {
+                rbMono.Text = "Monochrome / grayscale";
+                rbRGBColor.Text = "RGB color";
+                rbNonColor.Text = "Non-RGB color";
+                rbUndefDisplay.Text = "Undefined";
                 int ctype = edid_editor.GetBasicDisplayParams().GetAnalogDisplayColorType();
 
                 switch (ctype)
@@ -249,19 +253,18 @@ namespace EDID_Designer
             {
                 float diag;
                 double heiht=0;
-                int width=0;
+                double width=0;
                 if (tbVer.Text.Length > 0)
                 {
                     heiht = double.Parse(tbVer.Text);
                 }
                 if (tbHr.Text.Length > 0)
                 {
-                    width = int.Parse(tbHr.Text);
+                    width = double.Parse(tbHr.Text);
                 }
                             
                 // The diagonal treats both sizes as centimetres and divides by 2.54, so 40 and 30
-                // give 50 / 2.54 = 19.69 inch. Width is parsed as an int, so a decimal width
-                // throws and leaves the label unchanged.
+                // give 50 / 2.54 = 19.69 inch.
                 diag = (float)Math.Sqrt((System.Math.Pow(heiht, 2) + System.Math.Pow(width, 2))) / 2.54f;
                 lbinch.Text = "Diagonal " + string.Format("{0:F2}", diag) + " inch";
             }

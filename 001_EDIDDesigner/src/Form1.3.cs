@@ -93,6 +93,11 @@ namespace EDID_Designer
 
         private void InitializeVA2()
         {
+            // A switch back to this device must not subscribe the handlers a second time.
+            this.usb.OnSpecifiedDeviceRemoved -= new EventHandler(this.usb_OnSpecifiedDeviceRemoved);
+            this.usb.OnSpecifiedDeviceArrived -= new EventHandler(this.usb_OnSpecifiedDeviceArrived);
+            this.usb.OnDeviceRemoved -= new EventHandler(this.usb_OnDeviceRemoved);
+            this.usb.OnDeviceArrived -= new EventHandler(this.usb_OnDeviceArrived);
             this.usb.OnSpecifiedDeviceRemoved += new EventHandler(this.usb_OnSpecifiedDeviceRemoved);
             this.usb.OnSpecifiedDeviceArrived += new EventHandler(this.usb_OnSpecifiedDeviceArrived);
             this.usb.OnDeviceRemoved += new EventHandler(this.usb_OnDeviceRemoved);
@@ -593,9 +598,9 @@ namespace EDID_Designer
         
         public void byteViewerGetBlock(int blocknum)
         {
-            // Block numbers above the extension count are ignored, leaving the previous contents
-            // of block in place.
-            if (blocknum <= exts_num)
+            // Block numbers above the extension count, or past the end of the table read, are
+            // ignored, leaving the previous contents of block in place.
+            if (blocknum <= exts_num && (blocknum + 1) * 128 <= EDID_Table.Length)
                 Array.Copy(EDID_Table, blocknum * 128, block, 0, 128);
         }
 
@@ -700,6 +705,10 @@ namespace EDID_Designer
             catch (Exception e)
             {
                 return null;
+            }
+            finally
+            {
+                sk1.Close();
             }
         }
         

@@ -427,9 +427,9 @@ namespace EDID_Designer {
             }
             // List items start at 0 while video format codes start at 1.
             int format = checkedListVideo.SelectedIndex + 1;
-            // The native flag is written only for a format that is checked. An unchecked format
-            // keeps the flag it already had.
-            if (checkedListVideo.GetItemChecked(checkedListVideo.SelectedIndex)) {
+            // The native flag is written only for a selected format that is checked. An unchecked
+            // format keeps the flag it already had.
+            if (checkedListVideo.SelectedIndex >= 0 && checkedListVideo.GetItemChecked(checkedListVideo.SelectedIndex)) {
                 cea_editor.GetVideoDataBlock((int)nudVideo.Value - 1).SetVideoFormat(format, cbNative.Checked, true);
             }
         }

@@ -417,7 +417,7 @@ namespace EDID_Designer
                             // One slot is always left free, so that a full ring is never mistaken
                             // for an empty one. A byte that arrives when the ring is full is
                             // dropped.
-                            if (in_index + 1 != out_index)
+                            if ((byte)(in_index + 1) != out_index)
                                 storebuf[in_index++] = inbyte[0];
                             else
                                 byteReturned = 0;

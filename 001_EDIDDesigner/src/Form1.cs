@@ -76,9 +76,8 @@ namespace EDID_Designer
                         // curren_cmd, and the reply must not be read as ON_LINE again.
                         curren_cmd = command_type.IDLE;
                         GetStatus();
-                        GetDisplay();
-                        // read_status chains the three requests: in status, then out status, then
-                        // out colour status. OUT_CLR_STATUS_CMD clears it at the end.
+                        // read_status chains the requests: in status, then out status, then out
+                        // colour status, then display info. OUT_CLR_STATUS_CMD clears it at the end.
                         read_status = true;
 
                     }
@@ -344,8 +343,10 @@ namespace EDID_Designer
                     else
                         tbOutcolormode.Text = "";
 
-                    // This is the last step of the status chain, so later single requests do not
-                    // chain any further.
+                    // This is the last status step, so later single requests do not chain any
+                    // further; the display info follows it.
+                    if (read_status)
+                        GetDisplay();
                     read_status = false;
                     break;
 

@@ -100,6 +100,10 @@ namespace EDID.Tests {
                 var list = h.Get<CheckedListBox>("checkedListVideo");
                 list.SetItemChecked(3, false);
                 list.SetItemChecked(0, true);
+                // With no format selected the native box marks nothing.
+                list.SelectedIndex = -1;
+                h.Get<CheckBox>("cbNative").Checked = true;
+                h.Get<CheckBox>("cbNative").Checked = false;
                 list.SelectedIndex = 0;
                 h.Get<CheckBox>("cbNative").Checked = true;
                 var f = SaveAndReopen(h);

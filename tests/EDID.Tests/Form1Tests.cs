@@ -247,6 +247,14 @@ namespace EDID.Tests {
                     prev.PerformClick();
                     Assert.Equal("63", grid[8, 0].Value);
                 } finally { v.Close(); }
+                // A header that claims an extension the file does not hold: the base block stays.
+                Open(h, Write("view-short.bin", Xyz(126, 1)));
+                h.Call("byteViewerToolStripMenuItem_Click", null, EventArgs.Empty);
+                v = Application.OpenForms.OfType<EDID_Designer.byte_view>().Single();
+                try {
+                    UI.Field<ToolStripButton>(v, "tbNextExt").PerformClick();
+                    Assert.Equal("63", UI.Field<DataGridView>(v, "dataGridView1")[8, 0].Value);
+                } finally { v.Close(); }
             }
         }
 
@@ -352,6 +360,7 @@ namespace EDID.Tests {
 
                 // Analog with setup and every sync flag, landscape ratio 2.09 and gamma 2.35 are saved as read.
                 Open(h, Write("basic3.bin", Xyz(0x14, 0x1F, 110, 0, 135)));
+                Assert.Equal("Monochrome / grayscale", h.Get<RadioButton>("rbMono").Text);
                 Assert.Equal(new byte[] { 0x1F, 110, 0, 135 }, SaveAndReopen(h, "basic3.bin").Skip(0x14).Take(4));
                 // A new table shows none of those flags and a size caption, and takes a typed decimal without failing.
                 h.Call("tbNew_Click", null, EventArgs.Empty);

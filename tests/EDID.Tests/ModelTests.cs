@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using EDIDManager;
 using Xunit;
 using DT = EDIDManager.EDID_Editor.Detailed_Timing;
@@ -83,6 +84,15 @@ namespace EDID.Tests {
             dt.SetCVTAspectRatio(1, 2);
             Assert.Equal("1080", dt.GetAddressableLines(1));
             Assert.Equal(2, dt.GetCVTAspectRatio(1));
+            dt.SetAddressableLines(1, "1440");
+            Assert.Equal(2, dt.GetCVTAspectRatio(1));
+        }
+
+        [Fact]
+        public void ChromaticityOfTwoStoresTheLargestValue() {
+            var c = new EDID_Editor(new byte[128]).GetColorCaracteristics();
+            Assert.True(Task.Run(() => c.SetColors("2", "0", "0", "0", "0", "0", "0", "0")).Wait(5000));
+            Assert.Equal(1023 / 1024.0, double.Parse(c.GetRedX()), 3);
         }
 
         [Fact]

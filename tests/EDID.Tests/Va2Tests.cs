@@ -86,7 +86,10 @@ namespace EDID.Tests {
 
         [Fact]
         public void ConnectAndDisconnectFromToolbarAndMenu() {
+            // Without the polls, the connect's own requests fill the status and display fields.
+            h.Get<Timer>("timer1").Interval = 3600000;
             Connect();
+            Assert.NotEqual("", Text("tbResolution"));
             Assert.True(h.Get<ToolStripMenuItem>("commandToolStripMenuItem").Enabled);
             Click("tlbarPort");
             Until(() => Text("tlbarPort") == "Connect");

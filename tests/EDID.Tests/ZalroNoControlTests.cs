@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZalroNo;
@@ -125,6 +126,19 @@ namespace EDID.Tests {
             var tb = new KToolStripButton { Text = "TOOL" };
             new ToolStrip().Items.Add(tb);
             Assert.True(Paints(tb, tb.Width, tb.Height));
+        }
+
+        [Fact]
+        public void KFormTitleButtonsStayAtTheRightEdgeAfterTitleColor() {
+            using (var f = new KForm { ClientSize = new Size(300, 200), Location = new Point(400, 300) }) {
+                f.TitleColor = Color.Yellow;
+                var buttons = f.Controls.OfType<Panel>().OrderBy(p => p.Left).ToList();
+                Assert.Equal(new[] { 250, 265, 280 }, buttons.Select(p => p.Left));
+                Assert.All(buttons, p => Assert.Equal(10, p.Top));
+                Assert.All(f.Controls.OfType<Label>(), l => Assert.InRange(l.Right, 0, 300));
+                UI.Raise(buttons[0], "OnMouseClick", At(1, 1));
+                Assert.Equal(FormWindowState.Minimized, f.WindowState);
+            }
         }
 
         /// <summary>Paints c into a white bitmap; true when anything but white was drawn.</summary>

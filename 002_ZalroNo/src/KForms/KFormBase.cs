@@ -166,23 +166,23 @@ namespace ZalroNo.KForms {
 
         /// <summary>
         /// Re-adding a control already in Controls does not duplicate it, so this can run more than
-        /// once. Button and title positions set here are replaced by arrangeObjects on the next
-        /// size change.
+        /// once. Buttons and title are placed in client coordinates, where arrangeObjects places
+        /// them.
         /// </summary>
         private void refreshControls() {
-            int posX_close = this.Location.X + 120;
-            int posX_maximize = this.Location.X + this.Width - 120;
-            int posX_minimize = this.Location.X + 60;
-            int posY = this.Location.Y + 5;
+            int posX_close = this.Width - 20;
+            int posX_maximize = this.Width - 35;
+            int posX_minimize = this.Width - 50;
+            int posY = 10;
 
             if (!this.showMaximize) {
-                posX_maximize = posX_minimize;
+                posX_minimize = posX_maximize;
             }
 
             #region TITULO
 
-            title.Location = this.Location;
-            title.Width = this.Width;
+            title.Location = new Point(showTitleIcon ? 30 : 5, 2);
+            title.Width = this.Width - 62;
             title.Height = KStyle.K_TITLE_HEIGHT - 2;
             title.BackColor = KStyle.K_TITLE_BACK_COLOR;
             title.ForeColor = titleColor;
@@ -199,7 +199,7 @@ namespace ZalroNo.KForms {
             #region BOTONES
 
             B_Minimize.BackgroundImage = Properties.Resources.minimazeButton;
-            B_Minimize.Location = new Point(posX_maximize, posY);
+            B_Minimize.Location = new Point(posX_minimize, posY);
             B_Minimize.ForeColor = titleColor;
             B_Minimize.BackColor = titleColor;
             B_Minimize.Width = Properties.Resources.closeButton.Width;
@@ -208,7 +208,7 @@ namespace ZalroNo.KForms {
             B_Minimize.BringToFront();
 
             B_Maximize.BackgroundImage = Properties.Resources.maximazeButton;
-            B_Maximize.Location = new Point(posX_minimize, posY);
+            B_Maximize.Location = new Point(posX_maximize, posY);
             B_Maximize.ForeColor = titleColor;
             B_Maximize.BackColor = titleColor;
             B_Maximize.Width = Properties.Resources.closeButton.Width;

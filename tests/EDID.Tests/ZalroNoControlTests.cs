@@ -129,6 +129,16 @@ namespace EDID.Tests {
         }
 
         [Fact]
+        public void KLabelShowsANewText() {
+            var label = new KLabel();
+            label.CreateControl();
+            bool invalidated = false;
+            label.Invalidated += (s, e) => invalidated = true;
+            label.LabelText = "New";
+            Assert.True(invalidated);
+        }
+
+        [Fact]
         public void KFormTitleButtonsStayAtTheRightEdgeAfterTitleColor() {
             using (var f = new KForm { ClientSize = new Size(300, 200), Location = new Point(400, 300) }) {
                 f.TitleColor = Color.Yellow;

@@ -44,8 +44,8 @@ namespace ZalroNo.IxleNex
         [Description("Put the text vertically")]
         public Boolean Vertical
         {
-            // Each set redraws the buffer immediately. Invalidate is not called, so the screen
-            // updates on the next paint.
+            // Each set redraws the buffer immediately and invalidates the control, so the screen
+            // shows it on the next paint.
             get
             {
                 return vertical;
@@ -55,6 +55,7 @@ namespace ZalroNo.IxleNex
                 vertical = value;
                 
                 GenerateTexture();
+                Invalidate();
             }
         }
         private bool vertical;
@@ -77,6 +78,7 @@ namespace ZalroNo.IxleNex
                 text = value;
 
                 GenerateTexture();
+                Invalidate();
             }
         }
 

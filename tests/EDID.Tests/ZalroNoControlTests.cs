@@ -139,6 +139,16 @@ namespace EDID.Tests {
         }
 
         [Fact]
+        public void BufferedControlsTakeAZeroSize() {
+            foreach (Control c in new Control[] { new KLabel { LabelText = "KLabel" }, new KToggle(), new KPushLabel(), new KMatrixView() }) {
+                c.Width = 0;
+                c.Height = 0;
+                c.Size = new Size(100, 40);
+                Assert.True(Paints(c, c.Width, c.Height), c.GetType().Name);
+            }
+        }
+
+        [Fact]
         public void KFormTitleButtonsStayAtTheRightEdgeAfterTitleColor() {
             using (var f = new KForm { ClientSize = new Size(300, 200), Location = new Point(400, 300) }) {
                 f.TitleColor = Color.Yellow;

@@ -100,7 +100,7 @@ namespace ZalroNo.IxleNex
         {
             //create back gorund
             if (_backBuffer == null)
-                _backBuffer = new Bitmap(this.Width, this.Height);
+                _backBuffer = new Bitmap(Math.Max(1, this.Width), Math.Max(1, this.Height));
 
             // The Graphics object is never disposed here.
             Graphics dc = Graphics.FromImage(_backBuffer);
@@ -138,7 +138,7 @@ namespace ZalroNo.IxleNex
             // Auto-scaling in InitializeComponent resizes before the constructor has made a buffer.
             if (_backBuffer == null) return;
             // Disposed and nulled together so that GenerateTexture allocates a bitmap at the new
-            // size. A zero width or height would make new Bitmap throw.
+            // size, at least 1 x 1 since a zero width or height would make new Bitmap throw.
             _backBuffer.Dispose();
             _backBuffer = null;
             GenerateTexture();

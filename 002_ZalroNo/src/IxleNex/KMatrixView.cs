@@ -157,13 +157,14 @@ namespace ZalroNo.IxleNex {
                 _backBuffer.Dispose();
             }
 
-            // A zero width or height makes the Bitmap constructor throw.
-            _backBuffer = new Bitmap(Width, Height);
+            // At least 1 x 1, since a zero width or height makes the Bitmap constructor throw.
+            _backBuffer = new Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 
             // Integer division: a height of 260, padd 20 and 8 inputs give (260 - 40) / 8 = 27.
-            // Inputs and outputs must be at least 1.
-            sizeI = (this.Height - (2 * padd)) / inputs;
-            sizeO = (this.Width - (2 * padd)) / outputs;
+            // Inputs and outputs must be at least 1. A cell is at least 1 px, since getAcutalPos
+            // divides by these sizes.
+            sizeI = Math.Max(1, (this.Height - (2 * padd)) / inputs);
+            sizeO = Math.Max(1, (this.Width - (2 * padd)) / outputs);
 
             // Both sizes take the smaller one, so cells are square and still fit.
             if (saveProportions) {

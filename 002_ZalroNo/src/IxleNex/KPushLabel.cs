@@ -79,7 +79,7 @@ namespace ZalroNo.IxleNex
       refreshStatus();
       if (_backBuffer == null)
       {
-        _backBuffer = new Bitmap(this.Width, this.Height);
+        _backBuffer = new Bitmap(Math.Max(1, this.Width), Math.Max(1, this.Height));
       }
       Graphics g = (Graphics.FromImage(_backBuffer));
       g.Clear(Color.White);

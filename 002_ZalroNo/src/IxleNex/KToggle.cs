@@ -118,8 +118,8 @@ namespace ZalroNo.IxleNex
 		public  void createBuffer(){
 			
 			refreshStatus();
-			// A zero width or height makes the Bitmap constructor throw.
-			if (_backBuffer == null) _backBuffer = new System.Drawing.Bitmap(Width, Height);
+			// At least 1 x 1, since a zero width or height makes the Bitmap constructor throw.
+			if (_backBuffer == null) _backBuffer = new System.Drawing.Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 			Graphics objG = Graphics.FromImage(_backBuffer);
 			objG.Clear(Color.White);
 			int WIDTH =this.Width-2;

@@ -175,6 +175,7 @@ namespace ZalroNo
 
                     break;
 
+                case K_STYLES.CONVERTERS:
                 case K_STYLES.REPEATERS:
                     K_TITLE_BACK_COLOR = K_STYLE_COLOR_REPEATER;
                     K_STYE_BUTTON_NORMAL = K_STYLE_COLOR_REPEATER_N;
@@ -203,6 +204,7 @@ namespace ZalroNo
 
                     break;
 
+                case K_STYLES.AMPLIFIERS:
                 case K_STYLES.AV_PRODUCTS:
                     K_TITLE_BACK_COLOR = K_STYLE_COLOR_AV_PRODUCTS;
                     K_STYE_BUTTON_NORMAL = K_STYLE_COLOR_AV_PRODUCTS_N;

@@ -376,6 +376,7 @@ namespace ZalroNo.KForms {
 
             Brush minibrd = new SolidBrush(KStyle.K_TITLE_BACK_COLOR);
             g.FillRectangle(minibrd, 0, 0, this.Width, KStyle.K_TITLE_HEIGHT);
+            minibrd.Dispose();
 
             // dibuja logo
             if (showTitleIcon) {
@@ -400,6 +401,7 @@ namespace ZalroNo.KForms {
             if (resizable) {
                 Bitmap img = Properties.Resources.reziseIcon;
                 g.DrawImage(img, this.Width - img.Width - 2, this.Height - img.Height - 2, img.Width, img.Height);
+                img.Dispose();
             }
 
             g.Dispose();
@@ -539,6 +541,10 @@ namespace ZalroNo.KForms {
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) {
+                brd.Dispose();
+                if (_backBuffer != null) _backBuffer.Dispose();
+            }
         }
 
         private void InitializeComponent() {

@@ -48,6 +48,7 @@ namespace ZalroNo.IxleNex
 			
 			Brush _brush = new SolidBrush(color);
 			objG.FillPath(_brush, path);
+			_brush.Dispose();
 			path.Dispose();
 		}
 		

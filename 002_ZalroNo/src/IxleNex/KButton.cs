@@ -127,6 +127,7 @@ namespace ZalroNo.IxleNex
 				format.Alignment=StringAlignment.Center;
 				format.LineAlignment=StringAlignment.Center;
 				e.Graphics.DrawString (this.buttonText, font, Brushes.White,textRect,format);
+				format.Dispose();
 			}
 		}
 		#endregion

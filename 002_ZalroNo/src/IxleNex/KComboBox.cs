@@ -60,7 +60,8 @@ namespace ZalroNo.IxleNex
             GraphicsUtils.RoundRectangle(g, Color.White, 2, 2, (float)(drawingWidth - 15), (float)(drawingHeight - 2), 5);
 
             //draw value rectangle
-            g.FillRectangle(new SolidBrush(ZalroNo.KStyle.K_STYE_BUTTON_NORMAL), (float)(drawingWidth - 20), 2, (float)10, (float)(drawingHeight - 2));
+            using (Brush valueBrush = new SolidBrush(ZalroNo.KStyle.K_STYE_BUTTON_NORMAL))
+                g.FillRectangle(valueBrush, (float)(drawingWidth - 20), 2, (float)10, (float)(drawingHeight - 2));
 
             // The text area stops 20 px short of the right edge so the text does not run under the
             // arrow area.
@@ -69,11 +70,14 @@ namespace ZalroNo.IxleNex
             Brush solidBrush = new SolidBrush(Color.Black);
 
             e.Graphics.DrawString(strcmbo, buttonFont, solidBrush, rectText);
+            buttonFont.Dispose();
+            solidBrush.Dispose();
 
             Bitmap img = ZalroNo.Properties.Resources.cb_arrow;
             // Places the arrow 7 px from the right edge and centers it vertically for any image
             // size.
             g.DrawImage(img, this.Width - img.Width - 7, this.Height / 2 - img.Height / 2, img.Width, img.Height);
+            img.Dispose();
         }
 
 

@@ -102,7 +102,6 @@ namespace ZalroNo.IxleNex
             if (_backBuffer == null)
                 _backBuffer = new Bitmap(Math.Max(1, this.Width), Math.Max(1, this.Height));
 
-            // The Graphics object is never disposed here.
             Graphics dc = Graphics.FromImage(_backBuffer);
             // Clearing with BackColor first means each redraw replaces the previous text instead
             // of drawing over it.
@@ -126,6 +125,7 @@ namespace ZalroNo.IxleNex
             }
 
             textBrush.Dispose();
+            dc.Dispose();
         }
 
         /// <summary>

@@ -137,6 +137,7 @@ namespace ZalroNo.IxleNex {
                 SolidBrush sb = new SolidBrush(Color.FromArgb(51, 0, 0, 0));
                 e.Graphics.FillRectangle(sb, _x, 0, sizeO, by);
                 e.Graphics.FillRectangle(sb, 0, _y, bx, sizeI);
+                sb.Dispose();
 
                 e.Graphics.DrawRectangle(sbor, _x, 0, sizeO, by);
                 e.Graphics.DrawRectangle(sbor, 0, _y, bx, sizeI);
@@ -212,6 +213,8 @@ namespace ZalroNo.IxleNex {
                     g.FillRectangle(brush, _output * sizeO + padd, _input * sizeI + padd, sizeO, sizeI);
                     // Borders
                     g.DrawRectangle(bor, _output * sizeO + padd, _input * sizeI + padd, sizeO, sizeI);
+                    bor.Dispose();
+                    if (brush != Brushes.White) brush.Dispose();
                 }
             }
 
@@ -228,6 +231,8 @@ namespace ZalroNo.IxleNex {
             for (int i = 0; i < outputs; i++) {
                 g.DrawString((i + 1).ToString(), drawFont, drawBrush, i * sizeO + padd, 0, drawFormat);
             }
+
+            g.Dispose();
 
         }
 

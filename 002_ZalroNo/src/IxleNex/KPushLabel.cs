@@ -101,12 +101,14 @@ namespace ZalroNo.IxleNex
           g.DrawImageUnscaled(icon, 30 + add, 4 + add);
       }
       //Draw Content
+      drawBrush.Dispose();
       drawBrush = new SolidBrush(TextColor);
       // The text positions are fixed pixels chosen for the 40 pixel height. The label and info
       // start at x 70, to the right of the icon box at 29..63.
       g.DrawString(inputIndex, indexFont, drawBrush, 5, 3);
       g.DrawString(inputLabel, indexFont, drawBrush, 70, 5);
       g.DrawString(inputInfo, drawFont, drawBrush, 70, 21);
+      g.Dispose();
       // Refresh forces an immediate repaint so the paint handler copies the new buffer at once.
       this.Refresh();
     }

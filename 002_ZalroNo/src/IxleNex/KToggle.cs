@@ -131,10 +131,13 @@ namespace ZalroNo.IxleNex
 			pictureBox1.BackColor=InputBackColor;		
 			Rectangle textRect =new Rectangle(2,2,WIDTH-2,HEIGHT-2);
 			
+			Brush textBrush = new SolidBrush(TextColor);
 			for(int i = 0; i < textList.Count; i++){
 				// For better component (Doulbe Buffered)
-				objG.DrawString(getLineText(i).text, getLineText(i).font,(new SolidBrush(TextColor)), textRect, getLineText(i).format);
+				objG.DrawString(getLineText(i).text, getLineText(i).font, textBrush, textRect, getLineText(i).format);
 			}
+			textBrush.Dispose();
+			objG.Dispose();
 			this.Refresh();
 			
 		}

@@ -67,6 +67,7 @@ namespace ZalroNo.IxleNex
 					format.Alignment=StringAlignment.Center;
 					format.LineAlignment=StringAlignment.Center;
 					e.Graphics.DrawString (this.Text, font, Brushes.White,textRect,format);
+					format.Dispose();
 				}
 			}
 		}		

@@ -37,7 +37,8 @@ namespace ZalroNo.IxleNex
             // draw rectangle border
             gxx.DrawRoundRectangle(Pens.Silver, 0, 0, this.Width - 1, this.Height - 1, 5);
             // draw slider
-            g.DrawImage(Properties.Resources.volume, 0, cutoutpos, 16, 29);
+            using (Bitmap volume = Properties.Resources.volume)
+                g.DrawImage(volume, 0, cutoutpos, 16, 29);
             
         }
         /// <summary>

@@ -44,8 +44,8 @@ namespace ZalroNo.IxleNex
         [Description("Put the text vertically")]
         public Boolean Vertical
         {
-            // Each set redraws the buffer immediately. Invalidate is not called, so the screen
-            // updates on the next paint.
+            // Each set redraws the buffer immediately and invalidates the control, so the screen
+            // shows it on the next paint.
             get
             {
                 return vertical;
@@ -55,6 +55,7 @@ namespace ZalroNo.IxleNex
                 vertical = value;
                 
                 GenerateTexture();
+                Invalidate();
             }
         }
         private bool vertical;
@@ -77,6 +78,7 @@ namespace ZalroNo.IxleNex
                 text = value;
 
                 GenerateTexture();
+                Invalidate();
             }
         }
 
@@ -98,9 +100,8 @@ namespace ZalroNo.IxleNex
         {
             //create back gorund
             if (_backBuffer == null)
-                _backBuffer = new Bitmap(this.Width, this.Height);
+                _backBuffer = new Bitmap(Math.Max(1, this.Width), Math.Max(1, this.Height));
 
-            // The Graphics object is never disposed here.
             Graphics dc = Graphics.FromImage(_backBuffer);
             // Clearing with BackColor first means each redraw replaces the previous text instead
             // of drawing over it.
@@ -124,6 +125,7 @@ namespace ZalroNo.IxleNex
             }
 
             textBrush.Dispose();
+            dc.Dispose();
         }
 
         /// <summary>
@@ -136,7 +138,7 @@ namespace ZalroNo.IxleNex
             // Auto-scaling in InitializeComponent resizes before the constructor has made a buffer.
             if (_backBuffer == null) return;
             // Disposed and nulled together so that GenerateTexture allocates a bitmap at the new
-            // size. A zero width or height would make new Bitmap throw.
+            // size, at least 1 x 1 since a zero width or height would make new Bitmap throw.
             _backBuffer.Dispose();
             _backBuffer = null;
             GenerateTexture();

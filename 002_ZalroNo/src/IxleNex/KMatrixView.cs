@@ -137,6 +137,7 @@ namespace ZalroNo.IxleNex {
                 SolidBrush sb = new SolidBrush(Color.FromArgb(51, 0, 0, 0));
                 e.Graphics.FillRectangle(sb, _x, 0, sizeO, by);
                 e.Graphics.FillRectangle(sb, 0, _y, bx, sizeI);
+                sb.Dispose();
 
                 e.Graphics.DrawRectangle(sbor, _x, 0, sizeO, by);
                 e.Graphics.DrawRectangle(sbor, 0, _y, bx, sizeI);
@@ -157,13 +158,14 @@ namespace ZalroNo.IxleNex {
                 _backBuffer.Dispose();
             }
 
-            // A zero width or height makes the Bitmap constructor throw.
-            _backBuffer = new Bitmap(Width, Height);
+            // At least 1 x 1, since a zero width or height makes the Bitmap constructor throw.
+            _backBuffer = new Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 
             // Integer division: a height of 260, padd 20 and 8 inputs give (260 - 40) / 8 = 27.
-            // Inputs and outputs must be at least 1.
-            sizeI = (this.Height - (2 * padd)) / inputs;
-            sizeO = (this.Width - (2 * padd)) / outputs;
+            // Inputs and outputs must be at least 1. A cell is at least 1 px, since getAcutalPos
+            // divides by these sizes.
+            sizeI = Math.Max(1, (this.Height - (2 * padd)) / inputs);
+            sizeO = Math.Max(1, (this.Width - (2 * padd)) / outputs);
 
             // Both sizes take the smaller one, so cells are square and still fit.
             if (saveProportions) {
@@ -211,6 +213,8 @@ namespace ZalroNo.IxleNex {
                     g.FillRectangle(brush, _output * sizeO + padd, _input * sizeI + padd, sizeO, sizeI);
                     // Borders
                     g.DrawRectangle(bor, _output * sizeO + padd, _input * sizeI + padd, sizeO, sizeI);
+                    bor.Dispose();
+                    if (brush != Brushes.White) brush.Dispose();
                 }
             }
 
@@ -227,6 +231,8 @@ namespace ZalroNo.IxleNex {
             for (int i = 0; i < outputs; i++) {
                 g.DrawString((i + 1).ToString(), drawFont, drawBrush, i * sizeO + padd, 0, drawFormat);
             }
+
+            g.Dispose();
 
         }
 

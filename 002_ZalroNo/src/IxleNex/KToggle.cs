@@ -118,8 +118,8 @@ namespace ZalroNo.IxleNex
 		public  void createBuffer(){
 			
 			refreshStatus();
-			// A zero width or height makes the Bitmap constructor throw.
-			if (_backBuffer == null) _backBuffer = new System.Drawing.Bitmap(Width, Height);
+			// At least 1 x 1, since a zero width or height makes the Bitmap constructor throw.
+			if (_backBuffer == null) _backBuffer = new System.Drawing.Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 			Graphics objG = Graphics.FromImage(_backBuffer);
 			objG.Clear(Color.White);
 			int WIDTH =this.Width-2;
@@ -131,10 +131,13 @@ namespace ZalroNo.IxleNex
 			pictureBox1.BackColor=InputBackColor;		
 			Rectangle textRect =new Rectangle(2,2,WIDTH-2,HEIGHT-2);
 			
+			Brush textBrush = new SolidBrush(TextColor);
 			for(int i = 0; i < textList.Count; i++){
 				// For better component (Doulbe Buffered)
-				objG.DrawString(getLineText(i).text, getLineText(i).font,(new SolidBrush(TextColor)), textRect, getLineText(i).format);
+				objG.DrawString(getLineText(i).text, getLineText(i).font, textBrush, textRect, getLineText(i).format);
 			}
+			textBrush.Dispose();
+			objG.Dispose();
 			this.Refresh();
 			
 		}

@@ -37,7 +37,7 @@ namespace EDID_Designer
         {
             get
             {
-                return ((CEA_block)prev_video);
+                return prev_video;
             }
             set
             {
@@ -48,7 +48,7 @@ namespace EDID_Designer
         {
             get
             {
-                return ((CEA_block)next_video);
+                return next_video;
             }
             set
             {
@@ -269,7 +269,7 @@ namespace EDID_Designer
                 GoTo(i);
                 // Block size is payload length plus the header byte. A header of 0x43 gives 3 + 1
                 // = 4 bytes.
-                total += (((CEA_block)nCurrent).indices[0] & 31) + 1;
+                total += (nCurrent.indices[0] & 31) + 1;
             }
             GoTo(old_index);
             return total;
@@ -286,8 +286,8 @@ namespace EDID_Designer
             for (int i = 1; i <=iCount; ++i)
             {
                 GoTo(i);
-                dim = (((CEA_block)nCurrent).indices[0] & 31) + 1;
-                System.Array.Copy(((CEA_block)nCurrent).indices, 0, table, start, dim);
+                dim = (nCurrent.indices[0] & 31) + 1;
+                System.Array.Copy(nCurrent.indices, 0, table, start, dim);
                 start += dim;
             }
             GoTo(old_index);
@@ -306,8 +306,8 @@ namespace EDID_Designer
         {
             string show_title = "Video Block#" + iCurrent +" of " + iCount;
             gbVideoBlock.Text = show_title;
-            int hdr = ((CEA_block)nCurrent).indices[0];
-            int dim = ((CEA_block)nCurrent).indices[0] & 31;
+            int hdr = nCurrent.indices[0];
+            int dim = nCurrent.indices[0] & 31;
 
             for (int i = 0; i < checkedListVideo.Items.Count; ++i)
                 checkedListVideo.SetItemCheckState(i, System.Windows.Forms.CheckState.Unchecked);
@@ -316,13 +316,13 @@ namespace EDID_Designer
 
             for (int i = 1; i <= dim; ++i)
             {
-                int out_val = (((CEA_block)nCurrent).indices[i]);
-                byte not_overslant = (byte)(((CEA_block)nCurrent).indices[i] & 128);
+                int out_val = nCurrent.indices[i];
+                byte native_bit = (byte)(nCurrent.indices[i] & 128);
                 byte b = (byte)(out_val & 127);
                 // A code of 0 has no list item and is skipped.
                 if ( b != 0)
                 {    
-                    int structured_index = (((CEA_block)nCurrent).indices[i] & 127)-1; // remove the most signigicant bit
+                    int structured_index = (nCurrent.indices[i] & 127)-1; // remove the most signigicant bit
                     // Codes beyond the list are ignored so that SetItemCheckState is not given a
                     // bad index.
                     if (structured_index < checkedListVideo.Items.Count)
@@ -330,10 +330,10 @@ namespace EDID_Designer
                         checkedListVideo.SetItemCheckState(structured_index, System.Windows.Forms.CheckState.Checked);
                         checkedListVideo.SelectionMode = System.Windows.Forms.SelectionMode.One;
                         //mark the native index
-                        if (((byte)not_overslant & 128) == 128)
+                        if ((native_bit & 128) == 128)
                         {
-                            ((CEA_block)nCurrent).native_index = structured_index;
-                            checkedListVideo.SetSelected(((CEA_block)nCurrent).native_index, true);
+                            nCurrent.native_index = structured_index;
+                            checkedListVideo.SetSelected(nCurrent.native_index, true);
                             cbNative.Checked = true;
                         }
 
@@ -355,21 +355,21 @@ namespace EDID_Designer
             for (int i = 0; i < checkedListVideo.Items.Count; ++i)
                 if (checkedListVideo.GetItemChecked(i))
                     dim++;
-            ((CEA_block)nCurrent).indices = new byte[dim + 1];
+            nCurrent.indices = new byte[dim + 1];
             for (int i = 0; i < checkedListVideo.Items.Count; ++i)
             {
                 if (checkedListVideo.GetItemChecked(i))
                 {
-                    (((CEA_block)nCurrent).indices[j + 1]) = (byte)((int)i + 1);
+                    nCurrent.indices[j + 1] = (byte)(i + 1);
                     if ((i == checkedListVideo.SelectedIndex) & (true == cbNative.Checked))
                     {
-                        (((CEA_block)nCurrent).indices[j + 1]) |= (byte)0x80;
+                        nCurrent.indices[j + 1] |= (byte)0x80;
                     }
                     ++j;
                 }
             }
 
-            (((CEA_block)nCurrent).indices[0]) = (byte)(0x40 | j);
+            nCurrent.indices[0] = (byte)(0x40 | j);
         }
 
     }
@@ -389,8 +389,8 @@ namespace EDID_Designer
         {
             gbaudioblock.Text = "Audio Block# " + iCurrent + " of " + iCount;
 
-            int hdr = (((CEA_block)nCurrent).indices[0]);
-            int b2 = (int)((CEA_block)nCurrent).indices[1];
+            int hdr = nCurrent.indices[0];
+            int b2 = nCurrent.indices[1];
             int code = b2 >> 3;
             // Radio buttons are matched in the order the container lists them, so the first
             // control stands for code 14 and each later one for one less. Reordering the controls
@@ -415,7 +415,7 @@ namespace EDID_Designer
             for (int b = 6; b >= 0; --b)
             {
                 // Bits 0..6 of byte 2 map directly onto frequency items 0..6.
-                if ((((CEA_block)nCurrent).indices[2] & (1 << b)) == 1 << b)
+                if ((nCurrent.indices[2] & (1 << b)) == 1 << b)
                     clbFreq.SetItemChecked(b, true);
                 else
                     clbFreq.SetItemChecked(b, false);
@@ -428,7 +428,7 @@ namespace EDID_Designer
                 clbbitDepth.Enabled = true;
                 for (int b = 0; b < 3; ++b)
                 {
-                    if ((((CEA_block)nCurrent).indices[3] & (1 << b)) == 1 << b)
+                    if ((nCurrent.indices[3] & (1 << b)) == 1 << b)
                         clbbitDepth.SetItemCheckState(b, System.Windows.Forms.CheckState.Checked);
                     else
                         clbbitDepth.SetItemCheckState(b, System.Windows.Forms.CheckState.Unchecked);
@@ -442,7 +442,7 @@ namespace EDID_Designer
                 {
                     tbMaxbitrate.Enabled = true;
                     lbmaxbr.Text = "Profile code";
-                    int mpeg_code = ((int)((CEA_block)nCurrent).indices[3]) & (int)0x03;
+                    int mpeg_code = nCurrent.indices[3] & 0x03;
                     switch (mpeg_code)
                     {
                         case 0:
@@ -464,7 +464,7 @@ namespace EDID_Designer
                 {
                     tbMaxbitrate.Enabled = true;
                     // The stored value is in units of 8. A byte value of 80 shows as 640.
-                    tbMaxbitrate.Text = (((CEA_block)nCurrent).indices[3] * 8).ToString();
+                    tbMaxbitrate.Text = (nCurrent.indices[3] * 8).ToString();
                 }
             }
 
@@ -481,7 +481,7 @@ namespace EDID_Designer
         {
             byte code = 15;
             //insert channel number
-            (((CEA_block)nCurrent).indices[1]) = (byte)((int.Parse(tbAudioChnls.Text) - 1) & 7);
+            nCurrent.indices[1] = (byte)((int.Parse(tbAudioChnls.Text) - 1) & 7);
 
             // If no button is checked, the loop runs through every control and code ends at 15
             // minus the control count.
@@ -492,23 +492,23 @@ namespace EDID_Designer
                     break;
             }
 
-            (((CEA_block)nCurrent).indices[1]) |= (byte)(code << 3);
+            nCurrent.indices[1] |= (byte)(code << 3);
 
-            (((CEA_block)nCurrent).indices[2]) = 0;
+            nCurrent.indices[2] = 0;
             for (int i = 0; i < clbFreq.Items.Count; ++i)
             {
                 if (clbFreq.GetItemChecked(i))
-                    (((CEA_block)nCurrent).indices[2]) |= (byte)(1 << i);
+                    nCurrent.indices[2] |= (byte)(1 << i);
             }
 
-            (((CEA_block)nCurrent).indices[3]) = 0;
+            nCurrent.indices[3] = 0;
             // Byte 3 is cleared first so that flags from the previous format do not remain.
             if (code == 1)
             {
                 for (int i = 0; i < 3; ++i)
                 {
                     if (clbbitDepth.GetItemChecked(i))
-                        (((CEA_block)nCurrent).indices[3]) |= (byte)(1 << i);
+                        nCurrent.indices[3] |= (byte)(1 << i);
                 }
             }
             else
@@ -517,16 +517,16 @@ namespace EDID_Designer
                 {
                     // Text outside M0..M3 leaves byte 3 at 0.
                     if (tbMaxbitrate.Text == "M0")
-                        (((CEA_block)nCurrent).indices[3]) = (int)(byte)0x00;
+                        nCurrent.indices[3] = 0x00;
                     else if (tbMaxbitrate.Text == "M1")
-                        (((CEA_block)nCurrent).indices[3]) = (int)(byte)0x01;
+                        nCurrent.indices[3] = 0x01;
                     else if (tbMaxbitrate.Text == "M2")
-                        (((CEA_block)nCurrent).indices[3]) = (int)(byte)0x02;
+                        nCurrent.indices[3] = 0x02;
                     else if (tbMaxbitrate.Text == "M3")
-                        (((CEA_block)nCurrent).indices[3]) = (int)(byte)0x03;
+                        nCurrent.indices[3] = 0x03;
                 }
                 else
-                    (((CEA_block)nCurrent).indices[3]) = (byte)(int.Parse(tbMaxbitrate.Text) / 8);
+                    nCurrent.indices[3] = (byte)(int.Parse(tbMaxbitrate.Text) / 8);
             }
 
 
@@ -546,7 +546,7 @@ namespace EDID_Designer
 
             for (int i = 0; i < 8; ++i)
             {
-                if ((((CEA_block)nCurrent).indices[1] & (1 << i)) == 1 << i)
+                if ((nCurrent.indices[1] & (1 << i)) == 1 << i)
                     clbspkr.SetItemCheckState(i, System.Windows.Forms.CheckState.Checked);
                 else
                     clbspkr.SetItemCheckState(i, System.Windows.Forms.CheckState.Unchecked);
@@ -555,11 +555,11 @@ namespace EDID_Designer
 
         public void extract_Spkr_control(ref System.Windows.Forms.CheckedListBox clbspkr)
         {
-            (((CEA_block)nCurrent).indices[1]) = 0;
+            nCurrent.indices[1] = 0;
             for (int i = 0; i < clbspkr.Items.Count; ++i)
             {
                 if (clbspkr.GetItemChecked(i))
-                    (((CEA_block)nCurrent).indices[1]) |= (byte)(1 << i);
+                    nCurrent.indices[1] |= (byte)(1 << i);
             }
         }
     }
@@ -576,22 +576,22 @@ namespace EDID_Designer
                                         ref System.Windows.Forms.DataGridView dgv_raw_vendor, ref System.Windows.Forms.NumericUpDown nud_vendor)
         {
             gbVendor.Text = "Vendor block# " + iCurrent +" of " + iCount;
-            int hdr = (((CEA_block)nCurrent).indices[0]);
-            int b2 = (((CEA_block)nCurrent).indices[0]) & 31;
+            int hdr = nCurrent.indices[0];
+            int b2 = nCurrent.indices[0] & 31;
 
             // reg num
-            UInt32 oui = ((CEA_block)nCurrent).indices[1];
+            UInt32 oui = nCurrent.indices[1];
             // Little-endian assembly: bytes 0x03,0x0C,0x00 give 000C03.
-            oui += (UInt32)((CEA_block)nCurrent).indices[2] << 8;
-            oui += (UInt32)((CEA_block)nCurrent).indices[3] << 16;
+            oui += (UInt32)nCurrent.indices[2] << 8;
+            oui += (UInt32)nCurrent.indices[3] << 16;
             regnum.Text = String.Format("{0:X6}", oui );
 
             // Physical add
-            byte a1 = (byte)(((CEA_block)nCurrent).indices[4] & 15);
+            byte a1 = (byte)(nCurrent.indices[4] & 15);
             // Each byte gives its low nibble first. 0x10 shows as 0.1.
-            byte b1 = (byte)(((((CEA_block)nCurrent).indices[4]) & 240) >> 4);
-            byte c1 = (byte)(((CEA_block)nCurrent).indices[5]& 15);
-            byte d1 = (byte)(((((CEA_block)nCurrent).indices[5]) & 240) >> 4);
+            byte b1 = (byte)((nCurrent.indices[4] & 240) >> 4);
+            byte c1 = (byte)(nCurrent.indices[5]& 15);
+            byte d1 = (byte)((nCurrent.indices[5] & 240) >> 4);
             phisiclAdd.Text = String.Format("{0:X1}.{1:X1}.{2:X1}.{3:X1}", a1, b1, c1, d1);
 
             // support
@@ -599,7 +599,7 @@ namespace EDID_Designer
             {
                 // Item k reads bit k+2, so bits 0 and 1 are never shown.
                 for (int i = 2; i < clbSupport.Items.Count+2; ++i)
-                    if ((((CEA_block)nCurrent).indices[6] & (1 << i)) == 1 << i)
+                    if ((nCurrent.indices[6] & (1 << i)) == 1 << i)
                         clbSupport.SetItemCheckState(i-2, System.Windows.Forms.CheckState.Checked);
                     else
                         clbSupport.SetItemCheckState(i-2, System.Windows.Forms.CheckState.Unchecked);
@@ -608,7 +608,7 @@ namespace EDID_Designer
             // TMDS clock
             if (b2 >= 7)
             {
-                TMDclock.Text = (((CEA_block)nCurrent).indices[7] * 5).ToString();
+                TMDclock.Text = (nCurrent.indices[7] * 5).ToString();
             }
 
             dgv_raw_vendor.ColumnCount = b2;
@@ -618,7 +618,7 @@ namespace EDID_Designer
                 dgv_raw_vendor.Columns[i].Name = String.Format("{0:D2}", i);
                 dgv_raw_vendor.Columns[i].Width = 25;
 
-                temp[i] = String.Format("{0:X2}", ((CEA_block)nCurrent).indices[i+1]);
+                temp[i] = String.Format("{0:X2}", nCurrent.indices[i+1]);
                 dgv_raw_vendor.Rows[0].Cells[i].Value = temp[i];
 
             }
@@ -643,11 +643,11 @@ namespace EDID_Designer
             byte len = (byte)nud_vendor.Value;
             update_vendor_grid(clbSupport, regnum, phisiclAdd, TMDclock, dgv_raw_vendor, (byte)(len + 1));
 
-            ((CEA_block)nCurrent).indices[0] = (byte)(0x60 | (len + 1));
+            nCurrent.indices[0] = (byte)(0x60 | (len + 1));
             for (int i = 0; i <= len; ++i)
             {
                 object temp = dgv_raw_vendor.Rows[0].Cells[i].Value;
-                ((CEA_block)nCurrent).indices[i + 1] = (byte)int.Parse(temp.ToString(), System.Globalization.NumberStyles.HexNumber);
+                nCurrent.indices[i + 1] = (byte)int.Parse(temp.ToString(), System.Globalization.NumberStyles.HexNumber);
             }
         }
 
@@ -728,7 +728,7 @@ namespace EDID_Designer
             for (int i = 1; i <= iCount; ++i)
             {
                 GoTo(i);
-                System.Array.Copy(((CEA_block)nCurrent).indices, 0, table, start, 18);
+                System.Array.Copy(nCurrent.indices, 0, table, start, 18);
                 start += 18;
             }
             GoTo(old_index);
@@ -745,9 +745,9 @@ namespace EDID_Designer
         public void fill_Ext_data(ref System.Windows.Forms.TextBox tbtag_code, ref System.Windows.Forms.NumericUpDown nUDbytesnum,
                                          ref System.Windows.Forms.DataGridView dtgd_info, ref System.Windows.Forms.GroupBox gbextended)
         {
-            int hdr = (((CEA_block)nCurrent).indices[0]);
-            int b2 = (((CEA_block)nCurrent).indices[0]) & 31;
-            tbtag_code.Text = (((CEA_block)nCurrent).indices[1]).ToString("X2");
+            int hdr = nCurrent.indices[0];
+            int b2 = nCurrent.indices[0] & 31;
+            tbtag_code.Text = nCurrent.indices[1].ToString("X2");
             nUDbytesnum.Value = (decimal)b2;
             dtgd_info.ColumnCount = b2;
 
@@ -756,7 +756,7 @@ namespace EDID_Designer
             {
                 dtgd_info.Columns[i].Name = String.Format("{0:D2}", i);
                 dtgd_info.Columns[i].Width = 25;
-                temp[i] = String.Format("{0:X2}", ((CEA_block)nCurrent).indices[i + 1]);
+                temp[i] = String.Format("{0:X2}", nCurrent.indices[i + 1]);
                 dtgd_info.Rows[0].Cells[i].Value = temp[i];
             }
             if (b2 <= 9)
@@ -776,13 +776,13 @@ namespace EDID_Designer
             // cell 0 before the copy so that it ends up as payload byte 1.
             byte len = (byte)nUDbytesnum.Value;
             // update extended header block with new len
-            ((CEA_block)nCurrent).indices[0] = (byte)(0xE0 | len);
+            nCurrent.indices[0] = (byte)(0xE0 | len);
             // update extended tag code with new value
-            dtgd_info.Rows[0].Cells[0].Value = ((byte)(b)).ToString("X2");
+            dtgd_info.Rows[0].Cells[0].Value = b.ToString("X2");
             for (int i = 0; i < len; ++i)
             {
                 object temp = dtgd_info.Rows[0].Cells[i].Value;
-                ((CEA_block)nCurrent).indices[i + 1] = (byte)int.Parse(temp.ToString(), System.Globalization.NumberStyles.HexNumber);
+                nCurrent.indices[i + 1] = (byte)int.Parse(temp.ToString(), System.Globalization.NumberStyles.HexNumber);
             }
         }
     }

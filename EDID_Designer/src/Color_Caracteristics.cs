@@ -193,7 +193,7 @@ namespace EDIDManager
             static private ushort calcfval(double fval)
             {
 	            // get double value ready
-                double fx = (double)fval;
+                double fx = fval;
 
                 ushort tester = 0;
                 ushort x_tester = 512;

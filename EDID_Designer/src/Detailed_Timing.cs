@@ -108,7 +108,7 @@ namespace EDIDManager
             {
                 int rate;
 
-                rate = (int)data[5];
+                rate = data[5];
                 // Bit 0 of data[4] adds 255 to the minimum vertical rate; bits 1-3 do the same for
                 // the other three rates.
                 if ((data[4] & (byte)0x01) == 0x01)
@@ -172,7 +172,7 @@ namespace EDIDManager
             {
                 int rate;
 
-                rate = (int)data[6];
+                rate = data[6];
                 
                 if ((data[4] & (byte)0x02) == 0x02)
                 {
@@ -224,7 +224,7 @@ namespace EDIDManager
 
             public int GetSupportFlags()
             {
-                return (int)data[10];
+                return data[10];
             }
 
             public void SetSupportFlags(byte flags)
@@ -319,7 +319,7 @@ namespace EDIDManager
                 int cvt_version;
                 int int1, int2;
 
-                cvt_version = (int)data[11];
+                cvt_version = data[11];
 
                 // Upper nibble is major and lower minor, e.g. 0x11 gives "1.1".
                 int1 = cvt_version >> 4;
@@ -377,7 +377,7 @@ namespace EDIDManager
             {
                 int ar;
 
-                ar = (int)data[14];
+                ar = data[14];
 
                 return (((ar & 0x80) == 0x80) ? true : false);
             }
@@ -385,7 +385,7 @@ namespace EDIDManager
             {
                 int ar;
 
-                ar = (int)data[14];
+                ar = data[14];
 
                 return (((ar & 0x40) == 0x40) ? true : false);
             }
@@ -393,7 +393,7 @@ namespace EDIDManager
             {
                 int ar;
 
-                ar = (int)data[14];
+                ar = data[14];
 
                 return (((ar & 0x20) == 0x020) ? true : false);
 
@@ -402,7 +402,7 @@ namespace EDIDManager
             {
                 int ar;
 
-                ar = (int)data[14];
+                ar = data[14];
 
                 return (((ar & 0x10) == 0x10) ? true : false);
 
@@ -411,7 +411,7 @@ namespace EDIDManager
             {
                 int ar;
 
-                ar = (int)data[14];
+                ar = data[14];
 
                 return (((ar & 0x08) == 0x08) ? true : false);
             }
@@ -456,7 +456,7 @@ namespace EDIDManager
             public bool IsStandardCVTBlankingSupported()
             {
                 int sControl;
-                sControl = (int)data[15];
+                sControl = data[15];
 
                 return (((sControl & 0x08) == 0x08) ? true : false);
             }
@@ -469,7 +469,7 @@ namespace EDIDManager
             public bool IsReducedCVTBlankingSupported()
             {
                 int sControl;
-                sControl = (int)data[15];
+                sControl = data[15];
 
                 return (((sControl & 0x10) == 0x10) ? true : false);
             }
@@ -482,28 +482,28 @@ namespace EDIDManager
             public bool IsHorizontalShrink()
             {
                 int sControl;
-                sControl = (int)data[16];
+                sControl = data[16];
 
                 return (((sControl & 0x80) == 0x80) ? true : false);
             }
             public bool IsHorizontalStretch()
             {
                 int sControl;
-                sControl = (int)data[16];
+                sControl = data[16];
 
                 return (((sControl & 0x40) == 0x40) ? true : false);
             }
             public bool IsVerticalShrink()
             {
                 int sControl;
-                sControl = (int)data[16];
+                sControl = data[16];
 
                 return (((sControl & 0x20) == 0x20) ? true : false);
             }
             public bool IsVerticalStretch()
             {
                 int sControl;
-                sControl = (int)data[16];
+                sControl = data[16];
 
                 return (((sControl & 0x10) == 0x10) ? true : false);
             }
@@ -516,7 +516,7 @@ namespace EDIDManager
             {
                 int prefRR;
 
-                prefRR = (int)data[17];
+                prefRR = data[17];
                 return (prefRR.ToString());
             }
 
@@ -541,7 +541,7 @@ namespace EDIDManager
             {
                 int wpind;
 
-                wpind = (int)data[5];
+                wpind = data[5];
 
                 return (wpind.ToString());
             }
@@ -573,7 +573,7 @@ namespace EDIDManager
             {
                 int ga;
 
-                ga = (int)data[9];
+                ga = data[9];
 
                 float fga = ((float)(ga+100) / (float)100);
 
@@ -592,7 +592,7 @@ namespace EDIDManager
                 int wpind;
 
 
-                wpind = (int)data[10];
+                wpind = data[10];
                 return (wpind.ToString());
             }
 
@@ -622,7 +622,7 @@ namespace EDIDManager
             {
                 int ga;
 
-                ga = (int)data[14];
+                ga = data[14];
 
                 float fga = ((float)(ga + 100) / (float)100);
 

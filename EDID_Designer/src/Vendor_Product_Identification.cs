@@ -99,7 +99,7 @@ namespace EDIDManager
                 
                 byte temp = (byte)((name[1] - 64) >> 3);
 
-                data[0] |= (byte)temp;
+                data[0] |= temp;
 
                 temp = (byte)((name[1] - 64) << 5);
 

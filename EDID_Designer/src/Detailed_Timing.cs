@@ -118,7 +118,7 @@ namespace EDIDManager
                 return (rate.ToString());
             }
 
-            public void SetVerticalRates(string minv, string maxv, string minh, string maxh)
+            public void SetRateLimits(string minv, string maxv, string minh, string maxh)
             {
                 int m_minverticalrate;
                 int m_maxverticalrate;

@@ -416,7 +416,7 @@ namespace EDID_Designer
             {
                 detailed_timing.SetTagNumber(0xfd);
 
-                detailed_timing.SetVerticalRates(tbMinV.Text, tbMaxV.Text, tbMinH.Text, tbMaxH.Text);
+                detailed_timing.SetRateLimits(tbMinV.Text, tbMaxV.Text, tbMinH.Text, tbMaxH.Text);
                 detailed_timing.SetMaxPixelClock(tbMaxPxlClk.Text);
 
 

@@ -105,8 +105,8 @@ namespace EDID.Tests {
         [Fact]
         public void VerticalRateOffsetIsClearedWhenNoLongerNeeded() {
             var dt = Descriptor(0xFD);
-            dt.SetVerticalRates("50", "300", "30", "80");
-            dt.SetVerticalRates("50", "200", "30", "80");
+            dt.SetRateLimits("50", "300", "30", "80");
+            dt.SetRateLimits("50", "200", "30", "80");
             Assert.Equal("200", dt.GetMaxVerticalRate());
         }
 

@@ -689,13 +689,13 @@ namespace EDIDManager
                 Put(5, (n[2] << 4) | n[3]);
             }
 
-            public byte GetClbSupports()
+            public byte GetSupportFlags()
             {
                 return At(6);
             }
 
             // The form sets bits 7-2; dual-link (bit 0) and bit 1 are kept.
-            public void SetClbSupports(byte flags)
+            public void SetSupportFlags(byte flags)
             {
                 Put(6, (flags & 0xFC) | (At(6) & 0x03));
             }

@@ -217,7 +217,7 @@ namespace EDID_Designer {
             }
             tbIEEE.Text = cea_editor.GetVendorDataBlock(0).GetRegistrationNumber();
             tbPhisical.Text = cea_editor.GetVendorDataBlock(0).GetPhysicalAddress();
-            byte supportbit = cea_editor.GetVendorDataBlock(0).GetClbSupports();
+            byte supportbit = cea_editor.GetVendorDataBlock(0).GetSupportFlags();
             // The support flags take bits 2 and up, so list item 0 maps to bit 2 (mask 0x04).
             // ReadTabVendor writes them back with the same offset of 2.
             for (int i = 2; i < clbSupports.Items.Count + 2; ++i) {
@@ -472,7 +472,7 @@ namespace EDID_Designer {
                 if (clbSupports.GetItemChecked(i))
                     flbit |= (byte)(1 << (i + 2));
             }
-            cea_editor.GetVendorDataBlock(0).SetClbSupports(flbit);
+            cea_editor.GetVendorDataBlock(0).SetSupportFlags(flbit);
             cea_editor.GetVendorDataBlock(0).SetMaxTDMSClock(tbTDMSclock.Text);
         }
 

@@ -505,12 +505,12 @@ namespace EDIDManager
                 "AAC LC", "DTS", "ATRAC", "One Bit Audio", "Enhanced AC-3", "DTS-HD", "MAT (MLP)",
                 "DST", "WMA Pro", "Extension" };
 
-            private int B(int index, int n)
+            private int FormatByte(int index, int n)
             {
                 return At(1 + index * 3 + n);
             }
 
-            private void SetB(int index, int n, int value)
+            private void SetFormatByte(int index, int n, int value)
             {
                 Put(1 + index * 3 + n, value);
             }
@@ -532,83 +532,83 @@ namespace EDIDManager
 
             public int GetFormat(int index)
             {
-                return (B(index, 0) >> 3) & 0x0F;
+                return (FormatByte(index, 0) >> 3) & 0x0F;
             }
 
             public int GetChannels(int index)
             {
-                return (B(index, 0) & 0x07) + 1;
+                return (FormatByte(index, 0) & 0x07) + 1;
             }
 
             public void SetChannels(int index, int channels)
             {
-                SetB(index, 0, (B(index, 0) & 0xF8) | ((channels - 1) & 0x07));
+                SetFormatByte(index, 0, (FormatByte(index, 0) & 0xF8) | ((channels - 1) & 0x07));
             }
 
             public byte GetFrequency(int index)
             {
-                return (byte)(B(index, 1) & 0x7F);
+                return (byte)(FormatByte(index, 1) & 0x7F);
             }
 
             public void SetFrequency(int index, byte rates)
             {
-                SetB(index, 1, (B(index, 1) & 0x80) | (rates & 0x7F));
+                SetFormatByte(index, 1, (FormatByte(index, 1) & 0x80) | (rates & 0x7F));
             }
 
             public byte GetLPCMBitDepth(int index)
             {
-                return (byte)(B(index, 2) & 0x07);
+                return (byte)(FormatByte(index, 2) & 0x07);
             }
 
             public void SetLPCMBitDepth(int index, byte depth)
             {
                 if (CodeIn(index, 1, 1))
-                    SetB(index, 2, (B(index, 2) & 0xF8) | (depth & 0x07));
+                    SetFormatByte(index, 2, (FormatByte(index, 2) & 0xF8) | (depth & 0x07));
             }
 
             // kHz, in steps of 8
             public string GetMaxBitRate(int index)
             {
-                return (B(index, 2) * 8).ToString();
+                return (FormatByte(index, 2) * 8).ToString();
             }
 
             public void SetMaxBitRate(int kHz, int index)
             {
                 if (CodeIn(index, 2, 8))
-                    SetB(index, 2, kHz / 8);
+                    SetFormatByte(index, 2, kHz / 8);
             }
 
             // Codes 9-13: the whole byte; code 15: the extension type in bits 7-3.
             public int GetAudioFormatCode(int index)
             {
                 if (GetFormat(index) == 15)
-                    return B(index, 2) >> 3;
+                    return FormatByte(index, 2) >> 3;
                 else
-                    return B(index, 2);
+                    return FormatByte(index, 2);
             }
 
             public void SetAudioFormatCode(int value, int index)
             {
                 if (CodeIn(index, 9, 13))
-                    SetB(index, 2, value);
+                    SetFormatByte(index, 2, value);
             }
 
             public void SetAudioFormatCodeExtension(int index, int ext)
             {
                 if (CodeIn(index, 15, 15) && ext >= 0)
-                    SetB(index, 2, (ext << 3) | (B(index, 2) & 0x07));
+                    SetFormatByte(index, 2, (ext << 3) | (FormatByte(index, 2) & 0x07));
             }
 
             // Code 14: profile in bits 2-0.
             public int GetWMAProfile(int index)
             {
-                return B(index, 2) & 0x07;
+                return FormatByte(index, 2) & 0x07;
             }
 
             public void SetWMAProfile(int index, int profile)
             {
                 if (CodeIn(index, 14, 14) && profile >= 0)
-                    SetB(index, 2, (B(index, 2) & 0xF8) | (profile & 0x07));
+                    SetFormatByte(index, 2, (FormatByte(index, 2) & 0xF8) | (profile & 0x07));
             }
 
             public void RemoveFormat(int index)

@@ -168,14 +168,14 @@ namespace EDIDManager
             /// Treats bit 9 as 1/2 down to bit 0 as 1/1024, e.g. 0x200 gives 0.5 and 0x280 gives
             /// 0.625.
             /// </summary>
-            static private float calcval(ushort greenx)
+            static private float calcval(ushort value)
             {
                 ushort compcompare = 0x0200;
                 float m_ftestvalue = 0;
 
                 for (int x = 1; x < 11; x++)
                 {
-                    if ((greenx & compcompare) == compcompare)
+                    if ((value & compcompare) == compcompare)
                     {
                         m_ftestvalue += (float)((double)1 / Math.Pow(2, x));
                     }

@@ -76,9 +76,9 @@ namespace EDIDManager
             public void SetASCIIString(string str)
             {
                 byte [] secondstr = new byte[13];
-                int evaluate = str.Length;
+                int end = str.Length;
                 
-                if (evaluate == 0)
+                if (end == 0)
                 {
                     for (int x = 5; x <= 17; x++)
                     {
@@ -88,15 +88,15 @@ namespace EDIDManager
                 }
 
                 // get userlength
-                evaluate += 5;
+                end += 5;
 
                 secondstr = System.Text.Encoding.ASCII.GetBytes(str);
 
                 for (int x = 5; x <= 17; x++)
                 {
-                    if (x == evaluate)
+                    if (x == end)
                         data[x] = 0x0a;
-                    else if (x > evaluate)
+                    else if (x > end)
                         data[x] = 32;
                     else
                         data[x] = secondstr[x - 5];
@@ -331,12 +331,12 @@ namespace EDIDManager
             {
                 // Expects a dot; without one IndexOf returns -1 and Substring throws.
                 int dotspot = ver.IndexOf('.');
-                string stroffour = ver.Substring(0, dotspot);
-                data[11] = (byte)int.Parse(stroffour);
+                string part = ver.Substring(0, dotspot);
+                data[11] = (byte)int.Parse(part);
                 data[11] <<= 4;
 
-                stroffour = ver.Substring(dotspot+1);
-                data[11] |= (byte)int.Parse(stroffour);
+                part = ver.Substring(dotspot+1);
+                data[11] |= (byte)int.Parse(part);
             }
             public string GetPixelClockPrecision()
             {

@@ -12,7 +12,7 @@ namespace EDID_Designer
         {
             // The vendor and week are also kept as last legal values, so that later edits can fall
             // back to them.
-            tbVendor.Text = last_lagal_vendor = edid_editor.GetVendorProductIdentification().GetManufacturerName();
+            tbVendor.Text = last_legal_vendor = edid_editor.GetVendorProductIdentification().GetManufacturerName();
             
             tbprId.Text = edid_editor.GetVendorProductIdentification().GetProductCode();
             tbsr.Text = edid_editor.GetVendorProductIdentification().GetSerialNo();
@@ -252,11 +252,11 @@ namespace EDID_Designer
             try
             {
                 float diag;
-                double heiht=0;
+                double height=0;
                 double width=0;
                 if (tbVer.Text.Length > 0)
                 {
-                    heiht = double.Parse(tbVer.Text);
+                    height = double.Parse(tbVer.Text);
                 }
                 if (tbHr.Text.Length > 0)
                 {
@@ -265,7 +265,7 @@ namespace EDID_Designer
                             
                 // The diagonal treats both sizes as centimetres and divides by 2.54, so 40 and 30
                 // give 50 / 2.54 = 19.69 inch.
-                diag = (float)Math.Sqrt((System.Math.Pow(heiht, 2) + System.Math.Pow(width, 2))) / 2.54f;
+                diag = (float)Math.Sqrt((System.Math.Pow(height, 2) + System.Math.Pow(width, 2))) / 2.54f;
                 lbinch.Text = "Diagonal " + string.Format("{0:F2}", diag) + " inch";
             }
             catch (Exception)

@@ -355,7 +355,7 @@ namespace EDID_Designer
             msg_len = (uint)len;
             start_write = true;
         }
-        public void restrat_rcv()
+        public void restart_rcv()
         {
             SumbytesRead = 0;
             Datalength = 0;

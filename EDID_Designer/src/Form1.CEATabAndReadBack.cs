@@ -577,7 +577,7 @@ namespace EDID_Designer {
             string vnd = tbVendor.Text.ToUpper();
             foreach (char alpha in vnd) {
                 if ((alpha < 'A') || (alpha > 'Z')) {
-                    this.tbVendor.Text = last_lagal_vendor;
+                    this.tbVendor.Text = last_legal_vendor;
                     return;
                 }
             }
@@ -594,10 +594,10 @@ namespace EDID_Designer {
             // pass become the new fallback value.
             if (tbVendor.Text.Length < 3) {
                 MessageBox.Show("Vendor Id must be 3 letters");
-                tbVendor.Text = last_lagal_vendor;
+                tbVendor.Text = last_legal_vendor;
                 return;
             }
-            this.last_lagal_vendor = tbVendor.Text;
+            this.last_legal_vendor = tbVendor.Text;
         }
         #endregion
 

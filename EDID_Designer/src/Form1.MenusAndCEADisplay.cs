@@ -30,7 +30,7 @@ namespace EDID_Designer
         public USBPort usb = new USBPort();
         public Mutex mutex = new Mutex();
 
-        string last_lagal_vendor = "AAA";
+        string last_legal_vendor = "AAA";
         string last_legal_week = "1";
 
         RegistryKey baseRegistryKey = Registry.LocalMachine;

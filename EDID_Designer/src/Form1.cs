@@ -123,7 +123,7 @@ namespace EDID_Designer
                         int i_progress = ((deb_last_address % 16) * 100 / 16);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
-                        thr_obj.restrat_rcv();
+                        thr_obj.restart_rcv();
                     }
                     break;
 
@@ -178,7 +178,7 @@ namespace EDID_Designer
                         int i_progress = ((deb_last_address % 16) * 100 / 16);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
-                        thr_obj.restrat_rcv();
+                        thr_obj.restart_rcv();
                     }
                     break;
 
@@ -209,7 +209,7 @@ namespace EDID_Designer
                         int i_progress = ((deb_last_address % 32) * 100 / 32);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
-                        thr_obj.restrat_rcv();
+                        thr_obj.restart_rcv();
                     }
                     break;
 
@@ -648,8 +648,8 @@ namespace EDID_Designer
                 // Byte 126 is the extension count. 0 gives 128 bytes and 3 gives 512. The output,
                 // input and default reads keep it within the blocks they read. A count above 15
                 // runs past def_input, so Array.Copy throws and the message box is shown.
-                int ext_nun = def_input[126];
-                int EDID_len = 128 + ext_nun * 128;
+                int ext_num = def_input[126];
+                int EDID_len = 128 + ext_num * 128;
 
                 EDID_Table = new byte[EDID_len];
 

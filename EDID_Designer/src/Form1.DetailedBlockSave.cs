@@ -30,28 +30,28 @@ namespace EDID_Designer
         }
 
         /// <summary>
-        /// blk1 stays null for any block number outside 1 to 4. The fill methods would then fail on
-        /// the first call.
+        /// detailed_timing stays null for any block number outside 1 to 4. The fill methods would
+        /// then fail on the first call.
         /// </summary>
         private void update_block(int blk)
         {
             if (decoding)
                 return;
-            EDID_Editor.Detailed_Timing blk1=null;
+            EDID_Editor.Detailed_Timing detailed_timing=null;
 
             switch (blk)
             {
                 case 1:
-                    blk1 = edid_editor.GetDetailedTiming1();
+                    detailed_timing = edid_editor.GetDetailedTiming1();
                     break;
                 case 2:
-                    blk1 = edid_editor.GetDetailedTiming2();
+                    detailed_timing = edid_editor.GetDetailedTiming2();
                     break;
                 case 3:
-                    blk1 = edid_editor.GetDetailedTiming3();
+                    detailed_timing = edid_editor.GetDetailedTiming3();
                     break;
                 case 4:
-                    blk1 = edid_editor.GetDetailedTiming4();
+                    detailed_timing = edid_editor.GetDetailedTiming4();
                     break;
             }
 
@@ -59,11 +59,11 @@ namespace EDID_Designer
             // chosen by the timing button. Only the matching set of fields is copied.
             if (rbtiming.Checked)
             {
-                filldtTiming(blk1);
+                filldtTiming(detailed_timing);
            }
             else 
             {
-                filldtDisplay(blk1);
+                filldtDisplay(detailed_timing);
             }
         }
 

@@ -88,8 +88,7 @@ namespace EDID_Designer
 
         private void tbprId_Leave(object sender, EventArgs e)
         {
-            string prodID = tbprId.Text;
-            if (prodID.Length == 0)
+            if (tbprId.Text.Length == 0)
             {
                 tbprId.Text = "0000";
             }

@@ -727,11 +727,11 @@ namespace EDID_Designer {
                 // SetIsAnalog has cleared the byte, so the first option leaves level 0 and the
                 // second, third or fourth option writes 1, 2 or 3.
                 if (rbsl2.Checked)
-                    edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)1);
+                    edid_editor.GetBasicDisplayParams().SetSignalLevel(1);
                 else if (rbsl3.Checked) {
-                    edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)2);
+                    edid_editor.GetBasicDisplayParams().SetSignalLevel(2);
                 } else if (rbsl4.Checked) {
-                    edid_editor.GetBasicDisplayParams().SetSignalLevel((byte)3);
+                    edid_editor.GetBasicDisplayParams().SetSignalLevel(3);
                 }
                 // The byte was cleared above, so each flag is set only when its box is ticked.
                 if (cbsetup.Checked)

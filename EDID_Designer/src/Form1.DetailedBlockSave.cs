@@ -432,7 +432,7 @@ namespace EDID_Designer
                 }
                 else if (rbSGTF.Checked)
                 {
-                    detailed_timing.SetSupportFlags((byte)(1 << 1));
+                    detailed_timing.SetSupportFlags(1 << 1);
                     detailed_timing.SetGTFFrequency(tbstrtFrq.Text);
                     detailed_timing.SetGTF_Cx2(tbCx2.Text);
                     detailed_timing.SetGTF_M(tbM.Text);
@@ -442,7 +442,7 @@ namespace EDID_Designer
                 }
                 else if (rbCVT.Checked)
                 {
-                    detailed_timing.SetSupportFlags((byte)(1 << 2));
+                    detailed_timing.SetSupportFlags(1 << 2);
                     //continuous
                     edid_editor.GetBasicDisplayParams().SetContinuousFrequency();
 

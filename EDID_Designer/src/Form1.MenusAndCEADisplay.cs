@@ -220,7 +220,7 @@ namespace EDID_Designer
                 // read.
                 if (i < EDID_Table.Length)
                 {
-                    int ext_type = (int)EDID_Table[i];
+                    int ext_type = EDID_Table[i];
 
                     // CEA extension tag
                     if (ext_type == 2)

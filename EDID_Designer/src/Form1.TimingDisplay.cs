@@ -254,8 +254,6 @@ namespace EDID_Designer
             rbDisplay.Checked = true;
             int tagnumber = detailed_timing.GetTagNumber();
 
-            StringBuilder text = new StringBuilder();
-
             // The block group box is emptied before the descriptor's own group is added, so only
             // one panel shows at a time; the data-type selector is put back on the tab because
             // TimingDisplay takes it away, locked or not as editing is.

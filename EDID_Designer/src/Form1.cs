@@ -804,16 +804,15 @@ namespace EDID_Designer
             byte[] buffer = new byte[] { 0xeb, 0, 0xe3, 1, 0, 0 };
 			buffer[1] = DevAddress;
 			buffer[4] = mode;
-			byte[] stat_msg = buffer;
 
 			
-            for (int i = 1; i < stat_msg.Length - 1; i++)
-                stat_msg[stat_msg.Length - 1] += stat_msg[i];
+            for (int i = 1; i < buffer.Length - 1; i++)
+                buffer[buffer.Length - 1] += buffer[i];
 
 
-            Array.Copy(stat_msg, status_msg, stat_msg.Length);
+            Array.Copy(buffer, status_msg, buffer.Length);
             curren_cmd = command_type.HDCP_MODE;
-            thr_obj.reset_rcv(stat_msg.Length);
+            thr_obj.reset_rcv(buffer.Length);
         }
 
         private void set_oper_command(byte par)

@@ -72,7 +72,7 @@ namespace EDID_Designer
             for (int i = 1; i < exts_num + 1; i++)
             {
                 int typ = EDID_Table[i * 128];
-                if (typ == 0x02)
+                if (typ == (int)page_type.CEA_EXT)
                 {
                     cea_cnt += 1;
                 }

@@ -28,7 +28,7 @@ namespace EDID_Designer {
             // nothing to save.
             if (last_dt_block >= 0) {
                 // save previous
-                EDIDManager.CEA_Editor.Detailed_Timing dt = cea_editor.GetDetailedTiming(last_dt_block - 3);
+                EDIDManager.CEA_Editor.Detailed_Timing dt = cea_editor.GetDetailedTiming(last_dt_block - EDID_Editor.DTD_TYPE.DEFAULT_DTD);
                 filldtTiming_cea(dt);
             }
             last_dt_block = (int)nudDetailedTimingBlock.Value;
@@ -66,7 +66,7 @@ namespace EDID_Designer {
             last_dt_block = block_num;
             // block_num must lie within the spinner's range; block_num - 3 is the zero-based
             // timing index.
-            EDIDManager.CEA_Editor.Detailed_Timing tim = cea_editor.GetDetailedTiming(block_num - 3);
+            EDIDManager.CEA_Editor.Detailed_Timing tim = cea_editor.GetDetailedTiming(block_num - EDID_Editor.DTD_TYPE.DEFAULT_DTD);
             toolTip1.SetToolTip(tbpixclkCEA, "Pixel Clock in KHz");
             tbpixclkCEA.Text = tim.GetPixelClock();
             toolTip1.SetToolTip(tbHactPixCEA, "Horizontal Active Pixels");
@@ -338,7 +338,7 @@ namespace EDID_Designer {
             this.displayTabHeader();
             // After an add or delete, the view goes back to the first detailed timing (spinner
             // value 3, index 0).
-            this.CEATimingDisplay(3);
+            this.CEATimingDisplay(EDID_Editor.DTD_TYPE.DEFAULT_DTD);
         }
 
         private void ReadTabAudio() {
@@ -489,7 +489,7 @@ namespace EDID_Designer {
             }
             // This reads the block currently selected in the spinner, with the same offset of 3 as
             // above.
-            EDIDManager.CEA_Editor.Detailed_Timing dt = cea_editor.GetDetailedTiming((int)nudDetailedTimingBlock.Value - 3);
+            EDIDManager.CEA_Editor.Detailed_Timing dt = cea_editor.GetDetailedTiming((int)nudDetailedTimingBlock.Value - EDID_Editor.DTD_TYPE.DEFAULT_DTD);
             filldtTiming_cea(dt);
         }
 
@@ -660,7 +660,7 @@ namespace EDID_Designer {
                 // Each extension adds exactly 128 bytes, so the table length stays 128 * (exts_num
                 // + 1).
                 Array.Resize<byte>(ref EDID_Table, (exts_num + 1) * 128);
-                EDID_Table[exts_num * 128 + 0] = 0x02; //CEA
+                EDID_Table[exts_num * 128 + 0] = (byte)page_type.CEA_EXT;
                 tbExtNum.Value = exts_num;
                 nud_ext.Value = 1;
                 btnAddExt.Text = "Remove CEA Ext.";
@@ -695,7 +695,7 @@ namespace EDID_Designer {
                 // The removed extension is no longer written back; a CEA extension left is shown.
                 current_type = page_type.BASE_EDID;
                 // The spinner reaches only the CEA extensions left.
-                nud_ext.Maximum = Math.Max(1, Enumerable.Range(1, exts_num).Count(i => EDID_Table[i * 128] == 0x02));
+                nud_ext.Maximum = Math.Max(1, Enumerable.Range(1, exts_num).Count(i => EDID_Table[i * 128] == (int)page_type.CEA_EXT));
                 nud_ext.Value = 1;
                 if (getSelectedCEAExt() > 0) {
                     btnAddExt.Text = "Remove CEA Ext.";

@@ -223,7 +223,7 @@ namespace EDID_Designer
                     int ext_type = EDID_Table[i];
 
                     // CEA extension tag
-                    if (ext_type == 2)
+                    if (ext_type == (int)page_type.CEA_EXT)
                         num_cea++;
                 }
             }

@@ -20,7 +20,7 @@ namespace EDID_Designer
         private byte address;
         private byte max_address;
         private int last_address;
-        private int deb_last_address;
+        private int rcvd_address;
         private int total_len;
         internal int res_len;
         private bool b_wasRmvd;

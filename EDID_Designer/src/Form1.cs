@@ -91,7 +91,7 @@ namespace EDID_Designer
                     {
                         // Address 0 marks the first packet of a read, so the buffer starts again
                         // from offset 0.
-                        if ((deb_last_address = input[5]) == 0)
+                        if ((rcvd_address = input[5]) == 0)
                             total_len = 0;
 
                         // Each packet carries 8 bytes sent as 16 nibbles, high nibble first. For
@@ -119,8 +119,8 @@ namespace EDID_Designer
                             }
                         // Each 16 packets make one 128-byte block. Address 0x13 gives block 2 at
                         // 18%, since 3 * 100 / 16 = 18.
-                        int st_block = (deb_last_address / 16) % 128 + 1;
-                        int i_progress = ((deb_last_address % 16) * 100 / 16);
+                        int st_block = (rcvd_address / 16) % 128 + 1;
+                        int i_progress = ((rcvd_address % 16) * 100 / 16);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
                         thr_obj.restart_rcv();
@@ -131,7 +131,7 @@ namespace EDID_Designer
                 case command_type.GET_DATA_OUT:
                     if (input[2] == 253)
                     {
-                        if ((deb_last_address = input[5]) == 0)
+                        if ((rcvd_address = input[5]) == 0)
                             total_len = 0;                        
                         for (i = 6; i < 22; i += 2)
                         {
@@ -140,7 +140,7 @@ namespace EDID_Designer
                         // After packet 0x0f the base block is complete, so byte 126 (the extension
                         // count) can be read. It sets the last packet to fetch: 0x0f, 0x1f, 0x2f
                         // or 0x3f, for 1 to 4 blocks.
-                        if (deb_last_address == 0xf)
+                        if (rcvd_address == 0xf)
                         {
                             // Counts of 4 and up are forced to 3. This keeps the read within four
                             // blocks, and process_defEDID also reads this byte as the extension
@@ -174,8 +174,8 @@ namespace EDID_Designer
                             process_defEDID();
                             return;
                         }
-                        int st_block = (deb_last_address / 16) % 128 + 1;
-                        int i_progress = ((deb_last_address % 16) * 100 / 16);
+                        int st_block = (rcvd_address / 16) % 128 + 1;
+                        int i_progress = ((rcvd_address % 16) * 100 / 16);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
                         thr_obj.restart_rcv();
@@ -186,7 +186,7 @@ namespace EDID_Designer
                 case command_type.GET_DATA_EE:
                     if (input[2] == 253)
                     {
-                        if ((deb_last_address = input[5]) == 0)
+                        if ((rcvd_address = input[5]) == 0)
                             total_len = 0;
                         // This store's addresses run from 0 to 0x7f. Only the packets from 0x40 up
                         // are kept, which fills def_input from offset 0 with up to 512 bytes.
@@ -205,8 +205,8 @@ namespace EDID_Designer
                             return;
                         }
                         // This read counts 32 packets per step in the progress text, not 16.
-                        int st_block = (deb_last_address / 32) % 128 + 1;
-                        int i_progress = ((deb_last_address % 32) * 100 / 32);
+                        int st_block = (rcvd_address / 32) % 128 + 1;
+                        int i_progress = ((rcvd_address % 32) * 100 / 32);
                         GetEDID_str = "Reading EDID data... " + i_progress.ToString() + "% of block " + st_block.ToString();
                         sbarEdit.Text = GetEDID_str;
                         thr_obj.restart_rcv();

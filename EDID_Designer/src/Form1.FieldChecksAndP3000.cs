@@ -351,21 +351,21 @@ namespace EDID_Designer
 
         private void tbref_Leave(object sender, EventArgs e)
         {
-            System.Windows.Forms.TextBox tbHPix = (System.Windows.Forms.TextBox)sender;
+            System.Windows.Forms.TextBox tbref = (System.Windows.Forms.TextBox)sender;
             try
             {
                 // Accepts 60 to 123 inclusive. Empty or non-numeric text resets the field to 60
                 // through either the check or the catch.
-                if (tbHPix.Text.Length == 0 || int.Parse(tbHPix.Text) < 60 || int.Parse(tbHPix.Text) > 123)
+                if (tbref.Text.Length == 0 || int.Parse(tbref.Text) < 60 || int.Parse(tbref.Text) > 123)
                 {
                     MessageBox.Show("Refresh rate must be between 60 to 123 Hz");
-                    tbHPix.Text = "60";
+                    tbref.Text = "60";
                 }
             }
             catch (Exception e1)
             {
                 MessageBox.Show("Refresh rate must be between 60 to 123 Hz");
-                tbHPix.Text = "60";
+                tbref.Text = "60";
             }
         }
 

@@ -12,7 +12,7 @@ namespace EDID_Designer
         {
             // The vendor and week are also kept as last legal values, so that later edits can fall
             // back to them.
-            tbVendor.Text = last_lagal_vendor = edid_editor.GetVendorProductIdentification().GetManufacturerName();
+            tbVendor.Text = last_legal_vendor = edid_editor.GetVendorProductIdentification().GetManufacturerName();
             
             tbprId.Text = edid_editor.GetVendorProductIdentification().GetProductCode();
             tbsr.Text = edid_editor.GetVendorProductIdentification().GetSerialNo();
@@ -72,7 +72,7 @@ namespace EDID_Designer
             for (int i = 1; i < exts_num + 1; i++)
             {
                 int typ = EDID_Table[i * 128];
-                if (typ == 0x02)
+                if (typ == (int)page_type.CEA_EXT)
                 {
                     cea_cnt += 1;
                 }
@@ -88,8 +88,7 @@ namespace EDID_Designer
 
         private void tbprId_Leave(object sender, EventArgs e)
         {
-            string prodID = tbprId.Text;
-            if (prodID.Length == 0)
+            if (tbprId.Text.Length == 0)
             {
                 tbprId.Text = "0000";
             }
@@ -252,11 +251,11 @@ namespace EDID_Designer
             try
             {
                 float diag;
-                double heiht=0;
+                double height=0;
                 double width=0;
                 if (tbVer.Text.Length > 0)
                 {
-                    heiht = double.Parse(tbVer.Text);
+                    height = double.Parse(tbVer.Text);
                 }
                 if (tbHr.Text.Length > 0)
                 {
@@ -265,7 +264,7 @@ namespace EDID_Designer
                             
                 // The diagonal treats both sizes as centimetres and divides by 2.54, so 40 and 30
                 // give 50 / 2.54 = 19.69 inch.
-                diag = (float)Math.Sqrt((System.Math.Pow(heiht, 2) + System.Math.Pow(width, 2))) / 2.54f;
+                diag = (float)Math.Sqrt((System.Math.Pow(height, 2) + System.Math.Pow(width, 2))) / 2.54f;
                 lbinch.Text = "Diagonal " + string.Format("{0:F2}", diag) + " inch";
             }
             catch (Exception)

@@ -30,7 +30,7 @@ namespace EDID_Designer
         public USBPort usb = new USBPort();
         public Mutex mutex = new Mutex();
 
-        string last_lagal_vendor = "AAA";
+        string last_legal_vendor = "AAA";
         string last_legal_week = "1";
 
         RegistryKey baseRegistryKey = Registry.LocalMachine;
@@ -220,10 +220,10 @@ namespace EDID_Designer
                 // read.
                 if (i < EDID_Table.Length)
                 {
-                    int ext_type = (int)EDID_Table[i];
+                    int ext_type = EDID_Table[i];
 
                     // CEA extension tag
-                    if (ext_type == 2)
+                    if (ext_type == (int)page_type.CEA_EXT)
                         num_cea++;
                 }
             }

@@ -322,7 +322,7 @@ namespace ZalroNo.KForms {
         Bitmap _backBuffer = null;
 
         /// <summary>
-        /// Left empty so the base class does not erase the form before ElroRa_Paint copies the back
+        /// Left empty so the base class does not erase the form before KFormBase_Paint copies the back
         /// buffer. The buffer already covers the whole client area.
         /// </summary>
         protected override void OnPaintBackground(PaintEventArgs e) {
@@ -333,7 +333,7 @@ namespace ZalroNo.KForms {
         /// The frame is prepared in arrangeObjects and only copied here, unscaled, at the origin.
         /// Nothing is drawn until the first arrangeObjects with a non-empty client size.
         /// </summary>
-        private void ElroRa_Paint(object sender, PaintEventArgs e) {
+        private void KFormBase_Paint(object sender, PaintEventArgs e) {
             if (_backBuffer != null) {
                 e.Graphics.DrawImageUnscaled(_backBuffer, 0, 0);
             }
@@ -474,7 +474,7 @@ namespace ZalroNo.KForms {
         /// A press within 15 px of the right or bottom edge arms horizontal or vertical resizing.
         /// Both can be armed at once. With Width 300, x must be above 285.
         /// </summary>
-        private void ElroRa_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
+        private void KFormBase_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             var mouseX = e.Location.X;
             var mouseY = e.Location.Y;
             hresize = false;
@@ -488,17 +488,17 @@ namespace ZalroNo.KForms {
             }
         }
 
-        private void ElroRa_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
+        private void KFormBase_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
             hresize = false;
             vresize = false;
         }
 
-        private void ElroRa_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
+        private void KFormBase_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
             if (resizable) {
                 bool vflag = false;
                 bool hflag = false;
                 // The cursor hint uses a narrower 10 px band than the 15 px band that arms
-                // resizing in ElroRa_MouseDown.
+                // resizing in KFormBase_MouseDown.
                 if (e.X > this.Width - 10) {
                     hflag = true;
                 }
@@ -530,7 +530,7 @@ namespace ZalroNo.KForms {
         /// <summary>
         /// Keeps the drawn title in step with Text, since the form has no native caption.
         /// </summary>
-        private void ElroRa_TextChanged(object sender, System.EventArgs e) {
+        private void KFormBase_TextChanged(object sender, System.EventArgs e) {
             title.Text = this.Text;
         }
 
@@ -604,11 +604,11 @@ namespace ZalroNo.KForms {
             this.Name = "KFormBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "KFormBase";
-            this.TextChanged += new System.EventHandler(this.ElroRa_TextChanged);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.ElroRa_Paint);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ElroRa_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ElroRa_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ElroRa_MouseUp);
+            this.TextChanged += new System.EventHandler(this.KFormBase_TextChanged);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.KFormBase_Paint);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.KFormBase_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.KFormBase_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.KFormBase_MouseUp);
             this.ResumeLayout(false);
 
         }

@@ -308,10 +308,8 @@ namespace ZalroNo.KForms {
         /// </summary>
         void Title_MouseMove(object sender, MouseEventArgs e) {
             if (drag) {
-                var m_p1 = new Point(e.X, e.Y);
-                var p1 = this.PointToScreen(m_p1);
-                Point p2 = new Point(p1.X - startPoint.X, p1.Y - startPoint.Y);
-                this.Location = p2;
+                var p1 = this.PointToScreen(new Point(e.X, e.Y));
+                this.Location = new Point(p1.X - startPoint.X, p1.Y - startPoint.Y);
                 this.Cursor = Cursors.SizeAll;
                 this.Refresh();
             }
@@ -374,9 +372,9 @@ namespace ZalroNo.KForms {
             Graphics g = Graphics.FromImage(_backBuffer);
             g.Clear(backgroundColor);
 
-            Brush minibrd = new SolidBrush(KStyle.K_TITLE_BACK_COLOR);
-            g.FillRectangle(minibrd, 0, 0, this.Width, KStyle.K_TITLE_HEIGHT);
-            minibrd.Dispose();
+            Brush titleBrush = new SolidBrush(KStyle.K_TITLE_BACK_COLOR);
+            g.FillRectangle(titleBrush, 0, 0, this.Width, KStyle.K_TITLE_HEIGHT);
+            titleBrush.Dispose();
 
             // dibuja logo
             if (showTitleIcon) {

@@ -49,7 +49,7 @@ namespace ZalroNo.IxleNex {
         private StringFormat drawFormat = new StringFormat();
 
         // Borders
-        private Pen sbor = Pens.DimGray;
+        private Pen selectionBorder = Pens.DimGray;
 
         [Category("KMatrixView")]
         [Description("True - Makes Squares boxes")]
@@ -111,7 +111,7 @@ namespace ZalroNo.IxleNex {
 
             // X is the output column and Y is the input row. Both are -1 when the pointer is off
             // the grid.
-            Point ac = getAcutalPos();
+            Point ac = getActualPos();
             int x = ac.X;
             int y = ac.Y;
 
@@ -139,8 +139,8 @@ namespace ZalroNo.IxleNex {
                 e.Graphics.FillRectangle(sb, 0, _y, bx, sizeI);
                 sb.Dispose();
 
-                e.Graphics.DrawRectangle(sbor, _x, 0, sizeO, by);
-                e.Graphics.DrawRectangle(sbor, 0, _y, bx, sizeI);
+                e.Graphics.DrawRectangle(selectionBorder, _x, 0, sizeO, by);
+                e.Graphics.DrawRectangle(selectionBorder, 0, _y, bx, sizeI);
             }
         }
 
@@ -162,7 +162,7 @@ namespace ZalroNo.IxleNex {
             _backBuffer = new Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 
             // Integer division: a height of 260, padd 20 and 8 inputs give (260 - 40) / 8 = 27.
-            // Inputs and outputs must be at least 1. A cell is at least 1 px, since getAcutalPos
+            // Inputs and outputs must be at least 1. A cell is at least 1 px, since getActualPos
             // divides by these sizes.
             sizeI = Math.Max(1, (this.Height - (2 * padd)) / inputs);
             sizeO = Math.Max(1, (this.Width - (2 * padd)) / outputs);
@@ -333,9 +333,9 @@ namespace ZalroNo.IxleNex {
 
             if (selectedClick != null) {
 
-                Point actual = getAcutalPos();
+                Point actual = getActualPos();
 
-                // getAcutalPos sets both coordinates to -1 together, so checking X is enough.
+                // getActualPos sets both coordinates to -1 together, so checking X is enough.
                 if (actual.X >= 0) {
                     selectedClick(this, actual.Y, actual.X, matrix[actual.Y][actual.X]);
                 }
@@ -343,7 +343,7 @@ namespace ZalroNo.IxleNex {
         }
 
         // Actual Position
-        private Point getAcutalPos() {
+        private Point getActualPos() {
 
             // With padd 20 and sizeO 30, mouse x 85 gives (85 - 20) / 30 = 2, the third column.
             int x = (mousePoint.X - padd) / sizeO;

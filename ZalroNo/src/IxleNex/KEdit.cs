@@ -138,8 +138,7 @@ namespace ZalroNo.IxleNex
     {
       if (this.InvokeRequired == true)
       {
-        changeTextDelegate d = new changeTextDelegate(changeText);
-        this.BeginInvoke(d, text);
+        this.BeginInvoke(new changeTextDelegate(changeText), text);
       }
       else
       {
@@ -158,8 +157,7 @@ namespace ZalroNo.IxleNex
     {
       if (this.InvokeRequired == true)
       {
-        setEnableDelegate d = new setEnableDelegate(setEnable);
-        this.BeginInvoke(d, enable);
+        this.BeginInvoke(new setEnableDelegate(setEnable), enable);
       }
       else
       {

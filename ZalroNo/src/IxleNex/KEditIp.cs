@@ -100,8 +100,7 @@ namespace ZalroNo.IxleNex
     {
       if (this.InvokeRequired == true)
       {
-        changeTextDelegate d = new changeTextDelegate(changeText);
-        this.BeginInvoke(d, text);
+        this.BeginInvoke(new changeTextDelegate(changeText), text);
       }
       else
       {
@@ -138,8 +137,7 @@ namespace ZalroNo.IxleNex
       string par3 = getNumberString(maskedTextBox3.Text);
       string par4 = getNumberString(maskedTextBox4.Text);
       
-      string val = par1 + "." + par2 + "." + par3 + "." + par4;
-      return val;      
+      return par1 + "." + par2 + "." + par3 + "." + par4;
     }
 
     public string getIpValue()
@@ -167,21 +165,20 @@ namespace ZalroNo.IxleNex
     /// </summary>
     private string getNumberString(string num)
     {
-      int paux=0;
+      int octet=0;
       string [] res=num.Split(new char []{' '});
       num = res[0];
       try
       {
-        paux = int.Parse(num);
-        if (paux < 0 || paux > 255)
-          paux = 0;
+        octet = int.Parse(num);
+        if (octet < 0 || octet > 255)
+          octet = 0;
       }
       catch
       {
         //Empty
       }
-      string putString = string.Format("{0:d03}", paux);
-      return putString;
+      return string.Format("{0:d03}", octet);
     }
 
     #region Delegate : EnableChange
@@ -194,8 +191,7 @@ namespace ZalroNo.IxleNex
 
       if (this.InvokeRequired == true)
       {
-        setEnableDelegate d = new setEnableDelegate(setEnable);
-        this.BeginInvoke(d, enable);
+        this.BeginInvoke(new setEnableDelegate(setEnable), enable);
       }
       else
       {

@@ -90,8 +90,8 @@ namespace ZalroNo.IxleNex
 		/// the second sets LineAlignment, the vertical one. Every line is drawn into the same
 		/// rectangle, so two lines with the same alignments draw over each other.
 		/// </summary>
-		public void addLabel(string text, StringAlignment verticalAligment, StringAlignment horizontalAligment,bool isBold){
-			textList.Add(new LineText(text,verticalAligment,horizontalAligment,isBold));
+		public void addLabel(string text, StringAlignment horizontalAlignment, StringAlignment verticalAlignment,bool isBold){
+			textList.Add(new LineText(text,horizontalAlignment,verticalAlignment,isBold));
 			createBuffer();
 		}
 		
@@ -271,14 +271,14 @@ namespace ZalroNo.IxleNex
 		/// <summary>
 		/// Each line owns a new 9pt Arial font and a StringFormat.
 		/// </summary>
-		public LineText(string text, StringAlignment verticalAligment, StringAlignment horizontalAligment, bool isBold){
+		public LineText(string text, StringAlignment horizontalAlignment, StringAlignment verticalAlignment, bool isBold){
 			this.text= text;
 	
 			font = new Font("Arial", 9F, isBold ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular, GraphicsUnit.Point);
 
 			format = new StringFormat();
-			format.Alignment = verticalAligment;
-			format.LineAlignment = horizontalAligment;
+			format.Alignment = horizontalAlignment;
+			format.LineAlignment = verticalAlignment;
 
 		}
 		

@@ -268,11 +268,7 @@ namespace ZalroNo
             // FromArgb(int) takes the top byte as alpha, so a 0xRRGGBB value gives alpha 0 here.
             // The second FromArgb then replaces that alpha while keeping red, green and blue.
             Color cc       = Color.FromArgb(color);
-            Color cnew    = Color.FromArgb(alpha, cc);
-
-        
-
-            return cnew;
+            return Color.FromArgb(alpha, cc);
         }
     }
 

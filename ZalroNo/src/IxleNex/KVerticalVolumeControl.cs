@@ -22,20 +22,20 @@ namespace ZalroNo.IxleNex
             g.Clear(Color.White);
 
             
-            ExtendedGraphics gxx = new ExtendedGraphics(g);
+            ExtendedGraphics extGraphics = new ExtendedGraphics(g);
 
             
 
             // Maps level to a slider y position across Height-32 pixels of travel. With min 0, max
             // 63 and Height 150: level 63 gives 0 (top), level 0 gives 118, level 31 gives 62.
             int devrange = (max + Math.Abs(min));
-            int osecol = devrange - (level + Math.Abs(min));
-            int cutoutpos = (int)(((float)osecol / (float)(devrange)) * (float)(this.Height - 32));
+            int stepsFromTop = devrange - (level + Math.Abs(min));
+            int cutoutpos = (int)(((float)stepsFromTop / (float)(devrange)) * (float)(this.Height - 32));
             // draw colored rectangle
-            gxx.FillRoundRectangle(Brushes.Silver, 1, cutoutpos, this.Width - 1, this.Height - cutoutpos, 5);
+            extGraphics.FillRoundRectangle(Brushes.Silver, 1, cutoutpos, this.Width - 1, this.Height - cutoutpos, 5);
 
             // draw rectangle border
-            gxx.DrawRoundRectangle(Pens.Silver, 0, 0, this.Width - 1, this.Height - 1, 5);
+            extGraphics.DrawRoundRectangle(Pens.Silver, 0, 0, this.Width - 1, this.Height - 1, 5);
             // draw slider
             using (Bitmap volume = Properties.Resources.volume)
                 g.DrawImage(volume, 0, cutoutpos, 16, 29);
@@ -90,8 +90,7 @@ namespace ZalroNo.IxleNex
         {
             if (this.InvokeRequired)
             {
-                setLevelDelegate sld = new setLevelDelegate(this.setLevel);
-                this.BeginInvoke(sld, new object[] { lvl });
+                this.BeginInvoke(new setLevelDelegate(this.setLevel), new object[] { lvl });
                 return;
             }
 

@@ -71,11 +71,11 @@ namespace ZalroNo
         public static Color K_STYLE_COLOR_DEFAULT_D         = getRGBColor(0xcccccc);
 
         //SWITHCERS
-        public static Color K_STYLE_COLOR_SWITHER           = getRGBColor(0x9B579A);
-        public static Color K_STYLE_COLOR_SWITHER_N         = getRGBColor(0x9B579A);
-        public static Color K_STYLE_COLOR_SWITHER_O         = getRGBColor(0xBD91BC);
-        public static Color K_STYLE_COLOR_SWITHER_P         = getRGBColor(0x643863);
-        public static Color K_STYLE_COLOR_SWITHER_D         = getRGBColor(0xcccccc);
+        public static Color K_STYLE_COLOR_SWITCHER          = getRGBColor(0x9B579A);
+        public static Color K_STYLE_COLOR_SWITCHER_N        = getRGBColor(0x9B579A);
+        public static Color K_STYLE_COLOR_SWITCHER_O        = getRGBColor(0xBD91BC);
+        public static Color K_STYLE_COLOR_SWITCHER_P        = getRGBColor(0x643863);
+        public static Color K_STYLE_COLOR_SWITCHER_D        = getRGBColor(0xcccccc);
 
         //SCALERS
         public static Color K_STYLE_COLOR_SCALER           = getRGBColor(0x969D14);
@@ -187,11 +187,11 @@ namespace ZalroNo
 
 
                 case K_STYLES.SWITCHERS:
-                    K_TITLE_BACK_COLOR = K_STYLE_COLOR_SWITHER;
-                    K_STYE_BUTTON_NORMAL = K_STYLE_COLOR_SWITHER_N;
-                    K_STYE_BUTTON_OVER = K_STYLE_COLOR_SWITHER_O;
-                    K_STYE_BUTTON_PRESSED = K_STYLE_COLOR_SWITHER_P;
-                    K_STYE_BUTTON_DISABLE = K_STYLE_COLOR_SWITHER_D;
+                    K_TITLE_BACK_COLOR = K_STYLE_COLOR_SWITCHER;
+                    K_STYE_BUTTON_NORMAL = K_STYLE_COLOR_SWITCHER_N;
+                    K_STYE_BUTTON_OVER = K_STYLE_COLOR_SWITCHER_O;
+                    K_STYE_BUTTON_PRESSED = K_STYLE_COLOR_SWITCHER_P;
+                    K_STYE_BUTTON_DISABLE = K_STYLE_COLOR_SWITCHER_D;
 
                     break;
 

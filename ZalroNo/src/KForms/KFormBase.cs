@@ -166,23 +166,11 @@ namespace ZalroNo.KForms {
 
         /// <summary>
         /// Re-adding a control already in Controls does not duplicate it, so this can run more than
-        /// once. Buttons and title are placed in client coordinates, where arrangeObjects places
-        /// them.
+        /// once. The title and buttons keep the places arrangeObjects gives them.
         /// </summary>
         private void refreshControls() {
-            int posX_close = this.Width - 20;
-            int posX_maximize = this.Width - 35;
-            int posX_minimize = this.Width - 50;
-            int posY = 10;
-
-            if (!this.showMaximize) {
-                posX_minimize = posX_maximize;
-            }
-
             #region TITULO
 
-            title.Location = new Point(showTitleIcon ? 30 : 5, 2);
-            title.Width = this.Width - 62;
             title.Height = KStyle.K_TITLE_HEIGHT - 2;
             title.BackColor = KStyle.K_TITLE_BACK_COLOR;
             title.ForeColor = titleColor;
@@ -199,7 +187,6 @@ namespace ZalroNo.KForms {
             #region BOTONES
 
             B_Minimize.BackgroundImage = Properties.Resources.minimazeButton;
-            B_Minimize.Location = new Point(posX_minimize, posY);
             B_Minimize.ForeColor = titleColor;
             B_Minimize.BackColor = titleColor;
             B_Minimize.Width = Properties.Resources.closeButton.Width;
@@ -208,7 +195,6 @@ namespace ZalroNo.KForms {
             B_Minimize.BringToFront();
 
             B_Maximize.BackgroundImage = Properties.Resources.maximazeButton;
-            B_Maximize.Location = new Point(posX_maximize, posY);
             B_Maximize.ForeColor = titleColor;
             B_Maximize.BackColor = titleColor;
             B_Maximize.Width = Properties.Resources.closeButton.Width;
@@ -217,7 +203,6 @@ namespace ZalroNo.KForms {
             B_Maximize.BringToFront();
 
             B_Close.BackgroundImage = Properties.Resources.closeButton;
-            B_Close.Location = new Point(posX_close, posY);
             B_Close.ForeColor = titleColor;
             B_Close.BackColor = titleColor;
             B_Close.Width = Properties.Resources.closeButton.Width;
